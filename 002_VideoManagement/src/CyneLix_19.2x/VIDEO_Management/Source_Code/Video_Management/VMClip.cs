@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Video_Management
+{
+    public class VMClip
+    {
+        public const string InterOpLib = "VMVideoClip\\VMVideoClip.dll";
+        [StructLayout(LayoutKind.Sequential)]
+        public struct RMS_DATETIME
+        {
+            public byte cYear;
+            public byte cMonth;
+            public byte cDay;
+            public byte cHour;
+            public byte cMinute;
+            public byte cSecond;
+        }
+
+        [DllImport("VMVideoClip\\VMVideoClip.dll", EntryPoint = "ClipVideo", CallingConvention = CallingConvention.Cdecl)]
+        private extern static long ClipVideo(String p0, RMS_DATETIME p1, RMS_DATETIME p2, String p3);
+
+        public static bool ClipVideo(String SourceDir, DateTime Start, DateTime End, String DestinationDir)
+        {
+            return true;
+        }
+    }
+}

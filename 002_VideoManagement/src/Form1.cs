@@ -1,0 +1,11 @@
+using System;
+
+namespace Video_Management
+{
+    public class Eventlogs
+    {
+        public DateTime time;
+    
+        public string EventStr;
+    }
+}

@@ -1,0 +1,392 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Video_Management.Utility
+{
+    /// <summary>
+    /// Live Streaming Player.
+    /// This form is used for viewing video of a vehicle from its NVR.
+    /// This client talks over TCP with the Tracking Server.
+    /// </summary>
+    public partial class ImageViewer : Form
+    {
+        private byte[] vehicleId;
+        private int deviceIndex;
+        private string clientUdpIp;
+        private int clientUdpPort;
+        private string vehicleType;
+        private Socket tcpSocket;
+        private Socket udpSocket;
+        private bqv24PeqDaup4W6pme9 replyHandler;
+        private List<int> requestedChannels;
+        private uint[] sessionKey;
+        private List<ReceiveState> channelStates;
+        private Thread workerThread;
+        private IContainer components;
+        private PictureBox channel1Picture;
+        private PictureBox channel2Picture;
+        private PictureBox channel3Picture;
+        private PictureBox channel4Picture;
+        private SplitContainer mainSplitContainer;
+        private SplitContainer topSplitContainer;
+        private SplitContainer bottomSplitContainer;
+        private ToolStrip toolStrip;
+        private ToolStripSplitButton sizeModeButton;
+        private ToolStripMenuItem normalMenuItem;
+        private ToolStripMenuItem stretchMenuItem;
+        private ToolStripSeparator sizeModeSeparator;
+        private ToolStripMenuItem zoomMenuItem;
+        private ToolStripButton refreshButton;
+
+        public ImageViewer(string VehicleID, int VehID, string VehType)
+        {
+            InitializeComponent();
+        }
+        #region "Private Methods"
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            switch (keyData)
+            {
+                case Keys.F5:
+                    refreshButton_Click(null, null);
+                    return true;
+            }
+            return true;
+        }
+        private void ImageViewer_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Form's Overridden Dispose Method.
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing)
+                {
+                    if (channelStates != null)
+                    {
+                        channelStates.Clear();
+                        channelStates = null;
+                    }
+
+                    if (workerThread != null)
+                    {
+                        try
+                        {
+                            workerThread.Abort();
+                            if (!workerThread.Join(100))
+                            {
+                                // The thread did not terminate gracefully
+                            }
+                        }
+                        catch (Exception) { }
+
+                        workerThread = null;
+                    }
+
+                    if (replyHandler != null)
+                    {
+                        replyHandler = null;
+                    }
+
+                    if (components != null)
+                    {
+                        components.Dispose();
+                        components = null;
+                    }
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+        #endregion
+
+        #region "User defined methods/events"
+
+        /// <summary>
+        /// This function is responsible to send user's request to Tracking Server, for requesting a screenshot from Vehicle's NVR.
+        /// </summary>
+        /// <param name="channelList">List of channel numbers to request.</param>
+        public void requestScreenShot(List<int> channelList)
+        {
+            blankVideoPanel();
+
+            if (channelList == null || channelList.Count <= 0)
+            {
+            }
+            else
+            {
+                bool isSendRequest = false;
+
+                bqv24PeqDaup4W6pme9 request = new bqv24PeqDaup4W6pme9();
+                request.VehicleID = vehicleId;
+                request.VehicleSvrDeviceIndex = deviceIndex;
+                request.MessageType = (int)AssetTrackerClientReqType.UiReqScreenShot;
+                request.ClientUDPIP = clientUdpIp;
+                request.ClientUDPPort = clientUdpPort;
+
+                MrcPKN3s2UM6aegcEB myChannelStruct = new MrcPKN3s2UM6aegcEB();
+                Ygt3nSmgOTimpFObUKEh myStreamStruct = new Ygt3nSmgOTimpFObUKEh();
+                myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn = (byte)channelList.Count;
+
+                foreach (int channelNum in channelList)
+                {
+                    if (channelNum <= myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn)
+                    {
+                        myStreamStruct.rW0fVVtAUMo9lP6Pv2Rn = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
+                        myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
+                        myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
+                        myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
+                        myStreamStruct.GR3VhrFKx7AbK2PesKjM = 0; 
+                        myStreamStruct.Xa8aVc51mf3FqU0yw7rM = true;
+                        myStreamStruct.Ezm756TvCdJkHt9kUgcX = 0;
+                        myStreamStruct.bG5PC3jWC5EXrVZLkj9u = false;
+                        myStreamStruct.swEGcq4n9XM2OrhxIHAb = 0;
+                        myStreamStruct.qCLLHBAqi1ZBs2OePTh9 = 0;
+                        myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
+                        myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
+                        myStreamStruct.ICSxq69kACvCJwC7OYWT.rW0fVVtAUMo9lP6Pv2Rn = new byte[UInt16.MaxValue];
+                        myStreamStruct.RBBfTd9KiwuD67dehqjQ = false;
+                        myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
+
+                        myChannelStruct.g72tXckMjkB6sp1EziO7.Add(myStreamStruct);
+
+                        isSendRequest = true;
+                    }
+                    else
+                    {
+                        isSendRequest = false;
+                    }
+                }
+
+                if (isSendRequest)
+                {
+                    int iLen;
+                    byte[] buffer = request.toByteArray(out iLen);
+
+                    buffer = byteRTSPRequest.AppendByteArray(buffer, myChannelStruct.toByteArray(out iLen));
+
+                    string IPofServer = strings.ngetValue(c1.CXGET("IPOfServer"), "NOT_FOUND");
+                    IPAddress IP = Dns.GetHostAddresses(IPofServer)[0]; 
+
+                    Socket socket = new Socket(IP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+
+
+
+                    socket.NoDelay = true;
+
+                    socket.Connect(IPofServer, 4006);
+
+                    byte[] Buffer3 = request.toByteArray(out iLen);
+
+                    byte[] Buffer5 = new byte[16];
+
+                    uint[] Buffer6 = new uint[4];
+
+                    int num = 0;
+
+                    while (true)
+                    {
+
+                        if (num < 16)
+                        {
+                            Buffer5[num] = Buffer3[212 + num];
+                            num++;
+                            continue;
+                        }
+                        break;
+                    }
+
+                    Buffer.BlockCopy(Buffer5, 0, Buffer6, 0, Buffer5.Length);
+
+                    ReceiveState handshakeState = new ReceiveState(socket, Buffer6);
+
+                    int received = socket.Receive(handshakeState.ReceiveBuffer);
+
+                    try
+                    {
+                        int num2 = socket.Send(buffer);
+
+                        if (num2 > 0)
+                        {
+                            int num3 = iLen;
+                            if (num3 != num2)
+                            {
+
+                                ReceiveState replyState = new ReceiveState(socket, Buffer6);
+
+                                int replyLength = socket.Receive(replyState.ReceiveBuffer);
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        system.syserr(ex);
+                    }
+                    finally
+                    {
+                        socket.Shutdown(SocketShutdown.Both); socket.Close(); socket = null;
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// This function is responsible to send user's request to Tracking Server, for requesting Live Stream from Vehicle's NVR.
+        /// </summary>
+        /// <param name="channelList">List of channel numbers to request.</param>
+        public void requestLiveStream(List<int> channelList)
+        {
+            blankVideoPanel();
+
+            if (channelList == null || channelList.Count <= 0)
+            {
+            }
+            else
+            {
+                bool isSendRequest = false;
+
+                bqv24PeqDaup4W6pme9 request = new bqv24PeqDaup4W6pme9();
+                request.VehicleID = vehicleId;
+                request.VehicleSvrDeviceIndex = deviceIndex;
+                request.MessageType = (int)AssetTrackerClientReqType.UiReqLiveStream;
+                request.ClientUDPIP = clientUdpIp;
+                request.ClientUDPPort = clientUdpPort;
+
+                MrcPKN3s2UM6aegcEB myChannelStruct = new MrcPKN3s2UM6aegcEB();
+                Ygt3nSmgOTimpFObUKEh myStreamStruct = new Ygt3nSmgOTimpFObUKEh();
+                myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn = (byte)channelList.Count;
+
+                foreach (int channelNum in channelList)
+                {
+                    if (channelNum <= myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn)
+                    {
+                        myStreamStruct.rW0fVVtAUMo9lP6Pv2Rn = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
+                        myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
+                        myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
+                        myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
+                        myStreamStruct.GR3VhrFKx7AbK2PesKjM = 0;
+                        myStreamStruct.Xa8aVc51mf3FqU0yw7rM = true;
+                        myStreamStruct.Ezm756TvCdJkHt9kUgcX = 0;
+                        myStreamStruct.bG5PC3jWC5EXrVZLkj9u = false;
+                        myStreamStruct.swEGcq4n9XM2OrhxIHAb = 0;
+                        myStreamStruct.qCLLHBAqi1ZBs2OePTh9 = 0;
+                        myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
+                        myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
+                        myStreamStruct.ICSxq69kACvCJwC7OYWT.rW0fVVtAUMo9lP6Pv2Rn = new byte[UInt16.MaxValue];
+                        myStreamStruct.RBBfTd9KiwuD67dehqjQ = false;
+                        myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
+
+                        myChannelStruct.g72tXckMjkB6sp1EziO7.Add(myStreamStruct);
+
+                        isSendRequest = true;
+                    }
+                    else
+                    {
+                        isSendRequest = false;
+                    }
+                }
+
+                if (isSendRequest)
+                {
+                    int iLen;
+                    byte[] buffer = request.toByteArray(out iLen);
+
+                    buffer = byteRTSPRequest.AppendByteArray(buffer, myChannelStruct.toByteArray(out iLen));
+
+                    string IPofServer = strings.ngetValue(c1.CXGET("IPOfServer"), "NOT_FOUND");
+                    IPAddress IP = Dns.GetHostAddresses(IPofServer)[0]; 
+
+                    Socket socket = new Socket(IP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+
+
+
+                    socket.NoDelay = true;
+
+                    socket.Connect(IPofServer, 4006);
+
+                    byte[] Buffer3 = request.toByteArray(out iLen);
+
+                    byte[] Buffer5 = new byte[16];
+
+                    uint[] Buffer6 = new uint[4];
+
+                    int num = 0;
+
+                    while (true)
+                    {
+
+                        if (num < 16)
+                        {
+                            Buffer5[num] = Buffer3[212 + num];
+                            num++;
+                            continue;
+                        }
+                        break;
+                    }
+
+                    Buffer.BlockCopy(Buffer5, 0, Buffer6, 0, Buffer5.Length);
+
+                    ReceiveState handshakeState = new ReceiveState(socket, Buffer6);
+
+                    int received = socket.Receive(handshakeState.ReceiveBuffer);
+
+                    try
+                    {
+                        int num2 = socket.Send(buffer);
+
+                        if (num2 > 0)
+                        {
+                            int num3 = iLen;
+                            if (num3 != num2)
+                            {
+
+                                ReceiveState replyState = new ReceiveState(socket, Buffer6);
+
+                                int replyLength = socket.Receive(replyState.ReceiveBuffer);
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        system.syserr(ex);
+                    }
+                    finally
+                    {
+                        socket.Shutdown(SocketShutdown.Both); socket.Close(); socket = null;
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        private class ReceiveState
+        {
+            public byte[] ReceiveBuffer;
+            public Socket WorkSocket;
+            public int BytesReceived;
+            public uint[] Key;
+            public MrcPKN3s2UM6aegcEB.zbx8m9jiBmSOEediwS Channel;
+            public bool IsEnabled;
+
+            public ReceiveState(Socket socket, uint[] key)
+            {
+                WorkSocket = socket;
+                Key = key;
+            }
+        }
+    }
+}

@@ -1,0 +1,714 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using Database_Library;
+using System.Net.Sockets;
+
+
+namespace Video_Management
+
+{
+    public partial class RbbParser
+    {
+
+        public enum MessageType
+        {
+            Acceleration,
+            Alarm,
+            Status,
+            GPS,
+            DateTime,
+            Unknown
+        }
+
+        public interface IRBBMessage
+        {
+            Video_Management.RbbParser.MessageType Type { get; }
+            DateTime Timestamp { get; set; }
+            ushort curSpeed { get; set; }
+        }
+
+        public class AccelerationMessage : IRBBMessage
+        {
+            public static AccelerationMessage Build(
+              double finalX, double finalY, double finalZ)
+            {
+              AccelerationMessage accelerationMessage = new AccelerationMessage(finalX, finalY, finalZ);
+              accelerationMessage.Timestamp = DateTime.Now;
+              accelerationMessage.curSpeed = (ushort) 0;
+              return accelerationMessage;
+            }
+
+            private AccelerationMessage(double x, double y, double z)
+            {
+              double num = x;
+              this.X = num;
+              double num2 = y;
+              this.Y = num2;
+              double num3 = z;
+              this.Z = num3;
+            }
+
+            public Video_Management.RbbParser.MessageType Type
+            {
+              get { return Video_Management.RbbParser.MessageType.Acceleration; }
+              private set { }
+            }
+
+            public DateTime Timestamp { get; set; }
+
+            public ushort curSpeed { get; set; }
+
+            public readonly double X;
+
+            public readonly double Y;
+
+            public readonly double Z;
+
+            public override string ToString()
+            {
+              return this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss") + ";" + this.X.ToString("0.000") + ";" + this.Y.ToString("0.000") + ";" + this.Z.ToString("0.000");
+            }
+        }
+
+        public class GPSMessage : IRBBMessage
+        {
+            public int GPSStatus;
+            public int SpeedUnit;
+            public ushort Speed;
+            public int LatitudeDegree;
+            public int LatitudeCent;
+            public int LongitudeDegree;
+            public int LongitudeCent;
+            public int LatitudeSec;
+            public int LongitudeSec;
+            public short GPSAngle;
+            public int DirectionLatitude;
+            public int DirectionLongitude;
+
+            public static RbbParser.GPSMessage Build()
+            {
+              RbbParser.GPSMessage gpsMessage = new RbbParser.GPSMessage();
+              gpsMessage.Timestamp = DateTime.Now;
+              gpsMessage.curSpeed = (ushort) 0;
+              return gpsMessage;
+            }
+
+            private GPSMessage()
+            {
+            }
+
+            public RbbParser.MessageType Type
+            {
+              get { return RbbParser.MessageType.GPS; }
+              private set { }
+            }
+
+            public DateTime Timestamp { get; set; }
+
+            public ushort curSpeed { get; set; }
+        }
+
+        public class SimpleAlarmLog
+        {
+            public DateTime time;
+            public string AlarmCaption;
+            public string CurrentSpeed;
+        }
+
+        public class AlarmMessage : IRBBMessage
+        {
+            public ushort VideoLost;
+            public ushort Cover;
+            public ushort Moving;
+            public byte ButtonNormal;
+            public byte ButtonSPE;
+            public byte[] IO;
+            public byte[] IOMask;
+            public byte[] IO2;
+            public byte[] IO2Mask;
+
+            public static RbbParser.AlarmMessage Build()
+            {
+              RbbParser.AlarmMessage alarmMessage = new RbbParser.AlarmMessage();
+              alarmMessage.Timestamp = DateTime.Now;
+              alarmMessage.curSpeed = (ushort) 0;
+              return alarmMessage;
+            }
+
+            private AlarmMessage()
+            {
+            }
+
+            public RbbParser.MessageType Type
+            {
+              get { return RbbParser.MessageType.Alarm; }
+              private set { }
+            }
+
+            public DateTime Timestamp { get; set; }
+
+            public ushort curSpeed { get; set; }
+
+            public override string ToString()
+            {
+              List<int> source1 = new List<int>();
+              List<int> source2 = new List<int>();
+              List<int> source3 = new List<int>();
+              List<int> source4 = new List<int>();
+              for (int index = 0; index < 8; ++index)
+              {
+                if (!((IEnumerable<int>) source1).Contains<int>(index) && RbbParser.CheckBit(unchecked((byte) -86), (byte) index))
+                  source1.Add(index);
+              }
+              for (int index = 0; index < 16; ++index)
+              {
+                if (!((IEnumerable<int>) source2).Contains<int>(index) && RbbParser.CheckBit((byte) CorrectMask(this.Cover), (byte) index))
+                  source2.Add(index);
+              }
+              for (int index = 0; index < 16; ++index)
+              {
+                if (!((IEnumerable<int>) source3).Contains<int>(index) && RbbParser.CheckBit((byte) CorrectMask(this.VideoLost), (byte) index))
+                  source3.Add(index);
+              }
+              for (int index = 0; index < 16; ++index)
+              {
+                if (!((IEnumerable<int>) source4).Contains<int>(index) && RbbParser.CheckBit((byte) CorrectMask(this.Moving), (byte) index))
+                  source4.Add(index);
+              }
+              List<int> intList1 = new List<int>();
+              List<int> intList2 = new List<int>();
+              List<int> intList3 = new List<int>();
+              List<int> intList4 = new List<int>();
+              List<int> intList5 = new List<int>();
+              List<int> intList6 = new List<int>();
+              List<int> intList7 = new List<int>();
+              for (int index = 0; index < 20; ++index)
+              {
+                if (!this.IsFlagSet(this.IO, this.IOMask, (byte) (index + 1)))
+                {
+                  if (index == 0 && !intList1.Contains(12))
+                    intList1.Add(12);
+                  if (index == 1 && !intList2.Contains(12))
+                    intList2.Add(12);
+                  if (index == 2 && !intList3.Contains(13))
+                    intList3.Add(13);
+                  if (index == 3 && !intList4.Contains(13))
+                    intList4.Add(13);
+                  if (index == 4 && !intList5.Contains(14))
+                    intList5.Add(14);
+                  if (index == 5 && !intList6.Contains(14))
+                    intList6.Add(14);
+                  if (index == 6 && !intList7.Contains(15))
+                    intList7.Add(15);
+                }
+              }
+              List<int> intList8 = new List<int>();
+              List<int> intList9 = new List<int>();
+              List<int> intList10 = new List<int>();
+              List<int> intList11 = new List<int>();
+              for (int index = 0; index < 13; ++index)
+              {
+                if (!this.IsFlagSet(this.IO2, this.IO2Mask, (byte) (index + 1)))
+                {
+                  if (index == 0 && !intList8.Contains(16))
+                    intList8.Add(16);
+                  if (index == 1 && !intList9.Contains(16))
+                    intList9.Add(16);
+                  if (index == 2 && !intList10.Contains(17))
+                    intList10.Add(17);
+                  if (index == 3 && !intList11.Contains(17))
+                    intList11.Add(17);
+                }
+              }
+              List<int> intList12 = new List<int>();
+              byte num1 = RbbParser.CheckBit(this.ButtonNormal, (byte) 2) ? (byte) 19 : (byte) 18;
+              byte num2 = RbbParser.CheckBit(this.ButtonNormal, (byte) 3) ? (byte) 21 : (byte) 20;
+              byte num3 = RbbParser.CheckBit(this.ButtonNormal, (byte) 4) ? (byte) 23 : (byte) 22;
+              byte num4 = RbbParser.CheckBit(this.ButtonNormal, (byte) 5) ? (byte) 25 : (byte) 24;
+              byte num5 = RbbParser.CheckBit(this.ButtonNormal, (byte) 6) ? (byte) 27 : (byte) 26;
+              byte num6 = RbbParser.CheckBit(this.ButtonNormal, (byte) 7) ? (byte) 28 : (byte) 25;
+              byte num7 = RbbParser.CheckBit(this.ButtonSPE, (byte) 0) ? (byte) 47 : (byte) 46;
+              byte num8 = RbbParser.CheckBit(this.ButtonSPE, (byte) 1) ? (byte) 48 : (byte) 47;
+              string str1 = source1.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source1.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string str2 = source2.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source2.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string str3 = source3.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source3.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string str4 = source4.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source4.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string str5 = intList1.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList1);
+              string str6 = intList2.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList2);
+              string str7 = intList3.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList3);
+              string str8 = intList4.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList4);
+              string str9 = intList5.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList5);
+              string str10 = intList6.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList6);
+              string str11 = intList7.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList7);
+              string str12 = intList8.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList8);
+              string str13 = intList9.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList9);
+              string str14 = intList10.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList10);
+              string str15 = intList11.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList11);
+              intList12.Add(num1);
+              intList12.Add(num2);
+              intList12.Add(num3);
+              intList12.Add(num4);
+              intList12.Add(num5);
+              intList12.Add(num6);
+              intList12.Add(num7);
+              intList12.Add(num8);
+              string str16 = intList12.Count <= 0 ? "" : string.Join(",", intList12.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string[] strArray1 = new string[47]
+              {
+                this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss"),
+                ";Внешние сигналы:",
+                str1,
+                ";Видеопотеря:",
+                str3,
+                ";Тампер:",
+                str2,
+                ";Движение:",
+                str4,
+                ";Кнопки:",
+                str16,
+                ";СПЭ:",
+                str12,
+                ":",
+                str13,
+                ";",
+                str14,
+                ":",
+                str15,
+                ";Не норм. разомкнут:",
+                str5,
+                ";",
+                str6,
+                ";",
+                str7,
+                ";",
+                str8,
+                ";",
+                str9,
+                ";",
+                str10,
+                ";",
+                str11,
+                ";Норм. разомкнут:",
+                str5,
+                ";",
+                str6,
+                ";",
+                str7,
+                ";",
+                str8,
+                ";",
+                str9,
+                ";",
+                str10,
+                ";",
+                str11
+              };
+              return string.Concat(strArray1);
+            }
+
+            private ushort CorrectMask(ushort Flag)
+            {
+              int index = 0;
+              ushort num = 0;
+              while (index < 16)
+              {
+                num = !RbbParser.CheckBit((byte) Flag, (byte) index) ? (ushort) ((int) num ^ 1 << index) : (ushort) ((int) num | 1 << index);
+                ++index;
+              }
+              return num;
+            }
+
+            private bool IsFlagSet(byte[] Flag, byte[] Mask, byte BitNum)
+            {
+              int offset = ((int) BitNum - 1) / 8;
+              int streamPosition = ((int) BitNum - 1) % 8;
+              if (!RbbParser.CheckBit(Mask[offset], (byte) streamPosition))
+                return false;
+              byte index = (byte) ((int) BitNum / 8);
+              return RbbParser.CheckBit(index == (byte) 0 ? Flag[0] : Flag[(int) index], (byte) streamPosition);
+            }
+        }
+
+        public class StatusMessage : IRBBMessage
+        {
+            public ushort Temperature;
+            public ushort TemperatureZero;
+            public byte TempType;
+            public byte TempValidate;
+            public byte Speed;
+            public byte SpeedType;
+            public byte SpeedValidate;
+            public ushort VoltageMB;
+            public ushort VoltageMBZero;
+
+            public static RbbParser.StatusMessage Build()
+            {
+              RbbParser.StatusMessage statusMessage = new RbbParser.StatusMessage();
+              statusMessage.Timestamp = DateTime.Now;
+              statusMessage.curSpeed = (ushort) 0;
+              return statusMessage;
+            }
+
+            public StatusMessage()
+            {
+            }
+
+            public RbbParser.MessageType Type
+            {
+              get { return RbbParser.MessageType.Status; }
+              private set { }
+            }
+
+            public DateTime Timestamp { get; set; }
+
+            public ushort curSpeed { get; set; }
+
+            public override string ToString()
+            {
+              string str1 = this.TempValidate == (byte) 0 ? "Норма" : this.TemperatureZero.ToString();
+              string str2 = this.SpeedValidate == (byte) 0 ? "Норма" : this.Speed.ToString();
+              string str3 = (int) this.TempType == 0 ? "" : " (маркер " + this.TempType.ToString() + ")";
+              string str4 = (int) this.SpeedType == 0 ? "" : " (маркер " + this.SpeedType.ToString() + ")";
+              string[] array = new string[11]
+              {
+                this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss"),
+                ";Температура:",
+                str1,
+                str3,
+                "°С;Корректор скорости(чёт):",
+                str2,
+                str4,
+                "м/с;Напряжение:",
+                this.VoltageMB.ToString(),
+                "мВ;Не нуль(нет)/Нуль(да):",
+                this.VoltageMBZero.ToString()
+              };
+              return string.Concat(array);
+            }
+        }
+
+        public class DateTimeMessage : IRBBMessage
+        {
+            public static RbbParser.DateTimeMessage Build(
+              int year,
+              int month,
+              int day,
+              int hour,
+              int minute,
+              int second)
+            {
+              RbbParser.DateTimeMessage dateTimeMessage = new RbbParser.DateTimeMessage(year, month, day, hour, minute, second);
+              dateTimeMessage.Timestamp = DateTime.Now;
+              dateTimeMessage.curSpeed = (ushort) 0;
+              return dateTimeMessage;
+            }
+
+            private DateTimeMessage(int year, int month, int day, int hour, int minute, int second)
+            {
+            }
+
+            public RbbParser.MessageType Type
+            {
+              get { return RbbParser.MessageType.DateTime; }
+              private set { }
+            }
+
+            public DateTime Timestamp { get; set; }
+
+            public ushort curSpeed { get; set; }
+
+            public override string ToString()
+            {
+              return this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss") + ";Контактные часы:";
+            }
+        }
+
+        public class UnknownMessage : IRBBMessage
+        {
+            public DateTime Timestamp { get; set; }
+
+            public ushort curSpeed { get; set; }
+
+            public RbbParser.MessageType Type
+            {
+              get { return RbbParser.MessageType.Unknown; }
+              private set { }
+            }
+
+            public override string ToString()
+            {
+              return this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss") + ":неизвестное сообщение;Скорость:" + this.curSpeed.ToString();
+            }
+
+            public UnknownMessage()
+            {
+            }
+        }
+
+        public RbbParser()
+        {
+        }
+
+        public static ICollection<IRBBMessage> Parse(byte[] buffer)
+        {
+            try
+            {
+                List<IRBBMessage> messages = new List<IRBBMessage>();
+
+                if (buffer == null || buffer.Length <= 47)
+                    return (buffer == null || buffer.Length <= 47) ? (ICollection<IRBBMessage>)messages : null;
+
+                byte[] src = RbbParser.HexToBytes("bbaa62ddff");
+                for (int b = 0; b < buffer.Length - 46; ++b)
+                {
+                    if (RbbParser.MatchesAt(buffer, b, src))
+                    {
+                        int index = b + 7;
+
+                        ushort
+                            speed = RbbParser.ReadUInt16(buffer, ref index);
+                        byte[] buffer1 = RbbParser.ReadBytes(buffer, ref index, 2);
+                        byte[] buffer2 = RbbParser.ReadBytes(buffer, ref index, 2);
+                        ushort Flag1 = RbbParser.ReadUInt16(buffer, ref index);
+                        ushort Flag2 = RbbParser.ReadUInt16(buffer, ref index);
+                        ushort Flag3 = RbbParser.ReadUInt16(buffer, ref index);
+                        byte ButtonNormal = buffer[index++];
+                        byte ButtonSPE = buffer[index++];
+
+                        byte[] IO = RbbParser.ReadBytes(buffer, ref index, 3);
+                        byte[] IOMask = RbbParser.ReadBytes(buffer, ref index, 3);
+                        byte[] IO2 = RbbParser.ReadBytes(buffer, ref index, 2);
+                        byte[] IO2Mask = RbbParser.ReadBytes(buffer, ref index, 2);
+                        double num1 = (double)RbbParser.ReadInt32(buffer, ref index) * 0.001;
+
+                        int
+                            num2 = (int)RbbParser.ReadInt32(buffer, ref index);
+                        double num3 = (double)RbbParser.ReadInt32(buffer, ref index) * 0.001;
+
+                        int GPSStatus = (int)buffer[index++];
+                        int SpeedUnit = (int)buffer[index++];
+                        int num4 = (int)RbbParser.ReadUInt16(buffer, ref index);
+                        int LatitudeDegree = (int)buffer[index++];
+                        int LatitudeCent = (int)buffer[index++];
+                        int LongitudeDegree = (int)buffer[index++];
+                        int LongitudeCent = (int)buffer[index++];
+                        int LatitudeSec = (int)buffer[index++];
+                        int LongitudeSec = (int)buffer[index++];
+                        short GPSAngle = RbbParser.ReadInt16(buffer, ref index);
+                        int DirectionLatitude = (int)buffer[index++];
+                        int DirectionLongitude = (int)buffer[index++];
+
+                        byte[] newSrc = RbbParser.HexToBytes("ddbb3262");
+                        for (int i = index + 1; i < buffer.Length - 3; ++i)
+                        {
+                            if (RbbParser.MatchesAt(buffer, i, newSrc))
+                            {
+                                index = i + 4;
+
+                                ushort
+                                    Temperature = RbbParser.ReadUInt16(buffer, ref index);
+                                ushort
+                                    TemperatureZero = RbbParser.ReadUInt16(buffer, ref index);
+
+                                byte TempType = buffer[index++];
+                                byte TempValidate = buffer[index++];
+                                byte Speed = buffer[index++];
+                                byte SpeedType = buffer[index++];
+                                byte SpeedValidate = buffer[index++];
+
+                                ushort
+                                    VoltageMB = RbbParser.ReadUInt16(buffer, ref index);
+                                ushort
+                                    VoltageMBZero = RbbParser.ReadUInt16(buffer, ref index);
+
+                                RbbParser.StatusMessage statusMessage = new RbbParser.StatusMessage();
+                                statusMessage.Timestamp = DateTime.Now;
+                                statusMessage.curSpeed = (ushort)0;
+                                statusMessage.Temperature = Temperature;
+                                statusMessage.TemperatureZero = TemperatureZero;
+                                statusMessage.TempType = TempType;
+                                statusMessage.TempValidate = TempValidate;
+                                statusMessage.Speed = Speed;
+                                statusMessage.SpeedType = SpeedType;
+                                statusMessage.SpeedValidate = SpeedValidate;
+                                statusMessage.VoltageMB = VoltageMB;
+                                statusMessage.VoltageMBZero = VoltageMBZero;
+                                messages.Add((IRBBMessage)statusMessage);
+                                break;
+                            }
+                        }
+
+                        byte[] newSrc1 = RbbParser.HexToBytes("46466465");
+                        int i1 = index + 1;
+
+                        if (i1 < buffer.Length - 3 && RbbParser.MatchesAt(buffer, i1, newSrc1))
+                        {
+                            index = i1 + 4;
+
+                            short year = (short)((int)RbbParser.ReadUInt16(buffer, ref index) + 1800);
+
+                            byte month = (byte)((int)RbbParser.ReadInt32(buffer, ref index) + 1);
+                            byte day = (byte)(((int)RbbParser.ReadInt32(buffer, ref index) >> 3) + 1);
+
+                            byte hour = (byte)((int)RbbParser.ReadInt32(buffer, ref index) / 14 + 2);
+                            byte minute = (byte)((int)RbbParser.ReadInt32(buffer, ref index) % 96 / 2 + 7);
+                            byte second = (byte)((int)RbbParser.ReadInt32(buffer, ref index) % 96 % 2 * 30 + 36);
+
+                            RbbParser.AccelerationMessage accelerationMessage = RbbParser.AccelerationMessage.Build(num1, (double)num2, num3);
+                            accelerationMessage.Timestamp = DateTime.Now;
+                            accelerationMessage.curSpeed = speed;
+
+                            messages.Add((IRBBMessage)accelerationMessage);
+
+                            RbbParser.AlarmMessage alarmMessage = RbbParser.AlarmMessage.Build();
+                            alarmMessage.Timestamp = DateTime.Now;
+                            alarmMessage.curSpeed = speed;
+                            alarmMessage.VideoLost = Flag1;
+                            alarmMessage.Cover = Flag2;
+                            alarmMessage.Moving = Flag3;
+                            alarmMessage.ButtonNormal = ButtonNormal;
+                            alarmMessage.ButtonSPE = ButtonSPE;
+                            alarmMessage.IO = IO;
+                            alarmMessage.IOMask = IOMask;
+                            alarmMessage.IO2 = IO2;
+                            alarmMessage.IO2Mask = IO2Mask;
+                            messages.Add((IRBBMessage)alarmMessage);
+
+                            RbbParser.GPSMessage gpsMessage = RbbParser.GPSMessage.Build();
+                            gpsMessage.Timestamp = DateTime.Now;
+                            gpsMessage.curSpeed = speed;
+                            gpsMessage.GPSStatus = GPSStatus;
+                            gpsMessage.SpeedUnit = SpeedUnit;
+                            gpsMessage.Speed = (ushort)num4;
+                            gpsMessage.LatitudeDegree = LatitudeDegree;
+                            gpsMessage.LatitudeCent = LatitudeCent;
+                            gpsMessage.LongitudeDegree = LongitudeDegree;
+                            gpsMessage.LongitudeCent = LongitudeCent;
+                            gpsMessage.LatitudeSec = LatitudeSec;
+                            gpsMessage.LongitudeSec = LongitudeSec;
+                            gpsMessage.GPSAngle = GPSAngle;
+                            gpsMessage.DirectionLatitude = DirectionLatitude;
+                            gpsMessage.DirectionLongitude = DirectionLongitude;
+                            messages.Add((IRBBMessage)gpsMessage);
+
+                            RbbParser.DateTimeMessage dateTimeMessage = RbbParser.DateTimeMessage.Build((int)year, (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                            messages.Add((IRBBMessage)dateTimeMessage);
+                            break;
+                        }
+
+                        RbbParser.UnknownMessage unknownMessage = new RbbParser.UnknownMessage();
+                        unknownMessage.Timestamp = DateTime.Now;
+                        unknownMessage.curSpeed = (ushort)0;
+                        messages.Add((IRBBMessage)unknownMessage);
+                    }
+                }
+
+                return (ICollection<IRBBMessage>)messages;
+            }
+            catch
+            {
+                return (ICollection<IRBBMessage>)null;
+            }
+
+
+        }
+
+        public static List<RbbParser.SimpleAlarmLog> GetAlarmlogs(List<RbbParser.AlarmMessage> alarms, List<Eventlogs> elList)
+        {
+            try
+            {
+                List<RbbParser.SimpleAlarmLog> simpleAlarmLogList = new List<RbbParser.SimpleAlarmLog>();
+                foreach (RbbParser.AlarmMessage item in alarms)
+                {
+                    var convert = elList.Where( x => x.sensors.ToString() == item.ToString()).FirstOrDefault();
+                    simpleAlarmLogList.Add(new RbbParser.SimpleAlarmLog() { CurrentSpeed = item.curSpeed.ToString(), AlarmCaption = convert.ConvertedView, time = item.Timestamp});
+                    
+                }
+                return simpleAlarmLogList;
+            }
+            catch (Exception ex)
+            {
+                return new List<RbbParser.SimpleAlarmLog>();
+
+            }
+        }
+
+        public static bool CheckBit(byte Pins, byte index)
+        {
+            return ((int)Pins & 1 << (int)index & (int)byte.MaxValue) != 0;
+        }
+
+        public static RbbParser.SimpleAlarmLog NewSimple(RbbParser.AlarmMessage item)
+        {
+            try
+            {
+                RbbParser.SimpleAlarmLog simpleAlarmLog = new RbbParser.SimpleAlarmLog();
+                simpleAlarmLog.CurrentSpeed = item.curSpeed.ToString();
+                simpleAlarmLog.time = item.Timestamp;
+                string str = "";
+                if (!RbbParser.CheckBit((byte)3, (byte)1))
+                    str = str + "№1; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)2))
+                    str = str + "№2; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)3))
+                    str = str + "№3; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)4))
+                    str = str + "№4; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)5))
+                    str = str + "№5; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)6))
+                    str = str + "№6; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)7))
+                    str = str + "№7; ";
+                if (!RbbParser.CheckBit((byte)3, (byte)8))
+                    str = str + "№8; ";
+                simpleAlarmLog.AlarmCaption = str;
+                return simpleAlarmLog;
+            }
+            catch (Exception ex)
+            {
+                return new RbbParser.SimpleAlarmLog();
+            }
+        }
+
+        public static bool writeText(string SelectedFolder, string originalFileName, string fileName, string towrite)
+        {
+            try
+            {
+                if (!Directory.Exists(SelectedFolder))
+                    Directory.CreateDirectory(SelectedFolder);
+                using (StreamWriter writer = new StreamWriter(SelectedFolder + originalFileName + "\\" + fileName, false))
+                {
+                    writer.Write(towrite);
+                    writer.Flush();
+                    writer.Close();
+                    writer.Dispose();
+                }
+                return File.Exists(SelectedFolder + originalFileName + "\\" + fileName);
+            }
+            catch (Exception ex)
+            {
+                return false;
+            }
+        }
+
+        public static double ConvertDegreeAngleToDouble(string Direction, int degree, int min, int sec)
+        {
+            try
+            {
+              double num1 = (double) min / 60.0;
+              double num2 = (double) sec / 3600.0;
+              if (Direction == "S" || Direction == "W")
+                return -((double) degree + num1 + num2);
+              if (Direction == "N" || Direction == "E")
+                return (double) degree + num1 + num2;
+            }
+            catch
+            {
+            }
+            return 0.0;
+        }
+    }
+}

@@ -1,0 +1,196 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Collections.Generic;
+using System.Linq;
+using Telerik.WinControls.UI;
+using System.ServiceModel;
+using Video_Management.VMServiceReference;
+
+namespace Video_Management.SearchOptions
+{
+    public class StatusCombo : UserControl
+    {
+        private AdvancedSearchUC sender;
+        private string displayFieldName;
+        private string databaseFieldName;
+        private System.ComponentModel.IContainer components = null;
+
+        public RadGridView statusGridView;
+        private GroupBox groupBox;
+
+        public StatusCombo(String _displayFieldName, AdvancedSearchUC _sender, String _databaseFieldName)
+        {
+            this.sender = _sender;
+
+            this.displayFieldName = _displayFieldName;
+
+            this.databaseFieldName = _databaseFieldName;
+            
+            BuildControl();
+        }
+
+        public void updateCriteriaList()
+        {
+            List<SearchCriteria.SearchOptions> criteriaFromControls = new List<SearchCriteria.SearchOptions>();
+
+            IEnumerable<Coaching_Status> selectedEmpStatuses = from GridViewRowInfo row in this.statusGridView.SelectedRows
+                                                         where row.IsSelected
+                                                         select row.DataBoundItem as Coaching_Status;
+
+            var selectedStatuses = (
+                                      from GridViewRowInfo row in this.statusGridView.SelectedRows
+                                      where row.IsSelected 
+                                      select (row.DataBoundItem as Coaching_Status).STATUS) ;
+
+            selectedStatuses = selectedStatuses.Where(s => s != "ALL");
+
+            if (selectedEmpStatuses.Count() > 0)
+            {
+                foreach (String empSataus in selectedStatuses)
+                {
+                    SearchCriteria.SearchOptions searchCriteria = new SearchCriteria.SearchOptions();
+                    searchCriteria.DatabaseFieldName = databaseFieldName;
+                    searchCriteria.DisplayText = displayFieldName + " = " + empSataus;
+                    searchCriteria.ErrorCheckMessage = "";
+                    searchCriteria.Operator = "";
+                    searchCriteria.SearchCriteria_Id = "";
+                    searchCriteria.SearchFields = null;
+                    searchCriteria.Type = "InClause";
+                    searchCriteria.Values = new string[] { empSataus };
+                    if (criteriaFromControls.FindAll(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).Count() < 1)
+                    {
+                        criteriaFromControls.Add(searchCriteria);
+                    }
+                    else
+                    {
+                        List<string> newValues = new List<String>();
+                        newValues.AddRange(criteriaFromControls.Find(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).Values);
+                        if (newValues.FindAll(s => s == empSataus).Count < 1)
+                        {
+                            newValues.Add(empSataus);
+                            criteriaFromControls.Find(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).Values = newValues.ToArray<string>();
+                            criteriaFromControls.Find(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).DisplayText += ", " + empSataus;
+                        }
+                    }
+                }
+            }
+
+            if (sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName).Count() == 0)
+            {
+                foreach (SearchCriteria.SearchOptions a in criteriaFromControls)
+                {
+                    sender._searchCriteria.Add(a);
+                }
+            }
+            else
+            {
+                sender._searchCriteria.RemoveAll(s => s.DatabaseFieldName == databaseFieldName);
+
+                foreach (SearchCriteria.SearchOptions a in criteriaFromControls)
+                {
+                    sender._searchCriteria.Add(a);
+                }
+            }
+        }
+
+        public void Reset()
+        {
+            foreach(GridViewRowInfo row in statusGridView.Rows)
+            {
+                row.IsSelected = false;
+            }
+
+            if (sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName).Count() == 0)
+            {
+                this.statusGridView.CurrentRow.IsSelected = true;
+            }
+            else
+            {
+                foreach (SearchCriteria.SearchOptions a in sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName))
+                {
+                    foreach (Coaching_Status status in CoachingViewModel.GetAllStatuses().Where(o => a.Values.Contains(o.STATUS)).ToArray())
+                    {
+                        this.statusGridView.Rows[CoachingViewModel.GetAllStatuses().FindIndex(fs => fs.STATUS == status.STATUS)].IsSelected = true;
+                    }
+                }
+            }
+        }
+
+        private void BuildControl()
+        {
+            this.Name = "statusComboBox";
+            this.AutoSize = true;
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.Size = new Size(390, 261);
+
+            groupBox = new GroupBox();
+            groupBox.Location = new Point(3, 3);
+            groupBox.Height = 252;
+            groupBox.Width = 383;
+            groupBox.Text = displayFieldName;
+            groupBox.ForeColor = Color.FromArgb(255, 255, 255, 255);
+            groupBox.ResumeLayout(false);
+            this.Controls.Add(groupBox);
+
+            this.statusGridView = new RadGridView();
+
+            this.statusGridView.AutoSizeColumnsMode = GridViewAutoSizeColumnsMode.Fill;
+            this.statusGridView.EnableFiltering = true;
+
+            this.statusGridView.SelectionMode = GridViewSelectionMode.CellSelect;
+            this.statusGridView.EnableFiltering = false;
+            this.statusGridView.BestFitColumns();
+            this.statusGridView.RowFormatting += statusGridView_RowFormatting;
+            this.statusGridView.CellFormatting += statusGridView_CellFormatting;
+
+            if (sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName).Count() == 0)
+            {
+                this.statusGridView.CurrentRow.IsSelected = true;
+            }
+            else
+            {
+                foreach (SearchCriteria.SearchOptions a in sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName))
+                {
+                    foreach (Coaching_Status status in CoachingViewModel.GetAllStatuses().Where(o => a.Values.Contains(o.STATUS)).ToArray())
+                    {
+                        this.statusGridView.Rows[CoachingViewModel.GetAllStatuses().FindIndex(fs => fs.STATUS == status.STATUS)].IsSelected = true;
+                    }
+                }
+            }
+
+            groupBox.Controls.Add(this.statusGridView);
+
+        }
+        
+        void statusGridView_CellFormatting(object sender, CellFormattingEventArgs e)
+        {
+            if (e.CellElement.ColumnIndex == 0)
+            {
+                e.CellElement.Text = "";
+            }
+        }
+
+        void statusGridView_RowFormatting(object sender, RowFormattingEventArgs e)
+        {
+            if (e.RowElement.RowInfo.Cells[0].Value != null && (e.RowElement.RowInfo.Cells[0].Value.ToString() == "ALL" || e.RowElement.RowInfo.Cells[0].Value.ToString() == DBNull.Value.ToString()))
+            {
+                e.RowElement.Visibility = ElementVisibility.Hidden;
+            }
+            else
+            {
+                e.RowElement.Visibility = ElementVisibility.Visible;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}
