@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds everything (Program.sln) and runs the tests under Mono and Xvfb; the last line is 'N passed, N failed'.
+set -o pipefail
+cd "$(dirname "$0")"
+dotnet build Program.sln -nologo -v q || exit 1
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+log=$(mktemp)
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noappdomain -parallel none 2>&1 | tee "$log"
+summary=$(grep -E "Tests +Total:" "$log" | tail -1)
+total=$(echo "$summary" | sed -E 's/.*Total: ([0-9]+).*/\1/')
+failed=$(echo "$summary" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+errors=$(echo "$summary" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
+skipped=$(echo "$summary" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
+[ -n "$total" ] || { echo "0 passed, 0 failed"; exit 1; }
+failed=$((failed + errors))
+echo "$((total - failed - skipped)) passed, $failed failed"
+[ "$failed" -eq 0 ] && [ "$total" -gt 0 ]
