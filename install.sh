@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Installs what a fresh Debian machine lacks to build and run both programs; quiet and quick when all is there.
 set -e
-packages="mono-complete libgdiplus xvfb xauth"
+packages="mono-complete libgdiplus xvfb xauth mariadb-server"
 missing=""
 for p in $packages; do
     dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"
