@@ -39,7 +39,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<OnlineNotification> GetUserOnlineNotifications(int UserID) {
-            return default;
+            return base.Channel.GetUserOnlineNotifications(UserID);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -78,7 +78,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<CustomBBRequest> CustomBlackBoxRetrievalSearch(System.Collections.Generic.List<int> coIDs, int Requesting_User_ID, System.DateTime fromDate, System.DateTime toDate, string VehicleID) {
-            return default;
+            return base.Channel.CustomBlackBoxRetrievalSearch(coIDs, Requesting_User_ID, fromDate, toDate, VehicleID);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -117,7 +117,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<CVRR> CustomVideoRetrievalSearch(System.Collections.Generic.List<int> coIDs, int Requesting_User_ID, System.DateTime fromDate, System.DateTime toDate, string VehicleID) {
-            return default;
+            return base.Channel.CustomVideoRetrievalSearch(coIDs, Requesting_User_ID, fromDate, toDate, VehicleID);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -156,9 +156,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Camera_Angles> ExportAVIDetails(out string VehicleID, out System.DateTime StartDate, int eventID) {
-            VehicleID = default;
-            StartDate = default;
-            return default;
+            return base.Channel.ExportAVIDetails(out VehicleID, out StartDate, eventID);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -199,6 +197,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SendViewReviewNotification(int Event_ID, string fromUserFullName, System.Collections.Generic.List<int> RecipientIDList) {
+            base.Channel.SendViewReviewNotification(Event_ID, fromUserFullName, RecipientIDList);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -237,6 +236,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DT5HighFlagging(int VehID, string VehicleID, System.DateTime IncidentTime) {
+            base.Channel.DT5HighFlagging(VehID, VehicleID, IncidentTime);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -275,7 +275,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Data.DataSet Report_DVRDiags(int VehID, string VehType, System.DateTime startDate, System.DateTime endDate, System.Collections.Generic.List<int> coIDs) {
-            return default;
+            return base.Channel.Report_DVRDiags(VehID, VehType, startDate, endDate, coIDs);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -314,7 +314,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Data.DataSet Report_DVRPendingReviews(int VehID, string VehType, System.DateTime startDate, System.DateTime endDate) {
-            return default;
+            return base.Channel.Report_DVRPendingReviews(VehID, VehType, startDate, endDate);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -353,7 +353,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Data.DataSet Report_NoRecentDownloads(int numDays, bool IncludeVehUsage, System.Collections.Generic.List<int> coIDs) {
-            return default;
+            return base.Channel.Report_NoRecentDownloads(numDays, IncludeVehUsage, coIDs);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -392,7 +392,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Data.DataSet Report_ExcessDownloads(System.Collections.Generic.List<int> coIDs) {
-            return default;
+            return base.Channel.Report_ExcessDownloads(coIDs);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -431,7 +431,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Data.DataSet Report_RecentDownloadActivity(int numDays, System.Collections.Generic.List<int> coIDs) {
-            return default;
+            return base.Channel.Report_RecentDownloadActivity(numDays, coIDs);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -470,7 +470,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Data.DataSet Report_MostFrequentInfractions(int VehID, string VehType, Employees_View selectedEmployee, System.DateTime startDate, System.DateTime endDate, System.Collections.Generic.List<int> coIDs) {
-            return default;
+            return base.Channel.Report_MostFrequentInfractions(VehID, VehType, selectedEmployee, startDate, endDate, coIDs);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -509,7 +509,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<System.Data.DataSet> Report_QuestionableDVR_Main(int numDays, bool EntireFleet, System.Collections.Generic.List<int> coIDs) {
-            return default;
+            return base.Channel.Report_QuestionableDVR_Main(numDays, EntireFleet, coIDs);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

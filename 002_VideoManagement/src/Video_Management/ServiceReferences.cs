@@ -3,7 +3,7 @@ namespace Video_Management.VMServiceReference {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Camera_Angles", Namespace="http://schemas.datacontract.org/2004/07/VM_Core_Server", IsReference=true)]
-    public class Camera_Angles : VM_Core_Object_Classes.EntityBase {
+    public class Camera_Angles : EntityBase {
         [System.Runtime.Serialization.OptionalField()]
         private int angle_IDField;
 
@@ -61,7 +61,7 @@ namespace Video_Management.VMServiceReference {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DVR_Config_Files", Namespace="http://schemas.datacontract.org/2004/07/VM_Core_Server", IsReference=true)]
-    public class DVR_Config_Files : VM_Core_Object_Classes.EntityBase {
+    public class DVR_Config_Files : EntityBase {
         [System.Runtime.Serialization.OptionalField()]
         private byte[] cFGFileField;
 
@@ -273,7 +273,7 @@ namespace Video_Management.VMServiceReference {
         private System.Collections.Generic.List<int> noteRemovalListField;
 
         [System.Runtime.Serialization.OptionalField()]
-        private System.Collections.Generic.List<VideoManagementV2.Notes> notesField;
+        private System.Collections.Generic.List<Notes> notesField;
 
         [System.Runtime.Serialization.OptionalField()]
         private string reviewer_FirstField;
@@ -398,7 +398,7 @@ namespace Video_Management.VMServiceReference {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<VideoManagementV2.Notes> Notes {
+        public System.Collections.Generic.List<Notes> Notes {
             get {
                 return this.notesField;
             }

@@ -53,7 +53,7 @@ namespace Video_Management
 
     public static VMServiceReference.Service1Client GetWCFClient()
     {
-      return null;   
+      return new VMServiceReference.Service1Client();
     }
 
   }

@@ -40,7 +40,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.ad_Download_Modes> GetDownloadModes() {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.ad_Download_Modes>);
+			return base.Channel.GetDownloadModes();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -81,8 +81,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Infractions> GetInfractions(out System.Collections.Generic.List<Video_Management.VMServiceReference.Infraction_Category> infractionCategories) {
-			infractionCategories = default(System.Collections.Generic.List<Video_Management.VMServiceReference.Infraction_Category>);
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Infractions>);
+			return base.Channel.GetInfractions(out infractionCategories);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -124,7 +123,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.FTP_Sites> GetFTPSites() {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.FTP_Sites>);
+			return base.Channel.GetFTPSites();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -165,7 +164,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Employees_View> GetEmployeeList() {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Employees_View>);
+			return base.Channel.GetEmployeeList();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -206,7 +205,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Employees_View> GetDriverList(System.Collections.Generic.List<int> coIDs) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Employees_View>);
+			return base.Channel.GetDriverList(coIDs);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -247,7 +246,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Coaching_Status> GetCoachingStatusList() {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Coaching_Status>);
+			return base.Channel.GetCoachingStatusList();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -288,7 +287,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Coaching_Status> UpdateCoachingStatuses(System.Collections.Generic.List<Video_Management.VMServiceReference.Coaching_Status> updatedList) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Coaching_Status>);
+			return base.Channel.UpdateCoachingStatuses(updatedList);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -329,9 +328,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Video_Management.VMServiceReference.Settings GetSettings(out bool isLocalConnection, out System.Collections.Generic.List<string> addOns) {
-			isLocalConnection = default(bool);
-			addOns = default(System.Collections.Generic.List<string>);
-			return default(Video_Management.VMServiceReference.Settings);
+			return base.Channel.GetSettings(out isLocalConnection, out addOns);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -374,7 +371,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<string> GetInstallAide(byte[] Delta) {
-			return default(System.Collections.Generic.List<string>);
+			return base.Channel.GetInstallAide(Delta);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -415,7 +412,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.User_Company> GetCoRestrictionList() {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.User_Company>);
+			return base.Channel.GetCoRestrictionList();
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -456,7 +453,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Users> GetUserList(System.Collections.Generic.List<int> coIDs) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Users>);
+			return base.Channel.GetUserList(coIDs);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -497,7 +494,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.UsersMini> GetUserNotifyList(System.Collections.Generic.List<int> coIDs) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.UsersMini>);
+			return base.Channel.GetUserNotifyList(coIDs);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -538,7 +535,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.Vehicle_Manager_View> GetVehicleManagerList(System.Collections.Generic.List<int> coIDs) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.Vehicle_Manager_View>);
+			return base.Channel.GetVehicleManagerList(coIDs);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -579,7 +576,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.VehicleObject> GetActiveVehicles(System.Collections.Generic.List<int> coIDs, bool RegDVROnly) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.VehicleObject>);
+			return base.Channel.GetActiveVehicles(coIDs, RegDVROnly);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -620,7 +617,7 @@ namespace Video_Management.VMServiceReference {
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public System.Collections.Generic.List<Video_Management.VMServiceReference.DVRStatus> GetDVRStatusList(System.Collections.Generic.List<int> coIDs, bool ShowRegOnly) {
-			return default(System.Collections.Generic.List<Video_Management.VMServiceReference.DVRStatus>);
+			return base.Channel.GetDVRStatusList(coIDs, ShowRegOnly);
 		}
     }
 }

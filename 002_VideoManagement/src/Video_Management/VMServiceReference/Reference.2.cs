@@ -1,7 +1,5 @@
 namespace Video_Management.VMServiceReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
         public event System.EventHandler<UserCoIDRestrictionsCompletedEventArgs> UserCoIDRestrictionsCompleted;
@@ -115,6 +113,50 @@ namespace Video_Management.VMServiceReference {
         public event System.EventHandler<GetUserOnlineNotificationsCompletedEventArgs> GetUserOnlineNotificationsCompleted;
         
         public event System.EventHandler<CustomBlackBoxRetrievalSearchCompletedEventArgs> CustomBlackBoxRetrievalSearchCompleted;
+        
+        public event System.EventHandler<CustomVideoRetrievalSearchCompletedEventArgs> CustomVideoRetrievalSearchCompleted;
+        
+        public event System.EventHandler<ExportAVIDetailsCompletedEventArgs> ExportAVIDetailsCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SendViewReviewNotificationCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DT5HighFlaggingCompleted;
+        
+        public event System.EventHandler<Report_DVRDiagsCompletedEventArgs> Report_DVRDiagsCompleted;
+        
+        public event System.EventHandler<Report_DVRPendingReviewsCompletedEventArgs> Report_DVRPendingReviewsCompleted;
+        
+        public event System.EventHandler<Report_NoRecentDownloadsCompletedEventArgs> Report_NoRecentDownloadsCompleted;
+        
+        public event System.EventHandler<Report_ExcessDownloadsCompletedEventArgs> Report_ExcessDownloadsCompleted;
+        
+        public event System.EventHandler<Report_RecentDownloadActivityCompletedEventArgs> Report_RecentDownloadActivityCompleted;
+        
+        public event System.EventHandler<Report_MostFrequentInfractionsCompletedEventArgs> Report_MostFrequentInfractionsCompleted;
+        
+        public event System.EventHandler<Report_QuestionableDVR_MainCompletedEventArgs> Report_QuestionableDVR_MainCompleted;
+        
+        public event System.EventHandler<Report_AccidentAvoidanceCompletedEventArgs> Report_AccidentAvoidanceCompleted;
+        
+        public event System.EventHandler<Report_ReviewerActivityCompletedEventArgs> Report_ReviewerActivityCompleted;
+        
+        public event System.EventHandler<CamEventDataCompletedEventArgs> CamEventDataCompleted;
+        
+        public event System.EventHandler<RestoreDeletedVideoCompletedEventArgs> RestoreDeletedVideoCompleted;
+        
+        public event System.EventHandler<ImportCameraEventCompletedEventArgs> ImportCameraEventCompleted;
+        
+        public event System.EventHandler<StreamVideoEventInfoCompletedEventArgs> StreamVideoEventInfoCompleted;
+        
+        public event System.EventHandler<StreamVideoAngleCompletedEventArgs> StreamVideoAngleCompleted;
+        
+        public event System.EventHandler<TransmitVideoFileCompletedEventArgs> TransmitVideoFileCompleted;
+        
+        public event System.EventHandler<AddDVRConfigFileCompletedEventArgs> AddDVRConfigFileCompleted;
+        
+        public event System.EventHandler<UpdateDvrCofnigFileCompletedEventArgs> UpdateDvrCofnigFileCompleted;
+        
+        public event System.EventHandler<DownloadDVRConfigFileCompletedEventArgs> DownloadDVRConfigFileCompleted;
         
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public Service1Client() {

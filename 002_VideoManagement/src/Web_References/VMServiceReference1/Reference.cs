@@ -19,7 +19,7 @@ namespace Video_Management.VMServiceReference {
         public void AddOnlineNotificationAsync(int UserID, int VehID, string VehType, string Note, short Method, object userState) {  }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void ResetVehicleErrorLogs(string VehicleID) {  }
+        public void ResetVehicleErrorLogs(string VehicleID) { base.Channel.ResetVehicleErrorLogs(VehicleID); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -46,7 +46,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CancelOnlineNotification(int UserID, int VehID, string VehType) {
-            return true; }
+            return base.Channel.CancelOnlineNotification(UserID, VehID, VehType); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -74,7 +74,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool AddCustomBlackBoxRequest(ad_BlackBoxRequests request, string VRSServerAddress) {
-            return true; }
+            return base.Channel.AddCustomBlackBoxRequest(request, VRSServerAddress); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -102,7 +102,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool AddCustomVideoRequest(ad_ManualRequests request, string VRSServerAddress) {
-            return true; }
+            return base.Channel.AddCustomVideoRequest(request, VRSServerAddress); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -130,7 +130,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool ResetVehicleTasks(string vehicleID, int vehID, string vehType, string VRSServerAddress) {
-            return true; }
+            return base.Channel.ResetVehicleTasks(vehicleID, vehID, vehType, VRSServerAddress); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -157,7 +157,7 @@ namespace Video_Management.VMServiceReference {
         public void ResetVehicleTasksAsync(string vehicleID, int vehID, string vehType, string VRSServerAddress, object userState) {  }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void CancelCustomVideoRequest(int ManualID) {  }
+        public void CancelCustomVideoRequest(int ManualID) { base.Channel.CancelCustomVideoRequest(ManualID); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -184,7 +184,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Infractions AddInfraction(Infractions newInfrac) {
-            return null; }
+            return base.Channel.AddInfraction(newInfrac); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -211,7 +211,7 @@ namespace Video_Management.VMServiceReference {
         public void AddInfractionAsync(Infractions newInfrac, object userState) {  }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void UpdateInfraction(int infractionID, int categoryID, bool Active, int Severity, string Type) {  }
+        public void UpdateInfraction(int infractionID, int categoryID, bool Active, int Severity, string Type) { base.Channel.UpdateInfraction(infractionID, categoryID, Active, Severity, Type); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -237,7 +237,7 @@ namespace Video_Management.VMServiceReference {
         public void UpdateInfractionAsync(int infractionID, int categoryID, bool Active, int Severity, string Type, object userState) {  }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void LogDVRDiagnostics(Diagnostics diagResults) {  }
+        public void LogDVRDiagnostics(Diagnostics diagResults) { base.Channel.LogDVRDiagnostics(diagResults); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -264,7 +264,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Company> GetCompanyList() {
-            return null; }
+            return base.Channel.GetCompanyList(); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -292,7 +292,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<VehicleLatestTrip> GetVehicleLastestTrips() {
-            return null; }
+            return base.Channel.GetVehicleLastestTrips(); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -320,8 +320,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<DVR_Config_Vehicles> GetDVRConfigStatus(out System.Collections.Generic.List<DVR_Config_File_Class> configFileList, System.Collections.Generic.List<int> coIDs) {
-            configFileList = default;
-            return null; }
+            return base.Channel.GetDVRConfigStatus(out configFileList, coIDs); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -350,9 +349,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<GPS_Log_View> GetGPSCoordinates(out System.Collections.Generic.List<Geo_Alarms> geoAlarms, out System.Collections.Generic.List<Geo_Meter_State> geoMeterStates, int VehID, string VehType, System.DateTime startDate, System.DateTime endDate) {
-            geoAlarms = default;
-            geoMeterStates = default;
-            return null; }
+            return base.Channel.GetGPSCoordinates(out geoAlarms, out geoMeterStates, VehID, VehType, startDate, endDate); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -382,7 +379,7 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<GPSReportFact> ReverseGeoCodeCoordinates(int VehID, string VehType, System.DateTime startDate, System.DateTime endDate, int minuteInterval, double idleMinutes) {
-            return null; }
+            return base.Channel.ReverseGeoCodeCoordinates(VehID, VehType, startDate, endDate, minuteInterval, idleMinutes); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -410,6 +407,6 @@ namespace Video_Management.VMServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<LiveGPS> GetLiveGPS(string salt, string password, System.Nullable<System.DateTime> fromLast, System.Collections.Generic.List<int> coIDs) {
-            return null; }
+            return base.Channel.GetLiveGPS(salt, password, fromLast, coIDs); }
     }
 }

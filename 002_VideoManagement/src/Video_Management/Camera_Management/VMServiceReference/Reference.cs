@@ -1,13 +1,139 @@
 namespace Video_Management.VMServiceReference {
     public partial class Service1Client : System.ServiceModel.ClientBase<IService1>, IService1 {
         
+        public System.Collections.Generic.List<int> UserCoIDRestrictions(int UserID) {
+            return base.Channel.UserCoIDRestrictions(UserID);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginUserCoIDRestrictions(int UserID, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUserCoIDRestrictions(UserID, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.Collections.Generic.List<int> EndUserCoIDRestrictions(System.IAsyncResult result) {
+            return base.Channel.EndUserCoIDRestrictions(result);
+        }
+        
+        public bool SavePendingReviewVideo(int EventID, int User_ID, string Notes, short SeverityLevel, System.Collections.Generic.List<int> anglesToDelete, System.Collections.Generic.List<Infractions_Link_CamEvents> infractionsList, DriverInfo Driver, string storage_warehouse, int Status) {
+            return base.Channel.SavePendingReviewVideo(EventID, User_ID, Notes, SeverityLevel, anglesToDelete, infractionsList, Driver, storage_warehouse, Status);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSavePendingReviewVideo(int EventID, int User_ID, string Notes, short SeverityLevel, System.Collections.Generic.List<int> anglesToDelete, System.Collections.Generic.List<Infractions_Link_CamEvents> infractionsList, DriverInfo Driver, string storage_warehouse, int Status, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSavePendingReviewVideo(EventID, User_ID, Notes, SeverityLevel, anglesToDelete, infractionsList, Driver, storage_warehouse, Status, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool EndSavePendingReviewVideo(System.IAsyncResult result) {
+            return base.Channel.EndSavePendingReviewVideo(result);
+        }
+        
+        public Full_Camera_Event UpdateFullCameraEvent(Full_Camera_Event cameraEvent) {
+            return base.Channel.UpdateFullCameraEvent(cameraEvent);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginUpdateFullCameraEvent(Full_Camera_Event cameraEvent, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUpdateFullCameraEvent(cameraEvent, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public Full_Camera_Event EndUpdateFullCameraEvent(System.IAsyncResult result) {
+            return base.Channel.EndUpdateFullCameraEvent(result);
+        }
+        
+        public bool DeleteCameraEvent(System.Collections.Generic.List<int> Event_IDArray, int User_ID, bool wasReviewerAction) {
+            return base.Channel.DeleteCameraEvent(Event_IDArray, User_ID, wasReviewerAction);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginDeleteCameraEvent(System.Collections.Generic.List<int> Event_IDArray, int User_ID, bool wasReviewerAction, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginDeleteCameraEvent(Event_IDArray, User_ID, wasReviewerAction, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool EndDeleteCameraEvent(System.IAsyncResult result) {
+            return base.Channel.EndDeleteCameraEvent(result);
+        }
+        
+        public Full_Camera_Event GetFullCameraEvent(int EventID) {
+            return base.Channel.GetFullCameraEvent(EventID);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetFullCameraEvent(int EventID, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetFullCameraEvent(EventID, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public Full_Camera_Event EndGetFullCameraEvent(System.IAsyncResult result) {
+            return base.Channel.EndGetFullCameraEvent(result);
+        }
+        
+        public CameraEvents_Saved GetCameraEventDetails(string token, int EventID) {
+            return base.Channel.GetCameraEventDetails(token, EventID);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetCameraEventDetails(string token, int EventID, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetCameraEventDetails(token, EventID, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public CameraEvents_Saved EndGetCameraEventDetails(System.IAsyncResult result) {
+            return base.Channel.EndGetCameraEventDetails(result);
+        }
+        
+        public System.Collections.Generic.List<CameraEvents_Saved> AdvancedSearch(string token, string query) {
+            return base.Channel.AdvancedSearch(token, query);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginAdvancedSearch(string token, string query, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginAdvancedSearch(token, query, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.Collections.Generic.List<CameraEvents_Saved> EndAdvancedSearch(System.IAsyncResult result) {
+            return base.Channel.EndAdvancedSearch(result);
+        }
+        
+        public void AutoAssignDrivers(string token) {
+            base.Channel.AutoAssignDrivers(token);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginAutoAssignDrivers(string token, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginAutoAssignDrivers(token, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndAutoAssignDrivers(System.IAsyncResult result) {
+            base.Channel.EndAutoAssignDrivers(result);
+        }
+        
+        public System.Collections.Generic.List<CameraEvents_Pending> LoadMainGrid_Pending(System.Collections.Generic.List<int> userVehCoIDRestrictionList) {
+            return base.Channel.LoadMainGrid_Pending(userVehCoIDRestrictionList);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginLoadMainGrid_Pending(System.Collections.Generic.List<int> userVehCoIDRestrictionList, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLoadMainGrid_Pending(userVehCoIDRestrictionList, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.Collections.Generic.List<CameraEvents_Pending> EndLoadMainGrid_Pending(System.IAsyncResult result) {
+            return base.Channel.EndLoadMainGrid_Pending(result);
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LoadMainGrid_PendingAsync(System.Collections.Generic.List<int> userVehCoIDRestrictionList, object userState) {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<CameraEvents_Saved> LoadMainGrid_Coaching(System.Collections.Generic.List<int> userVehCoIDRestrictionList) {
-            return default(System.Collections.Generic.List<CameraEvents_Saved>);
+            return base.Channel.LoadMainGrid_Coaching(userVehCoIDRestrictionList);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -46,7 +172,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<CameraEvents_RecentlyDeleted> LoadMainGrid_RecentlyDeleted(System.Collections.Generic.List<int> userVehCoIDRestrictionList) {
-            return default(System.Collections.Generic.List<CameraEvents_RecentlyDeleted>);
+            return base.Channel.LoadMainGrid_RecentlyDeleted(userVehCoIDRestrictionList);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -85,6 +211,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DeleteDVRConfigFile(DVR_Config_File_Class dvrConfigClass, int User_ID) {
+            base.Channel.DeleteDVRConfigFile(dvrConfigClass, User_ID);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,6 +249,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateDVRConfigVehicle(System.Collections.Generic.List<DVR_Config_Vehicles> vehiclesToUpdate, string VRSServerAddress) {
+            base.Channel.UpdateDVRConfigVehicle(vehiclesToUpdate, VRSServerAddress);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -159,7 +287,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Employees_View AddNewEmployee(Employees employee) {
-            return default(Employees_View);
+            return base.Channel.AddNewEmployee(employee);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -198,7 +326,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Employees_View UpdateInternalDriver(Employees_View driver) {
-            return default(Employees_View);
+            return base.Channel.UpdateInternalDriver(driver);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -237,7 +365,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Vehicle_Manager_View UpdateInternalVehicle(Vehicle_Manager_View vehicle, bool Log_GPS, short downloadMode, string VRSServerAddress) {
-            return default(Vehicle_Manager_View);
+            return base.Channel.UpdateInternalVehicle(vehicle, Log_GPS, downloadMode, VRSServerAddress);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -276,7 +404,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Vehicle_Manager_View AddInternalVehicle(Vehicles newVehicle) {
-            return default(Vehicle_Manager_View);
+            return base.Channel.AddInternalVehicle(newVehicle);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -315,8 +443,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Vehicle_Manager_View GetVehicleInfo(out ad_Vehicles adVehicle, Vehicle_Manager_View vehicle) {
-            adVehicle = default(ad_Vehicles);
-            return default(Vehicle_Manager_View);
+            return base.Channel.GetVehicleInfo(out adVehicle, vehicle);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -356,7 +483,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool UpdateUserPassword(int UserID, string username, string password, int code) {
-            return true;
+            return base.Channel.UpdateUserPassword(UserID, username, password, code);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -395,8 +522,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Users LogInUser(out System.Collections.Generic.List<int> UserCoIDRestrictions, string username, string Password) {
-            UserCoIDRestrictions = default(System.Collections.Generic.List<int>);
-            return default(Users);
+            return base.Channel.LogInUser(out UserCoIDRestrictions, username, Password);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -436,7 +562,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Users AddUser(Users newUser, System.Collections.Generic.List<int> UserCoIDRestrictions) {
-            return default(Users);
+            return base.Channel.AddUser(newUser, UserCoIDRestrictions);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -475,7 +601,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool UpdateUser(Users user, System.Collections.Generic.List<int> UserCoIDRestrictions) {
-            return true;
+            return base.Channel.UpdateUser(user, UserCoIDRestrictions);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -514,6 +640,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateUserNotification(int User_ID, short NotifMeth) {
+            base.Channel.UpdateUserNotification(User_ID, NotifMeth);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -551,7 +678,7 @@ namespace Video_Management.VMServiceReference {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool AddOnlineNotification(int UserID, int VehID, string VehType, string Note, short Method) {
-            return true;
+            return base.Channel.AddOnlineNotification(UserID, VehID, VehType, Note, Method);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
