@@ -7,5 +7,9 @@ namespace Video_Management
         public DateTime time;
     
         public string EventStr;
+
+        public string sensors;
+
+        public string ConvertedView;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using SD_Import_Tool;
@@ -19,7 +20,7 @@ namespace n9mMDVRWrapper
         private int getsize;
         private byte[] filehead;
         private int fileHeadSize;
-        private string N9mLiveStreamToolPath = @"n9mTools\clAVAPI.dll";
+        private string N9mLiveStreamToolPath = Path.Combine(Path.GetDirectoryName(typeof(n9mLiveStream).Assembly.Location), "n9mTools", "clAVAPI.dll");
         private bool GetIFrame;
         public static double GetMaximumBufferSize()
         {
@@ -84,7 +85,7 @@ namespace n9mMDVRWrapper
             {
                 //setup the import dll
                 uint[] parameter = new uint[4];
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < parameter.Length; i++)
                 {
                     if (channels.Length > i)
                         parameter[i] = channels[i];

@@ -677,16 +677,16 @@ namespace Video_Management
         {
             try
             {
-                if (!Directory.Exists(SelectedFolder))
-                    Directory.CreateDirectory(SelectedFolder);
-                using (StreamWriter writer = new StreamWriter(SelectedFolder + originalFileName + "\\" + fileName, false))
+                if (!Directory.Exists(Path.Combine(SelectedFolder, originalFileName)))
+                    Directory.CreateDirectory(Path.Combine(SelectedFolder, originalFileName));
+                using (StreamWriter writer = new StreamWriter(Path.Combine(SelectedFolder, originalFileName, fileName), false))
                 {
                     writer.Write(towrite);
                     writer.Flush();
                     writer.Close();
                     writer.Dispose();
                 }
-                return File.Exists(SelectedFolder + originalFileName + "\\" + fileName);
+                return File.Exists(Path.Combine(SelectedFolder, originalFileName, fileName));
             }
             catch (Exception ex)
             {

@@ -41,8 +41,8 @@ namespace n9mMDVRWrapper
             {
                 TimeSpan startTime = !startTimeOnDay.HasValue ? new TimeSpan(0, 0, 0) : startTimeOnDay.Value;
                 TimeSpan endTime = !endTimeOnDay.HasValue ? new TimeSpan(24, 0, 0) : endTimeOnDay.Value;
-                string newRecDir = String.Format(@"{0}\{1}\{2}\record\", SavePath, PartID, SingleDayDate.ToString("yyyy-MM-dd"));
-                string newLogDir = String.Format(@"{0}\{1}\{2}\Log\", SavePath, PartID, SingleDayDate.ToString("yyyy-MM-dd"));
+                string newRecDir = Path.Combine(SavePath, PartID, SingleDayDate.ToString("yyyy-MM-dd"), "record");
+                string newLogDir = Path.Combine(SavePath, PartID, SingleDayDate.ToString("yyyy-MM-dd"), "Log");
 
                 if (Directory.Exists(newRecDir))
                 {
@@ -55,9 +55,9 @@ namespace n9mMDVRWrapper
                     Directory.CreateDirectory(newRecDir);
                 }
 
-                if (!Directory.Exists(newLogDir + "\\blackbox"))
+                if (!Directory.Exists(Path.Combine(newLogDir, "blackbox")))
                 {
-                    Directory.CreateDirectory(newLogDir + "\\blackbox");
+                    Directory.CreateDirectory(Path.Combine(newLogDir, "blackbox"));
                 }
 
                 string temp = newRecDir.Replace('\\', '/');
@@ -120,14 +120,14 @@ namespace n9mMDVRWrapper
                                     
                                     n9mImport.resDataFile res2 = runLib<n9mImport.resDataFile>(new n9mImport.reqDataFiles { PARAM = new n9mImport.dfParam { PATH = newLogDir.Replace('\\', '/'), HPLAY = (int)MainHandle } });
 
-                                    renamefile(newLogDir + "\\003.dat", newLogDir + @"\n9alarm.rbb");
-                                    renamefile(newLogDir + "\\005.dat", newLogDir + @"\n9gps.rbb");
-                                    renamefile(newLogDir + "\\006.dat", newLogDir + @"\n9mdev.rbb");
-                                    renamefile(newLogDir + "\\007.dat", newLogDir + @"\n9macc.rbb");
-                                    renamefile(newLogDir + "\\008.dat", newLogDir + @"\n9mcan.rbb");
+                                    renamefile(Path.Combine(newLogDir, "003.dat"), Path.Combine(newLogDir, "n9alarm.rbb"));
+                                    renamefile(Path.Combine(newLogDir, "005.dat"), Path.Combine(newLogDir, "n9gps.rbb"));
+                                    renamefile(Path.Combine(newLogDir, "006.dat"), Path.Combine(newLogDir, "n9mdev.rbb"));
+                                    renamefile(Path.Combine(newLogDir, "007.dat"), Path.Combine(newLogDir, "n9macc.rbb"));
+                                    renamefile(Path.Combine(newLogDir, "008.dat"), Path.Combine(newLogDir, "n9mcan.rbb"));
 
-                                    File.Delete(newLogDir + @"\004.dat");
-                                    File.Delete(newLogDir + @"\009.dat");
+                                    File.Delete(Path.Combine(newLogDir, "004.dat"));
+                                    File.Delete(Path.Combine(newLogDir, "009.dat"));
 
                                 }
 
@@ -188,7 +188,7 @@ namespace n9mMDVRWrapper
             while (mounted)
             {
                 string disk = Convert.ToChar(val).ToString() + @":";
-                if (File.Exists(disk + @"\0001"))
+                if (File.Exists(Path.Combine(disk, "0001")))
                 {
                     res = runLib<n9mImport.resGetDisk>(new n9mImport.reqGetDisk { PARAM = new n9mImport.DParam { COUNT = 1, DISK = new List<string> { disk } } });
                     

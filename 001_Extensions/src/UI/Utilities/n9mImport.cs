@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 
 
@@ -20,7 +21,7 @@ namespace n9mMDVRWrapper
         {
             try
             {
-                Assembly MyDLL = System.Reflection.Assembly.LoadFrom(@"n9mTools\MDVRCLib.dll");
+                Assembly MyDLL = System.Reflection.Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(n9mImport).Assembly.Location), "n9mTools", "MDVRCLib.dll"));
                 Type classType = MyDLL.GetType("MDVRCLib.Import");
                 object classInstance = Activator.CreateInstance(classType);
                 //grab our method

@@ -22,7 +22,12 @@ namespace Video_Management
 
         public static bool ClipVideo(String SourceDir, DateTime Start, DateTime End, String DestinationDir)
         {
-            return true;
+            return ClipVideo(SourceDir, ToRmsDateTime(Start), ToRmsDateTime(End), DestinationDir) == 0;
+        }
+
+        private static RMS_DATETIME ToRmsDateTime(DateTime time)
+        {
+            return new RMS_DATETIME { cYear = (byte)(time.Year - 2000), cMonth = (byte)time.Month, cDay = (byte)time.Day, cHour = (byte)time.Hour, cMinute = (byte)time.Minute, cSecond = (byte)time.Second };
         }
     }
 }

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using n9mMDVRWrapper;
+using Xunit;
+
+// The SD Import Tool's commands against a card folder "E:" made in a temp folder (the current folder while a test runs).
+public class SdImportTests : IDisposable
+{
+    private readonly string dir = Path.Combine(Path.GetTempPath(), "sdimport-" + Guid.NewGuid().ToString("N"));
+    private readonly string oldDir = Environment.CurrentDirectory;
+
+    public SdImportTests()
+    {
+        string day = Path.Combine(dir, "E:", "20240501");
+        Directory.CreateDirectory(day);
+        File.WriteAllLines(Path.Combine(dir, "E:", "0001"), new[] { "VehicleID=BUS-17", "FirmwareVersion=T2.3", "DeviceSerialNum=A1B2", "SensorShortName=true" });
+        foreach (string name in new[] { "1_20240501080000_20240501081000", "2_20240501080000_20240501081000", "1_20240501081000_20240501085000", "1_20240501120000_20240501121000" })
+            File.WriteAllText(Path.Combine(day, name + ".264"), "video " + name);
+        for (int n = 3; n <= 9; n++)
+            File.WriteAllText(Path.Combine(day, "00" + n + ".dat"), "log " + n);
+        Environment.CurrentDirectory = dir;
+    }
+
+    public void Dispose()
+    {
+        Environment.CurrentDirectory = oldDir;
+        Directory.Delete(dir, true);
+    }
+
+    private static int Run(out string output, params string[] args)
+    {
+        TextWriter oldOut = Console.Out, oldError = Console.Error;
+        StringWriter writer = new StringWriter();
+        Console.SetOut(writer);
+        Console.SetError(writer);
+        try
+        {
+            return SD_Import_Tool.Program.Main(args);
+        }
+        finally
+        {
+            Console.SetOut(oldOut);
+            Console.SetError(oldError);
+            output = writer.ToString();
+        }
+    }
+
+    private static byte[] Packet(short source, string data, byte first = 0x08, int reserve = 0x52)
+    {
+        byte[] body = System.Text.Encoding.ASCII.GetBytes(data);
+        return new[] { first, (byte)2 }.Concat(BitConverter.GetBytes(source))
+            .Concat(BitConverter.GetBytes(System.Net.IPAddress.HostToNetworkOrder(body.Length)))
+            .Concat(BitConverter.GetBytes(reserve)).Concat(body).ToArray();
+    }
+
+    [Fact]
+    public void Card_ShowsDeviceInfoAndDays()
+    {
+        string output;
+        Assert.Equal(0, Run(out output, "card"));
+        Assert.Contains("Vehicle: BUS-17", output);
+        Assert.Contains("Serial number: A1B2", output);
+        Assert.Contains("Recorded days (1): 20240501", output);
+    }
+
+    [Fact]
+    public void List_ShowsTheDaysRecordings()
+    {
+        string output;
+        Assert.Equal(0, Run(out output, "list", "20240501"));
+        Assert.Contains("08:00:00 - 08:10:00  00:10:00", output);
+        Assert.Contains("12:00:00 - 12:10:00  00:10:00", output);
+        Assert.Contains("6 files on 20240501", output);
+    }
+
+    [Fact]
+    public void GetFileList_SplitsARecordingOver20MinutesIntoParts()
+    {
+        List<string> info = new List<string>(), days = new List<string>();
+        N9MMDVRTools.readDisk(ref info, ref days);
+        var parts = N9MMDVRTools.getFileList("20240501").Where(f => f.StartTime.Hour == 8 && f.StartTime.Minute >= 10)
+            .Select(f => f.StartTime.ToString("HH:mm") + "-" + f.EndTime.ToString("HH:mm"));
+        Assert.Equal(new[] { "08:10-08:25", "08:25-08:40", "08:40-08:50" }, parts);
+    }
+
+    [Fact]
+    public void Import_CopiesTheRangeRenamesTheLogsAndStartsThePlayer()
+    {
+        File.WriteAllText(Path.Combine(dir, "player.sh"), "#!/bin/sh\necho \"$*\" > played.txt\n");
+        Process.Start("chmod", "+x " + Path.Combine(dir, "player.sh")).WaitForExit();
+        Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(dir, "registry"));
+        using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Video Management"))
+            key.SetValue("N9MPlayerEventApp", Path.Combine(dir, "player.sh"));
+
+        string output;
+        Stopwatch watch = Stopwatch.StartNew();
+        Assert.Equal(0, Run(out output, "import", "20240501", "08:05", "08:30", "out", "play"));
+        Assert.True(watch.Elapsed.TotalSeconds < 10, "the progress loop ends once all files are copied");
+
+        string dayDir = Path.Combine(dir, "out", N9MMDVRTools.carID, "2024-05-01");
+        Assert.Equal(new[] { "1_20240501080000_20240501081000.264", "1_20240501081000_20240501085000.264", "2_20240501080000_20240501081000.264" },
+            Directory.GetFiles(Path.Combine(dayDir, "record")).Select(Path.GetFileName).OrderBy(f => f));
+        Assert.Equal(new[] { "n9alarm.rbb", "n9gps.rbb", "n9macc.rbb", "n9mcan.rbb", "n9mdev.rbb" },
+            Directory.GetFiles(Path.Combine(dayDir, "Log")).Select(Path.GetFileName).OrderBy(f => f));
+        Assert.Equal("log 5", File.ReadAllText(Path.Combine(dayDir, "Log", "n9gps.rbb")));
+        for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "played.txt")); i++)
+            System.Threading.Thread.Sleep(100);
+        string played = File.ReadAllText(Path.Combine(dir, "played.txt")).Trim();
+        Assert.True(played.Contains("record") && File.Exists(Path.Combine(dir, played)), played);
+    }
+
+    [Fact]
+    public void Import_OfARangeWithoutRecordings_SaysSo()
+    {
+        string output;
+        Assert.Equal(1, Run(out output, "import", "20240501", "09:00", "10:00", "out"));
+        Assert.Contains("No recordings of 20240501 between 09:00 and 10:00 were copied.", output);
+    }
+
+    [Fact]
+    public void Live_FeedsTheDecoderFromTheFirstIFrame()
+    {
+        File.WriteAllBytes("live.n9m", Packet(1, "01dc" + new string('p', 30)).Concat(Packet(1, "00dc" + new string('i', 40)))
+            .Concat(Packet(2, "01dc" + new string('p', 20))).Concat(Packet(4, "01dc" + new string('p', 26))).ToArray());
+        string output;
+        Assert.Equal(0, Run(out output, "live", "live.n9m"));
+        Assert.Contains("for channels 1,2,3,4", output);
+        Assert.Equal(new[] { "fed 24 bytes from source 2", "fed 30 bytes from source 4" },
+            output.Split('\n').Where(l => l.Contains(" fed ")).Select(l => l.Substring(l.IndexOf("fed "), 26)));
+        Assert.Contains("4 packets", output);
+    }
+
+    [Fact]
+    public void Live_StopsAtAPacketWithoutN9MHeader()
+    {
+        File.WriteAllBytes("bad.n9m", Packet(1, "00dc" + new string('i', 40)).Concat(Packet(1, "01dc" + new string('p', 30), 0x10, 0)).ToArray());
+        string output;
+        Assert.Equal(1, Run(out output, "live", "bad.n9m"));
+        Assert.Contains("no N9M packet header at byte 56", output);
+        Assert.DoesNotContain(" fed ", output);
+    }
+}
