@@ -6,11 +6,14 @@ namespace Video_Management
 {
     static class Program
     {
+        /// <summary>The one wrapper of the VM service client.</summary>
+        public static VideoManagementClient VM;
+
         /// <summary>
-        /// The main entry point for the application.
+        /// The main entry point for the application: Video_Management.exe user password
         /// </summary>
         [STAThread]
-        static void Main(string[] args)
+        static int Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -20,9 +23,24 @@ namespace Video_Management
                 using (EULA eula = new EULA())
                 {
                     if (eula.ShowDialog() != DialogResult.OK || !eula.IsAccepted)
-                        return;
+                        return 1;
                 }
             }
+
+            if (args.Length < 2)
+            {
+                MessageBox.Show("Usage: Video_Management.exe user password", "Video Management");
+                return 2;
+            }
+            VM = new VideoManagementClient(WCFCommClients.GetWCFClient());
+            LoginResult login = VM.LogInUser(args[0], args[1]);
+            if (login == null)
+            {
+                MessageBox.Show("Log in failed: wrong user name or password.", "Video Management");
+                return 1;
+            }
+            Application.Run(new VideoManagementForm(VM, login));
+            return 0;
         }
     }
 }
