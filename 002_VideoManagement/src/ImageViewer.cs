@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -46,8 +48,28 @@ namespace Video_Management.Utility
         public ImageViewer(string VehicleID, int VehID, string VehType)
         {
             InitializeComponent();
+            vehicleId = byteRTSPRequest.ConvertStringToByteArray(VehicleID);
+            deviceIndex = VehID;
+            vehicleType = VehType;
+            requestedChannels = new List<int> { 1, 2, 3, 4 };
         }
         #region "Private Methods"
+        private void refreshButton_Click(object sender, EventArgs e)
+        {
+            requestAgain();
+        }
+
+        /// <summary>
+        /// Clears the channel pictures.
+        /// </summary>
+        private void blankVideoPanel()
+        {
+            channel1Picture.Image = null;
+            channel2Picture.Image = null;
+            channel3Picture.Image = null;
+            channel4Picture.Image = null;
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             switch (keyData)
@@ -115,12 +137,22 @@ namespace Video_Management.Utility
         #region "User defined methods/events"
 
         /// <summary>
+        /// Sends the viewer's request again (screenshot and live stream of the requested channels).
+        /// </summary>
+        public void requestAgain()
+        {
+            requestScreenShot(requestedChannels);
+            requestLiveStream(requestedChannels);
+        }
+
+        /// <summary>
         /// This function is responsible to send user's request to Tracking Server, for requesting a screenshot from Vehicle's NVR.
         /// </summary>
         /// <param name="channelList">List of channel numbers to request.</param>
         public void requestScreenShot(List<int> channelList)
         {
             blankVideoPanel();
+            requestedChannels = channelList;
 
             if (channelList == null || channelList.Count <= 0)
             {
@@ -177,7 +209,7 @@ namespace Video_Management.Utility
 
                     buffer = byteRTSPRequest.AppendByteArray(buffer, myChannelStruct.toByteArray(out iLen));
 
-                    string IPofServer = strings.ngetValue(c1.CXGET("IPOfServer"), "NOT_FOUND");
+                    string IPofServer = ConfigurationManager.AppSettings["IPOfServer"] ?? throw new ConfigurationErrorsException("The setting IPOfServer (the Tracking Server's address) is missing from <appSettings> in the program's config file.");
                     IPAddress IP = Dns.GetHostAddresses(IPofServer)[0]; 
 
                     Socket socket = new Socket(IP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
@@ -232,7 +264,7 @@ namespace Video_Management.Utility
                     }
                     catch (Exception ex)
                     {
-                        system.syserr(ex);
+                        Project.WriteToEventLog(ex.ToString(), EventLogEntryType.Error);
                     }
                     finally
                     {
@@ -250,6 +282,7 @@ namespace Video_Management.Utility
         public void requestLiveStream(List<int> channelList)
         {
             blankVideoPanel();
+            requestedChannels = channelList;
 
             if (channelList == null || channelList.Count <= 0)
             {
@@ -306,7 +339,7 @@ namespace Video_Management.Utility
 
                     buffer = byteRTSPRequest.AppendByteArray(buffer, myChannelStruct.toByteArray(out iLen));
 
-                    string IPofServer = strings.ngetValue(c1.CXGET("IPOfServer"), "NOT_FOUND");
+                    string IPofServer = ConfigurationManager.AppSettings["IPOfServer"] ?? throw new ConfigurationErrorsException("The setting IPOfServer (the Tracking Server's address) is missing from <appSettings> in the program's config file.");
                     IPAddress IP = Dns.GetHostAddresses(IPofServer)[0]; 
 
                     Socket socket = new Socket(IP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
@@ -361,7 +394,7 @@ namespace Video_Management.Utility
                     }
                     catch (Exception ex)
                     {
-                        system.syserr(ex);
+                        Project.WriteToEventLog(ex.ToString(), EventLogEntryType.Error);
                     }
                     finally
                     {
@@ -386,6 +419,7 @@ namespace Video_Management.Utility
             {
                 WorkSocket = socket;
                 Key = key;
+                ReceiveBuffer = new byte[2048];
             }
         }
     }

@@ -296,4 +296,11 @@ namespace Video_Management.Communication
         }
 
     }
+
+    /// <summary>
+    /// A reply received on a UdpChannel.
+    /// </summary>
+    internal class cRt3HBzEwDWvuIdCEs
+    {
+    }
 }

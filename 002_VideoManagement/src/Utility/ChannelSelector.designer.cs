@@ -63,7 +63,7 @@ namespace Video_Management.Utility
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ChannelSelector_FormClosed(object a, FormClosedEventArgs b)
         {
-            viewerForm.oR79lasOU1();
+            viewerForm.requestAgain();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void modeQuadOnInitSelectorCBox_KeyDown(object a, KeyEventArgs b)
