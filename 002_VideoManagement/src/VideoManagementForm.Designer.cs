@@ -26,6 +26,11 @@ namespace Video_Management
             this.recentlyDeletedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ucVideoGrid = new Video_Management.VideoGrid(this);
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.resendEmailNotificationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportRbbFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.trimVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gpsPlaybackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -35,7 +40,8 @@ namespace Video_Management
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.viewToolStripMenuItem});
+            this.viewToolStripMenuItem,
+            this.toolsToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -94,6 +100,40 @@ namespace Video_Management
             this.ucVideoGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucVideoGrid.Name = "ucVideoGrid";
             // 
+            // toolsToolStripMenuItem
+            // 
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.resendEmailNotificationToolStripMenuItem,
+            this.exportRbbFileToolStripMenuItem,
+            this.trimVideoToolStripMenuItem,
+            this.gpsPlaybackToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Text = "&Tools";
+            // 
+            // resendEmailNotificationToolStripMenuItem
+            // 
+            this.resendEmailNotificationToolStripMenuItem.Name = "resendEmailNotificationToolStripMenuItem";
+            this.resendEmailNotificationToolStripMenuItem.Text = "&Resend E-Mail Notification...";
+            this.resendEmailNotificationToolStripMenuItem.Click += new System.EventHandler(this.resendEmailNotificationToolStripMenuItem_Click);
+            // 
+            // exportRbbFileToolStripMenuItem
+            // 
+            this.exportRbbFileToolStripMenuItem.Name = "exportRbbFileToolStripMenuItem";
+            this.exportRbbFileToolStripMenuItem.Text = "&Export RBB File";
+            this.exportRbbFileToolStripMenuItem.Click += new System.EventHandler(this.exportRbbFileToolStripMenuItem_Click);
+            // 
+            // trimVideoToolStripMenuItem
+            // 
+            this.trimVideoToolStripMenuItem.Name = "trimVideoToolStripMenuItem";
+            this.trimVideoToolStripMenuItem.Text = "&Trim Video";
+            this.trimVideoToolStripMenuItem.Click += new System.EventHandler(this.trimVideoToolStripMenuItem_Click);
+            // 
+            // gpsPlaybackToolStripMenuItem
+            // 
+            this.gpsPlaybackToolStripMenuItem.Name = "gpsPlaybackToolStripMenuItem";
+            this.gpsPlaybackToolStripMenuItem.Text = "&GPS Playback";
+            this.gpsPlaybackToolStripMenuItem.Click += new System.EventHandler(this.gpsPlaybackToolStripMenuItem_Click);
+            // 
             // VideoManagementForm
             // 
             this.ClientSize = new System.Drawing.Size(1024, 688);
@@ -122,5 +162,10 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem recentlyDeletedToolStripMenuItem;
         public System.Windows.Forms.SplitContainer splitContainer1;
         public VideoGrid ucVideoGrid;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem resendEmailNotificationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportRbbFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem trimVideoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gpsPlaybackToolStripMenuItem;
     }
 }

@@ -92,5 +92,28 @@ namespace Video_Management
         {
             Close();
         }
+
+        private void resendEmailNotificationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var resendForm = new Video_Management.Utility.ResendEmailNotificationForm())
+            {
+                resendForm.ShowDialog(this);
+            }
+        }
+
+        private void exportRbbFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new ExportRbbFile().Show(this);
+        }
+
+        private void trimVideoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new TrimVideo().Show(this);
+        }
+
+        private void gpsPlaybackToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Video_Management.Utility.GPSPlayback().Show(this);
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
+using Video_Management.UIsForms;
 
 namespace Video_Management.Utility
 {
@@ -129,7 +130,7 @@ namespace Video_Management.Utility
             // 
             // cmdAddSelectedUsersToNotifications
             // 
-            this.cmdAddSelectedUsersToNotifications.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cmdAddSelectedUsersToNotifications.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.cmdAddSelectedUsersToNotifications.Location = new System.Drawing.Point(0, 0);
             this.cmdAddSelectedUsersToNotifications.Name = "cmdAddSelectedUsersToNotifications";
             this.cmdAddSelectedUsersToNotifications.Size = new System.Drawing.Size(151, 33);
@@ -161,6 +162,7 @@ namespace Video_Management.Utility
             // 
             // splitUserList.Panel2
             // 
+            this.splitUserList.Panel2.Controls.Add(this.flowSelectedUsers);
             this.splitUserList.Panel2.Controls.Add(this.cmdAddSelectedUsersToNotifications);
             this.splitUserList.Size = new System.Drawing.Size(151, 266);
             this.splitUserList.SplitterDistance = 33;
@@ -170,6 +172,7 @@ namespace Video_Management.Utility
             // 
             this.flowSelectedUsers.AutoScroll = true;
             this.flowSelectedUsers.BackColor = System.Drawing.Color.DarkGray;
+            this.flowSelectedUsers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowSelectedUsers.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.flowSelectedUsers.Location = new System.Drawing.Point(43, 74);
             this.flowSelectedUsers.Margin = new System.Windows.Forms.Padding(0);

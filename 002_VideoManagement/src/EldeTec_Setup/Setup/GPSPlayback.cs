@@ -14,7 +14,7 @@ using Telerik.WinControls.UI;
 using Video_Management.UIControls;
 using Video_Management.Utility;
 using Video_Management.VMServiceReference;
-using Video_Management.WCFServiceFactory;
+using Video_Management;
 
 namespace Video_Management.Utility
 {

@@ -21,10 +21,13 @@ namespace Video_Management.Utility
 
             BtnResend.Click += BtnResend_Click;
             BtnClose.Click += this.BtnClose_Click;
+
+            emailNotificationsPanel1.buildEmployeeNotifyList();
         }
 
         private void BtnResend_Click(object sender, EventArgs e)
         {
+            UserIDList = emailNotificationsPanel1.GetSelectedUsers();
             DialogResult = DialogResult.OK;
             Close();
         }
