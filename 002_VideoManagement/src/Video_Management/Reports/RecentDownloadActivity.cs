@@ -46,6 +46,15 @@ namespace Video_Management.Reports
             InitializeComponent();
         }
 
+        // Opens the report on the rows of Report_RecentDownloadActivity; toDate fills '=Parameters.TODATE.Value'.
+        public static RecentDownloadActivity Create(System.Data.DataSet downloads, System.DateTime toDate)
+        {
+            RecentDownloadActivity report = new RecentDownloadActivity();
+            report.DataSource = downloads;
+            report.ReportParameters.Add("TODATE", toDate.ToShortDateString());
+            return report;
+        }
+
         private void InitializeComponent()
         {
             Telerik.Reporting.Drawing.StyleRule styleRule1 = new Telerik.Reporting.Drawing.StyleRule();
