@@ -21,5 +21,6 @@ namespace VMService
         public List<Notes> Notes;
         public List<Infractions_Link_CamEvents> InfractionLinks;
         public List<Camera_Angles> VideoFiles;
+        public List<Download> Downloads;
     }
 }

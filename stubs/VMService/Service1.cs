@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Video_Management.VMServiceReference;
 
@@ -45,7 +46,9 @@ namespace VMService
             string file = Path.Combine(Path.GetDirectoryName(typeof(Service1).Assembly.Location), "seed.json");
             host = new ServiceHost(new Service1(JsonConvert.DeserializeObject<Seed>(File.ReadAllText(file))), new Uri(Address));
             host.AddServiceEndpoint(typeof(IService1), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
-            host.Open();
+            // Mono's ServiceHost.Open leaves a TransactionScope as the opening thread's ambient transaction (completed
+            // on Close, never disposed), so the host is opened on a thread of its own.
+            Task.Factory.StartNew(host.Open, TaskCreationOptions.LongRunning).Wait();
         }
 
         public static void Stop()
