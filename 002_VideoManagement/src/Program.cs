@@ -15,6 +15,9 @@ namespace Video_Management
         [STAThread]
         static int Main(string[] args)
         {
+            // Under Mono a WCF call made on a thread holding a WinForms context now and then waits for that thread's
+            // message loop (the call times out): the UI thread keeps no such context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
@@ -42,5 +45,12 @@ namespace Video_Management
             Application.Run(new VideoManagementForm(VM, login));
             return 0;
         }
+
+        // Minimal for the search controls (issue 7); the start (issue 5) defines these in full.
+        /// <summary>The program's folder, where its config files are.</summary>
+        public static string ConfigPath = AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>The font and colour settings.</summary>
+        public static FontAndColor FontColor = new FontAndColor();
     }
 }

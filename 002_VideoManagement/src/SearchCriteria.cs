@@ -139,7 +139,9 @@ namespace Video_Management
 			Any,
 			Equals,
 			LessThanOrEqualTo,
-			GreaterThanOrEqualTo
+			GreaterThanOrEqualTo,
+			LessThan,
+			GreaterThan
 		}
 
 		public enum SearchOptions

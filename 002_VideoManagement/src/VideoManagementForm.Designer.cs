@@ -26,8 +26,10 @@ namespace Video_Management
             this.recentlyDeletedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ucVideoGrid = new Video_Management.VideoGrid(this);
+            this.ucAdvancedSearch = new Video_Management.AdvancedSearchUC(this);
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -86,17 +88,23 @@ namespace Video_Management
             this.splitContainer1.Location = new System.Drawing.Point(0, 24);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Panel2.Controls.Add(this.ucVideoGrid);
-            this.splitContainer1.Size = new System.Drawing.Size(1024, 664);
-            this.splitContainer1.SplitterDistance = 300;
+            this.splitContainer1.Size = new System.Drawing.Size(1024, 744);
+            this.splitContainer1.SplitterDistance = 510;
+            this.splitContainer1.Panel1.Controls.Add(this.ucAdvancedSearch);
             // 
             // ucVideoGrid
             // 
             this.ucVideoGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucVideoGrid.Name = "ucVideoGrid";
             // 
+            // ucAdvancedSearch
+            // 
+            this.ucAdvancedSearch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucAdvancedSearch.Name = "ucAdvancedSearch";
+            // 
             // VideoManagementForm
             // 
-            this.ClientSize = new System.Drawing.Size(1024, 688);
+            this.ClientSize = new System.Drawing.Size(1024, 768);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -106,6 +114,7 @@ namespace Video_Management
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -122,5 +131,6 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem recentlyDeletedToolStripMenuItem;
         public System.Windows.Forms.SplitContainer splitContainer1;
         public VideoGrid ucVideoGrid;
+        public AdvancedSearchUC ucAdvancedSearch;
     }
 }

@@ -29,7 +29,19 @@ namespace Video_Management
         public List<Notes> allNotes;
 
         public GridView currentView = GridView.Pending;
-        public List<SearchCriteria> searchCriterionFields = new List<SearchCriteria>();
+        /// <summary>The criteria the advanced search offers, in the order of its list and option controls.</summary>
+        public List<SearchCriteria> searchCriterionFields = new List<SearchCriteria>
+        {
+            new SearchCriteria { displayFieldName = "Video ID", databaseFieldName = "a.video_id", searchOptionType = SearchCriteria.SearchOptions.NumberField },
+            new SearchCriteria { displayFieldName = "Date Range", databaseFieldName = "a.event_start_time", searchOptionType = SearchCriteria.SearchOptions.DateRange },
+            new SearchCriteria { displayFieldName = "Street", databaseFieldName = "l.street", searchOptionType = SearchCriteria.SearchOptions.StringField },
+            new SearchCriteria { displayFieldName = "City", databaseFieldName = "l.city", searchOptionType = SearchCriteria.SearchOptions.StringField },
+            new SearchCriteria { displayFieldName = "State", databaseFieldName = "l.state", searchOptionType = SearchCriteria.SearchOptions.StringField },
+            new SearchCriteria { displayFieldName = "Infractions", databaseFieldName = "i.description", searchOptionType = SearchCriteria.SearchOptions.Infractions },
+            new SearchCriteria { displayFieldName = "Ticket Number", databaseFieldName = "l.ticket_number", searchOptionType = SearchCriteria.SearchOptions.NumberField },
+            new SearchCriteria { displayFieldName = "Coaching Status", databaseFieldName = "s.status_name", searchOptionType = SearchCriteria.SearchOptions.StatusCombo },
+            new SearchCriteria { displayFieldName = "Free Text", databaseFieldName = "n.note_text", searchOptionType = SearchCriteria.SearchOptions.StringField }
+        };
         public string lastQuery;
         public bool userSearch;
         public bool lastUserSearch;
@@ -42,6 +54,7 @@ namespace Video_Management
             InitializeComponent();
             Text = "Video Management - " + loginResult.Operator.UserName;
             loadLists();
+            ucAdvancedSearch.infractionOptions.buildInfractionsPanel();
             ucVideoGrid.loadChange();
         }
 
@@ -57,10 +70,11 @@ namespace Video_Management
             return vidMgmtClient.Service.GetFullCameraEvent(eventID);
         }
 
-        /// <summary>Makes lastQuery of the criteria that have a query.</summary>
+        /// <summary>Makes lastQuery of what the search's option controls set for the given criteria.</summary>
         public void updateQueryString(List<SearchCriteria> criteria, bool isUserSearch)
         {
-            List<string> parts = criteria.Where(c => !string.IsNullOrEmpty(c.queryString)).Select(c => c.queryString).ToList();
+            List<string> parts = criteria.SelectMany(f => ucAdvancedSearch.searchCriteriaList.Where(c => c.databaseFieldName == f.databaseFieldName))
+                .Where(c => !string.IsNullOrEmpty(c.queryString)).Select(c => c.queryString).ToList();
             lastQuery = parts.Count == 0 ? null : string.Join(" AND ", parts);
             userSearch = isUserSearch;
         }

@@ -21,5 +21,14 @@ namespace VMService
         public List<Notes> Notes;
         public List<Infractions_Link_CamEvents> InfractionLinks;
         public List<Camera_Angles> VideoFiles;
+        // Advanced search (issue 7): where each event happened and the ticket it led to.
+        public List<EventLocation> EventLocations;
+    }
+
+    public class EventLocation
+    {
+        public int Event_ID;
+        public string Street, City, State;
+        public int? Ticket_Number;
     }
 }

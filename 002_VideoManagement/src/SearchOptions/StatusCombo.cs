@@ -32,7 +32,7 @@ namespace Video_Management.SearchOptions
 
         public void updateCriteriaList()
         {
-            List<SearchCriteria.SearchOptions> criteriaFromControls = new List<SearchCriteria.SearchOptions>();
+            List<SearchCriteria> criteriaFromControls = new List<SearchCriteria>();
 
             IEnumerable<Coaching_Status> selectedEmpStatuses = from GridViewRowInfo row in this.statusGridView.SelectedRows
                                                          where row.IsSelected
@@ -41,7 +41,7 @@ namespace Video_Management.SearchOptions
             var selectedStatuses = (
                                       from GridViewRowInfo row in this.statusGridView.SelectedRows
                                       where row.IsSelected 
-                                      select (row.DataBoundItem as Coaching_Status).STATUS) ;
+                                      select (row.DataBoundItem as Coaching_Status).Status_Name) ;
 
             selectedStatuses = selectedStatuses.Where(s => s != "ALL");
 
@@ -49,47 +49,45 @@ namespace Video_Management.SearchOptions
             {
                 foreach (String empSataus in selectedStatuses)
                 {
-                    SearchCriteria.SearchOptions searchCriteria = new SearchCriteria.SearchOptions();
-                    searchCriteria.DatabaseFieldName = databaseFieldName;
-                    searchCriteria.DisplayText = displayFieldName + " = " + empSataus;
-                    searchCriteria.ErrorCheckMessage = "";
-                    searchCriteria.Operator = "";
-                    searchCriteria.SearchCriteria_Id = "";
-                    searchCriteria.SearchFields = null;
-                    searchCriteria.Type = "InClause";
-                    searchCriteria.Values = new string[] { empSataus };
-                    if (criteriaFromControls.FindAll(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).Count() < 1)
+                    SearchCriteria searchCriteria = new SearchCriteria();
+                    searchCriteria.databaseFieldName = databaseFieldName;
+                    searchCriteria.displayFieldName = displayFieldName;
+                    searchCriteria.myOperator = SearchCriteria.Operand.Any;
+                    searchCriteria.searchOptionType = SearchCriteria.SearchOptions.StatusCombo;
+                    searchCriteria.value = empSataus;
+                    searchCriteria.queryString = databaseFieldName + " IN ('" + empSataus + "')";
+                    if (criteriaFromControls.FindAll(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).Count() < 1)
                     {
                         criteriaFromControls.Add(searchCriteria);
                     }
                     else
                     {
                         List<string> newValues = new List<String>();
-                        newValues.AddRange(criteriaFromControls.Find(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).Values);
+                        newValues.AddRange(criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).value.Split(new[] { ", " }, StringSplitOptions.None));
                         if (newValues.FindAll(s => s == empSataus).Count < 1)
                         {
                             newValues.Add(empSataus);
-                            criteriaFromControls.Find(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).Values = newValues.ToArray<string>();
-                            criteriaFromControls.Find(sc => sc.DatabaseFieldName == searchCriteria.DatabaseFieldName).DisplayText += ", " + empSataus;
+                            criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).queryString = databaseFieldName + " IN ('" + string.Join("', '", newValues) + "')";
+                            criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).value += ", " + empSataus;
                         }
                     }
                 }
             }
 
-            if (sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName).Count() == 0)
+            if (sender.searchCriteriaList.FindAll(s => s.databaseFieldName == databaseFieldName).Count() == 0)
             {
-                foreach (SearchCriteria.SearchOptions a in criteriaFromControls)
+                foreach (SearchCriteria a in criteriaFromControls)
                 {
-                    sender._searchCriteria.Add(a);
+                    sender.searchCriteriaList.Add(a);
                 }
             }
             else
             {
-                sender._searchCriteria.RemoveAll(s => s.DatabaseFieldName == databaseFieldName);
+                sender.searchCriteriaList.RemoveAll(s => s.databaseFieldName == databaseFieldName);
 
-                foreach (SearchCriteria.SearchOptions a in criteriaFromControls)
+                foreach (SearchCriteria a in criteriaFromControls)
                 {
-                    sender._searchCriteria.Add(a);
+                    sender.searchCriteriaList.Add(a);
                 }
             }
         }
@@ -101,17 +99,17 @@ namespace Video_Management.SearchOptions
                 row.IsSelected = false;
             }
 
-            if (sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName).Count() == 0)
+            if (sender.searchCriteriaList.FindAll(s => s.databaseFieldName == databaseFieldName).Count() == 0)
             {
                 this.statusGridView.CurrentRow.IsSelected = true;
             }
             else
             {
-                foreach (SearchCriteria.SearchOptions a in sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName))
+                foreach (SearchCriteria a in sender.searchCriteriaList.FindAll(s => s.databaseFieldName == databaseFieldName))
                 {
-                    foreach (Coaching_Status status in CoachingViewModel.GetAllStatuses().Where(o => a.Values.Contains(o.STATUS)).ToArray())
+                    foreach (Coaching_Status status in CoachingViewModel.GetAllStatuses().Where(o => a.value.Split(new[] { ", " }, StringSplitOptions.None).Contains(o.Status_Name)).ToArray())
                     {
-                        this.statusGridView.Rows[CoachingViewModel.GetAllStatuses().FindIndex(fs => fs.STATUS == status.STATUS)].IsSelected = true;
+                        this.statusGridView.Rows[CoachingViewModel.GetAllStatuses().FindIndex(fs => fs.Status_Name == status.Status_Name)].IsSelected = true;
                     }
                 }
             }
@@ -143,18 +141,20 @@ namespace Video_Management.SearchOptions
             this.statusGridView.BestFitColumns();
             this.statusGridView.RowFormatting += statusGridView_RowFormatting;
             this.statusGridView.CellFormatting += statusGridView_CellFormatting;
+            this.statusGridView.DataSource = CoachingViewModel.GetAllStatuses();
+            this.statusGridView.CurrentRow = this.statusGridView.Rows[0];
 
-            if (sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName).Count() == 0)
+            if (sender.searchCriteriaList.FindAll(s => s.databaseFieldName == databaseFieldName).Count() == 0)
             {
                 this.statusGridView.CurrentRow.IsSelected = true;
             }
             else
             {
-                foreach (SearchCriteria.SearchOptions a in sender._searchCriteria.FindAll(s => s.DatabaseFieldName == databaseFieldName))
+                foreach (SearchCriteria a in sender.searchCriteriaList.FindAll(s => s.databaseFieldName == databaseFieldName))
                 {
-                    foreach (Coaching_Status status in CoachingViewModel.GetAllStatuses().Where(o => a.Values.Contains(o.STATUS)).ToArray())
+                    foreach (Coaching_Status status in CoachingViewModel.GetAllStatuses().Where(o => a.value.Split(new[] { ", " }, StringSplitOptions.None).Contains(o.Status_Name)).ToArray())
                     {
-                        this.statusGridView.Rows[CoachingViewModel.GetAllStatuses().FindIndex(fs => fs.STATUS == status.STATUS)].IsSelected = true;
+                        this.statusGridView.Rows[CoachingViewModel.GetAllStatuses().FindIndex(fs => fs.Status_Name == status.Status_Name)].IsSelected = true;
                     }
                 }
             }

@@ -74,7 +74,6 @@ namespace Video_Management.SearchOptions
         public void buildInfractionsPanel()
         {
 
-            InfractionsPanelBar.SelectedPage = InfractionsPanelBar.Pages[0];
 
            List<Video_Management.VMServiceReference.Infraction_Category> infractionCategories = new List<Video_Management.VMServiceReference.Infraction_Category>();
            infractionCategories = Program.VM.GetInfractionCategories().ToList();
@@ -89,14 +88,14 @@ namespace Video_Management.SearchOptions
                
                 FlowLayoutPanel FlowLayoutPanelCategory = new FlowLayoutPanel();
                 List<Video_Management.VMServiceReference.Infractions> infractions = new List<Video_Management.VMServiceReference.Infractions>();
-                infractions=Program.VM.GetInfractions().Where(p => p.InfractionCategoryID == i.InfractionCategoryID).ToList();
+                infractions=Program.VM.GetInfractions().Where(p => p.InfractionCategoryID == i.ID).ToList();
                 Page.Controls.Add(FlowLayoutPanelCategory);
                 foreach (Video_Management.VMServiceReference.Infractions p in infractions)
                 {
                     CheckBox CheckBoxName = new CheckBox();
                     CheckBoxName.AutoSize = true;
 
-                    CheckBoxName.Text = p.Name;
+                    CheckBoxName.Text = p.Description;
                     FlowLayoutPanelCategory.Controls.Add(CheckBoxName);
                     
                 }
@@ -114,6 +113,7 @@ namespace Video_Management.SearchOptions
 
 
             }
+            InfractionsPanelBar.SelectedPage = InfractionsPanelBar.Pages[0];
 
 
 
@@ -124,7 +124,23 @@ namespace Video_Management.SearchOptions
         /// </summary>
         public void updateCriteriaList()
         {
-           
+            List<string> checkedInfractions = new List<string>();
+            foreach (RadPageViewPage page in InfractionsPanelBar.Pages)
+                foreach (CheckBox checkBox in page.Controls[0].Controls)
+                    if (checkBox.Checked)
+                        checkedInfractions.Add(checkBox.Text);
+            m_sender.removeFromSearchList(m_displayFieldName);
+            if (checkedInfractions.Count == 0)
+                return;
+            m_sender.searchCriteriaList.Add(new SearchCriteria()
+            {
+                displayFieldName = m_displayFieldName,
+                databaseFieldName = m_databaseFieldName,
+                searchOptionType = SearchCriteria.SearchOptions.Infractions,
+                value = string.Join(", ", checkedInfractions),
+                queryString = m_databaseFieldName + " IN ('" + string.Join("', '", checkedInfractions.Select(i => i.Replace("'", "''"))) + "')"
+            });
+            new Audit().WriteSearchAudit(m_displayFieldName, m_sender.operatorName, "In", "", string.Join(", ", checkedInfractions), "");
         }
 
         /// <summary>
@@ -132,7 +148,9 @@ namespace Video_Management.SearchOptions
         /// </summary>
         public void Reset()
         {
-           
+            foreach (RadPageViewPage page in InfractionsPanelBar.Pages)
+                foreach (CheckBox checkBox in page.Controls[0].Controls)
+                    checkBox.Checked = false;
         }
 
         #endregion UseCameraAreas...

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using VMA = Video_Management.Audit;
-using Video_Management.ViolationServiceRef;
 using Video_Management.Properties;
 
 
@@ -25,10 +24,12 @@ namespace Video_Management.SearchOptions
         /// </summary>
         private string m_databaseFieldName;
 
+        private string m_displayFieldName;
+
         /// <summary>
         /// Keeps track of the search option.
         /// </summary>
-        private string m_searchOption;
+        private SearchCriteria.Operand m_searchOption;
 
         /// <summary>
         /// Designer components container
@@ -57,6 +58,7 @@ namespace Video_Management.SearchOptions
             Program.FontColor.loadFontAndColorConfig(fontAndColorPathFilename);
 
             m_databaseFieldName = _databaseFieldName;
+            m_displayFieldName = _displayFieldName;
             m_sender = _sender;
             InitializeComponent();
         }
@@ -80,15 +82,15 @@ namespace Video_Management.SearchOptions
         /// Set Option
         /// </summary>
         /// <param name="value"></param>
-        public void setOption(string value)
+        public void setOption(SearchCriteria.Operand value)
         {
-            if (value == SearchCriteria.SearchOptions.Equals)
+            if (value == SearchCriteria.Operand.Equals)
                 radioButtonEquals.Checked = true;
-            else if (value == SearchCriteria.SearchOptions.LessThanOrEquals)
+            else if (value == SearchCriteria.Operand.LessThanOrEqualTo)
                 radioButtonLessThanOrEquals.Checked = true;
-            else if (value == SearchCriteria.SearchOptions.LessThan)
+            else if (value == SearchCriteria.Operand.LessThan)
                 radioButtonLessThan.Checked = true;
-            else if (value == SearchCriteria.SearchOptions.GreaterThan)
+            else if (value == SearchCriteria.Operand.GreaterThan)
                 radioButtonGreaterThan.Checked = true;
         }
 
@@ -103,15 +105,15 @@ namespace Video_Management.SearchOptions
 
             if (String.IsNullOrEmpty(textBoxNumber.Text) == true)
             {
-                MessageBox.Show("Please enter a " + m_sender.FieldName + " to search.",
-                    "Must Enter " + m_sender.FieldName,
+                MessageBox.Show("Please enter a " + m_displayFieldName + " to search.",
+                    "Must Enter " + m_displayFieldName,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             }
             else if (int.TryParse(textBoxNumber.Text, out number) == false)
             {
                 MessageBox.Show("Enter a number: " + textBoxNumber.Text,
-                    "Error: " + m_sender.FieldName + "...",
+                    "Error: " + m_displayFieldName + "...",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -122,7 +124,7 @@ namespace Video_Management.SearchOptions
                 //
                 // Is the field for a number?
                 //
-                if (m_sender.FieldDataType.Name != "String")
+                if (number.GetType().Name != "String")
                 {
                     stringQuote = "'";
                 }
@@ -133,11 +135,10 @@ namespace Video_Management.SearchOptions
                     radioButtonLessThanOrEquals.Checked = false;
                     radioButtonLessThan.Checked = false;
                     radioButtonGreaterThan.Checked = false;
-                    m_searchOption = SearchCriteria.SearchOptions.Equals;
+                    m_searchOption = SearchCriteria.Operand.Equals;
 
                     //update Query
-                    m_sender.CriteriaControl.updateSearchCriteria(m_databaseFieldName,
-                            SearchCriteria.Operand.AND,
+                    m_sender.updateSearchCriteria(m_databaseFieldName,
                             m_searchOption,
                             textBoxNumber.Text,
                             stringQuote + numberValue + stringQuote);
@@ -145,7 +146,7 @@ namespace Video_Management.SearchOptions
                     // Audit the Search
                     //
                     VMA accessAudit = new VMA();
-                    accessAudit.WriteSearchAudit(m_sender.FieldName, m_sender.operatorName, m_searchOption.Trim(), "", textBoxNumber.Text, "");
+                    accessAudit.WriteSearchAudit(m_displayFieldName, m_sender.operatorName, m_searchOption.ToString(), "", textBoxNumber.Text, "");
                    
                 }
                 else if (radioButtonLessThanOrEquals.Checked == true)
@@ -153,11 +154,10 @@ namespace Video_Management.SearchOptions
                     //using less than or equals overrides less than and greater than
                     radioButtonLessThan.Checked = false;
                     radioButtonGreaterThan.Checked = false;
-                    m_searchOption = SearchCriteria.SearchOptions.LessThanOrEquals;
+                    m_searchOption = SearchCriteria.Operand.LessThanOrEqualTo;
 
                     //update Query
-                    m_sender.CriteriaControl.updateSearchCriteria(m_databaseFieldName,
-                        SearchCriteria.Operand.AND,
+                    m_sender.updateSearchCriteria(m_databaseFieldName,
                         m_searchOption,
                         textBoxNumber.Text,
                         stringQuote + numberValue + stringQuote);
@@ -165,18 +165,17 @@ namespace Video_Management.SearchOptions
                     // Audit the Search
                     //
                     VMA accessAudit = new VMA();
-                    accessAudit.WriteSearchAudit(m_sender.FieldName, m_sender.operatorName, m_searchOption.Trim(), "", textBoxNumber.Text, "");
+                    accessAudit.WriteSearchAudit(m_displayFieldName, m_sender.operatorName, m_searchOption.ToString(), "", textBoxNumber.Text, "");
                    
                      }
                 else if (radioButtonLessThan.Checked == true)
                 {
                     //using less than overrides greater than
                     radioButtonGreaterThan.Checked = false;
-                    m_searchOption = SearchCriteria.SearchOptions.LessThan;
+                    m_searchOption = SearchCriteria.Operand.LessThan;
 
                     //update Query
-                    m_sender.CriteriaControl.updateSearchCriteria(m_databaseFieldName,
-                        SearchCriteria.Operand.AND,
+                    m_sender.updateSearchCriteria(m_databaseFieldName,
                         m_searchOption,
                         textBoxNumber.Text,
                         stringQuote + numberValue + stringQuote);
@@ -184,16 +183,15 @@ namespace Video_Management.SearchOptions
                     // Audit the Search
                     //
                     VMA accessAudit = new VMA();
-                    accessAudit.WriteSearchAudit(m_sender.FieldName, m_sender.operatorName, m_searchOption.Trim(), "", textBoxNumber.Text, "");
+                    accessAudit.WriteSearchAudit(m_displayFieldName, m_sender.operatorName, m_searchOption.ToString(), "", textBoxNumber.Text, "");
                    
                      }
                 else if (radioButtonGreaterThan.Checked == true)
                 {
-                    m_searchOption = SearchCriteria.SearchOptions.GreaterThan;
+                    m_searchOption = SearchCriteria.Operand.GreaterThan;
 
                     //update Query
-                    m_sender.CriteriaControl.updateSearchCriteria(m_databaseFieldName,
-                        SearchCriteria.Operand.AND,
+                    m_sender.updateSearchCriteria(m_databaseFieldName,
                         m_searchOption,
                         textBoxNumber.Text,
                         stringQuote + numberValue + stringQuote);
@@ -201,7 +199,7 @@ namespace Video_Management.SearchOptions
                     // Audit the Search
                     //
                     VMA accessAudit = new VMA();
-                    accessAudit.WriteSearchAudit(m_sender.FieldName, m_sender.operatorName, m_searchOption.Trim(), "", textBoxNumber.Text, "");
+                    accessAudit.WriteSearchAudit(m_displayFieldName, m_sender.operatorName, m_searchOption.ToString(), "", textBoxNumber.Text, "");
                    
                 }
                 else
@@ -248,7 +246,7 @@ namespace Video_Management.SearchOptions
                     case "":
                         return;
                     default:
-                        if (m_sender.FieldDataType.Name != "String")
+                        if (result.GetType().Name != "String")
                         {
                             updateCriteriaList();
                         }
@@ -258,7 +256,7 @@ namespace Video_Management.SearchOptions
             else
             {
                 MessageBox.Show("Enter a number: " + textBoxNumber.Text,
-                    "Error: " + m_sender.FieldName + "...",
+                    "Error: " + m_displayFieldName + "...",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
