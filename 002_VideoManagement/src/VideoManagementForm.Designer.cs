@@ -31,8 +31,10 @@ namespace Video_Management
             this.exportRbbFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trimVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gpsPlaybackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ucAdvancedSearch = new Video_Management.AdvancedSearchUC(this);
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -92,8 +94,9 @@ namespace Video_Management
             this.splitContainer1.Location = new System.Drawing.Point(0, 24);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Panel2.Controls.Add(this.ucVideoGrid);
-            this.splitContainer1.Size = new System.Drawing.Size(1024, 664);
-            this.splitContainer1.SplitterDistance = 300;
+            this.splitContainer1.Size = new System.Drawing.Size(1024, 744);
+            this.splitContainer1.SplitterDistance = 510;
+            this.splitContainer1.Panel1.Controls.Add(this.ucAdvancedSearch);
             // 
             // ucVideoGrid
             // 
@@ -133,10 +136,14 @@ namespace Video_Management
             this.gpsPlaybackToolStripMenuItem.Name = "gpsPlaybackToolStripMenuItem";
             this.gpsPlaybackToolStripMenuItem.Text = "&GPS Playback";
             this.gpsPlaybackToolStripMenuItem.Click += new System.EventHandler(this.gpsPlaybackToolStripMenuItem_Click);
+            // ucAdvancedSearch
+            // 
+            this.ucAdvancedSearch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucAdvancedSearch.Name = "ucAdvancedSearch";
             // 
             // VideoManagementForm
             // 
-            this.ClientSize = new System.Drawing.Size(1024, 688);
+            this.ClientSize = new System.Drawing.Size(1024, 768);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -146,6 +153,7 @@ namespace Video_Management
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -167,5 +175,6 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem exportRbbFileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem trimVideoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gpsPlaybackToolStripMenuItem;
+        public AdvancedSearchUC ucAdvancedSearch;
     }
 }
