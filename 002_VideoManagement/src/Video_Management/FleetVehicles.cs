@@ -7,7 +7,7 @@ namespace Video_Management
     public class FleetVehicles : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
-        public string vehicleID { get; set; }
+        public string VehicleID { get; set; }
         public int VehID { get; set; }
         public string VehType { get; set; }
         public string CompanyName { get; set; }
@@ -15,6 +15,7 @@ namespace Video_Management
         public DateTime LatestTrip { get; set; }
 
         public string isOnline { get; set; }
+        public int OnlineStatus { get; set; }
         public int pAlarm { get; set; }
         public int pManual { get; set; }
         public string dvrIPAddress { get; set; }
@@ -22,15 +23,16 @@ namespace Video_Management
 
         public FleetVehicles(DVRStatus d, DateTime LatestTrip)
         {
-            vehicleID = d.vehicleID;
+            VehicleID = d.VehicleID;
             VehID = d.VehID;
-            VehType = d.Type;
+            VehType = d.VehType;
             CompanyName = d.CompanyName;
             changeDate = LatestTrip;
-            isOnline = d.isOnline;
-            pAlarm = d.pAlarm;
-            pManual = d.pManual;
-            dvrIPAddress = d.dvrIPAddress;
+            isOnline = d.Is_Online ? "Online" : "Offline";
+            OnlineStatus = d.Is_Online ? 1 : 0;
+            pAlarm = d.pAlarms ?? 0;
+            pManual = d.pManual ?? 0;
+            dvrIPAddress = d.DVR_IP;
             Firmware = d.Firmware;
         }
 

@@ -458,6 +458,123 @@ namespace Video_Management
             }
         }
 
+        #region Data
+
+        private void loadData()
+        {
+            Service1Client client = WCFCommClients.GetWCFClient();
+            List<DVRStatus> statuses = client.GetDVRStatusList(null, false);
+            vehicleTrips = client.GetVehicleLastestTrips();
+            client.Close();
+
+            bVehicles = new System.ComponentModel.BindingList<FleetVehicles>(statuses.Select(d => new FleetVehicles(d,
+                vehicleTrips.Where(t => t.VehID == d.VehID).Select(t => t.LastTrip).DefaultIfEmpty().Max())).ToList());
+            this.Invoke((MethodInvoker)delegate
+            {
+                filterData(txtSearch.Text.Trim());
+                btnSearch.Enabled = true;
+            });
+        }
+
+        // Timer callback: the first call starts the timer, each tick reloads while Auto Refresh is checked.
+        private void automaticRefresh(object state)
+        {
+            if (timer == null)
+            {
+                timer = new System.Threading.Timer(automaticRefresh, null, 60000, 60000);
+                return;
+            }
+            if (chkAutoRefresh.Checked)
+                loadData();
+        }
+
+        // Shows the vehicles with the text in any of their text columns (all of them when the text is empty).
+        private void filterData(string text)
+        {
+            gvFleet.DataSource = bVehicles.Where(v => new[] { v.VehicleID, v.VehType, v.CompanyName, v.isOnline, v.dvrIPAddress, v.Firmware }
+                .Any(f => f != null && f.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0) || text == "").ToList();
+        }
+
+        private List<FleetVehicles> shownVehicles()
+        {
+            return gvFleet.Rows.Select(r => (FleetVehicles)r.DataBoundItem).ToList();
+        }
+
+        // Writes the grid's columns, for the rows shown or for all vehicles, to a CSV file Excel opens.
+        private void export(bool shownRowsOnly)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "CSV for Excel (*.csv)|*.csv";
+            dialog.FileName = "FleetStatus.csv";
+            if (dialog.ShowDialog(this) != DialogResult.OK)
+                return;
+            mOutputPath = dialog.FileName;
+
+            PropertyDescriptorCollection fields = TypeDescriptor.GetProperties(typeof(FleetVehicles));
+            StringBuilder csv = new StringBuilder();
+            csv.AppendLine(string.Join(",", gvFleet.Columns.Select(c => CsvEscape(c.HeaderText))));
+            foreach (FleetVehicles vehicle in shownRowsOnly ? shownVehicles() : bVehicles.ToList())
+                csv.AppendLine(string.Join(",", gvFleet.Columns.Select(c => CsvEscape(Convert.ToString(fields[c.FieldName].GetValue(vehicle))))));
+            System.IO.File.WriteAllText(mOutputPath, csv.ToString());
+        }
+
+        // The rows shown, column by column, in the report preview.
+        private void preview()
+        {
+            Telerik.Reporting.Report report = new Telerik.Reporting.Report();
+            report.Name = this.Text;
+            report.DataSource = shownVehicles();
+            Telerik.Reporting.PageHeaderSection header = new Telerik.Reporting.PageHeaderSection();
+            Telerik.Reporting.DetailSection detail = new Telerik.Reporting.DetailSection();
+            foreach (GridViewDataColumn column in gvFleet.Columns)
+            {
+                header.Items.Add(new Telerik.Reporting.TextBox { Value = column.HeaderText });
+                detail.Items.Add(new Telerik.Reporting.TextBox { Value = "=Fields." + column.FieldName });
+            }
+            report.Items.Add(header);
+            report.Items.Add(detail);
+            new Telerik.Reporting.ReportPreview(report).ShowDialog(this);
+        }
+
+        #endregion
+
+        #region Video collector
+
+        static readonly object logLock = new object();
+
+        // Appends a step to the vehicle's log, Logs/VideoCollector_<vehicle>.log beside the program.
+        private void _updateLog(string vehicleID, string text)
+        {
+            string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs");
+            System.IO.Directory.CreateDirectory(folder);
+            lock (logLock)
+                System.IO.File.AppendAllText(System.IO.Path.Combine(folder, "VideoCollector_" + vehicleID + ".log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + text);
+        }
+
+        // Copies the video collector service and its config file to the vehicle's video collector PC, with the share's credentials.
+        private bool CopyWithCredential(string serviceExe, string configFile, string VideoCollectorIp, string user, string pwd, string vehicleID)
+        {
+            if (!IsSafeCommandInput(VideoCollectorIp, user, pwd, serviceExe) || !IsSafeCommandInput(VideoCollectorIp, user, pwd, configFile))
+            {
+                _updateLog(vehicleID, "Unsafe video collector address or credentials, nothing copied.\n");
+                return false;
+            }
+            Process p = new System.Diagnostics.Process();
+            p.StartInfo.FileName = "cmd.exe";
+            p.StartInfo.Arguments = string.Format(@"/c net use \\{0}\C$ /user:{1} ""{2}"" & copy ""{3}"" ""\\{0}\C$\Program Files (x86)\RalneVio\RalneVio Video Collector\Video_Collector_Service.exe"" /Y & copy ""{4}"" \\{0}\C$\config.txt /Y & net use * /d /y", VideoCollectorIp, user, pwd, serviceExe, configFile);
+            p.Start();
+            if (!p.WaitForExit(10000))
+            {
+                _updateLog(vehicleID, "Attempt to copy Video Collector service and Config file Failed.\n");
+                p.Kill();
+                return false;
+            }
+            _updateLog(vehicleID, "Copied Video Collector service and Config file, exit code " + p.ExitCode + ".\n");
+            return p.ExitCode == 0;
+        }
+
+        #endregion
+
         public string CsvEscape(string value)
         {
             string tmp = value;
