@@ -86,6 +86,15 @@ namespace Video_Management.VMServiceReference {
         [System.Runtime.Serialization.OptionalField()]
         private System.DateTime uploadDateField;
 
+        [System.Runtime.Serialization.OptionalField()]
+        private int vehicle_IDField;
+
+        [System.Runtime.Serialization.OptionalField()]
+        private string vehicle_TypeField;
+
+        [System.Runtime.Serialization.OptionalField()]
+        private string pathField;
+
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] CFGFile {
             get {
@@ -163,6 +172,36 @@ namespace Video_Management.VMServiceReference {
             }
             set {
                 this.uploadDateField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Vehicle_ID {
+            get {
+                return this.vehicle_IDField;
+            }
+            set {
+                this.vehicle_IDField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vehicle_Type {
+            get {
+                return this.vehicle_TypeField;
+            }
+            set {
+                this.vehicle_TypeField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
             }
         }
     }

@@ -13,7 +13,7 @@ namespace Video_Management.Management
         private string vehicleID;
         private string vehicleType;
         private int vehicleIDPri;
-        public DVR_Config_File_Class newDVRConfigFile;
+        public DVR_Config_Files newDVRConfigFile;
         private IContainer components;
         private Label label1;
         private Label label2;
@@ -35,7 +35,7 @@ namespace Video_Management.Management
             vehicleType = VehType;
             InitializeComponent();
             this.Text = "Add Configuration - " + vehicleID;
-            this.newDVRConfigFile = new DVR_Config_File_Class {
+            this.newDVRConfigFile = new DVR_Config_Files {
                 Vehicle_ID   = VehID,
                 Vehicle_Type = VehType
             };
@@ -63,8 +63,8 @@ namespace Video_Management.Management
                 return;
             }
 
-            VMSServiceClient wcfClient       = new VMSServiceClient();
-            bool             controlResponse = wcfClient.Video_Management_AddDVRConfigFile(newDVRConfigFile);
+            Service1Client   wcfClient       = WCFCommClients.GetWCFClient();
+            bool             controlResponse = wcfClient.AddDVRConfigFile(newDVRConfigFile) != null;
             wcfClient.Close();
             if (!controlResponse)
             {
