@@ -196,6 +196,9 @@ public class FleetStatusTests : IDisposable
             dialog.Show();
             Field<System.Windows.Forms.TextBox>(dialog, "txtConfigName").Text = name;
             dialog.newDVRConfigFile.Path = Path.GetTempPath();
+            // Mono's web request, called synchronously on a thread with the forms' synchronization context, at times
+            // waits for a continuation posted to that (blocked) thread until the call times out: call without it.
+            SynchronizationContext.SetSynchronizationContext(null);
             Field<Button>(dialog, "btnAdd").PerformClick();
             return dialog.DialogResult;
         }

@@ -1,6 +1,7 @@
 // Stand-in for Windows' command interpreter (cmd.exe) and the remote video-collector PCs it reaches (shutdown,
 // net use, copy, PSEXEC): it runs nothing; it appends the command line it got, one line per call, to cmd.log
 // beside itself and exits 0. Mono starts "cmd.exe" from the current directory, so run the program from its folder.
+// Mono splits the command line as a Unix shell does before it gets here: "\\host\C$" arrives as "\hostC$".
 using System;
 using System.IO;
 using System.Linq;
