@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Video_Management.Utility;
 
@@ -8,6 +9,12 @@ namespace Video_Management
     {
         /// <summary>The one wrapper of the VM service client.</summary>
         public static VideoManagementClient VM;
+
+        /// <summary>The program's folder, where its configuration files are (ends with a separator).</summary>
+        public static string ConfigPath = AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>The font and colour settings, loaded by the controls that use them.</summary>
+        public static FontAndColorConfig FontColor = new FontAndColorConfig();
 
         /// <summary>
         /// The main entry point for the application: Video_Management.exe user password
@@ -39,6 +46,7 @@ namespace Video_Management
                 MessageBox.Show("Log in failed: wrong user name or password.", "Video Management");
                 return 1;
             }
+            PublicVariables.CompanyId = login.CoIDRestrictions.FirstOrDefault();
             Application.Run(new VideoManagementForm(VM, login));
             return 0;
         }

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
@@ -11,6 +12,9 @@ namespace Video_Management
     {
         private readonly VideoManagementForm vmForm;
         public RadGridView eventsGrid;
+
+        /// <summary>Fields of the events that are keys or codes, not shown (each view has its own columns).</summary>
+        private static readonly string[] hiddenFields = { "CoID", "EmpID", "EmpType", "VehID", "VehType", "VehicleID_Pad", "PlayerType", "Status", "ExtensionData" };
 
         public VideoGrid(VideoManagementForm _vmForm)
         {
@@ -35,7 +39,10 @@ namespace Video_Management
                 events = client.Service.LoadMainGrid_RecentlyDeleted(coIDs);
             else
                 events = client.Service.LoadMainGrid_Pending(coIDs);
+            eventsGrid.Columns.Clear();
             eventsGrid.DataSource = events;
+            foreach (GridViewDataColumn column in eventsGrid.Columns)
+                column.IsVisible = !hiddenFields.Contains(column.FieldName);
         }
     }
 }

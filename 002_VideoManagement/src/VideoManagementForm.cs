@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Video_Management.UIControls;
 using Video_Management.VMServiceReference;
 
 namespace Video_Management
@@ -41,8 +42,14 @@ namespace Video_Management
             _loginResult = loginResult;
             InitializeComponent();
             Text = "Video Management - " + loginResult.Operator.UserName;
-            loadLists();
-            ucVideoGrid.loadChange();
+            using (Form loading = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(300, 50), ShowInTaskbar = false })
+            {
+                loading.Controls.Add(new LoadingDialog("Loading..."));
+                loading.Show();
+                loading.Refresh();
+                loadLists();
+                ucVideoGrid.loadChange();
+            }
         }
 
         /// <summary>Loads the lists that the screens read.</summary>
