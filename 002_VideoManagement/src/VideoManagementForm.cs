@@ -46,7 +46,7 @@ namespace Video_Management
             {
                 loading.Controls.Add(new LoadingDialog("Loading..."));
                 loading.Show();
-                loading.Refresh();
+                Application.DoEvents();
                 loadLists();
                 ucVideoGrid.loadChange();
             }
