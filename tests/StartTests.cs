@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using Video_Management;
+using Xunit;
+
+public class StartTests : IDisposable
+{
+    public StartTests()
+    {
+        VMService.Service1.Start();
+    }
+
+    public void Dispose()
+    {
+        VMService.Service1.Stop();
+    }
+
+    [Fact]
+    public void LogInThenTheMainWindowLoadsTheListsAndShowsThePendingThenTheCoachingEvents()
+    {
+        // As Program.Main: under Mono, WCF calls from a thread with a WinForms context now and then wait for its message loop.
+        System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+        var vm = new VideoManagementClient(WCFCommClients.GetWCFClient());
+        typeof(VideoManagementForm).Assembly.GetType("Video_Management.Program").GetField("VM").SetValue(null, vm);
+        Assert.Null(vm.LogInUser("admin", "wrong"));
+        using (var form = new VideoManagementForm(vm, vm.LogInUser("admin", "admin123")))
+        {
+            Assert.Equal(3, form.coachingStatusList.Count);
+            Assert.Equal(5, form.infractionsList.Count);
+            Assert.Equal(3, form.infractionCategoryList.Count);
+            Assert.Equal(new[] { 1001, 1002 }, form.ucVideoGrid.eventsGrid.Rows.Select(r => (int)r.Cells["Event_ID"].Value));
+            form.currentView = VideoManagementForm.GridView.Coaching;
+            form.ucVideoGrid.loadChange();
+            Assert.Equal(new[] { 1003, 1004 }, form.ucVideoGrid.eventsGrid.Rows.Select(r => (int)r.Cells["Event_ID"].Value));
+        }
+    }
+}
