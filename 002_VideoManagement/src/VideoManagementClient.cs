@@ -49,5 +49,10 @@ namespace Video_Management
             Service.GetInfractions(out categories);
             return categories;
         }
+
+        public void UpdateInfraction(int infractionID, int categoryID, bool active, int severity, string title)
+        {
+            Service.UpdateInfraction(infractionID, categoryID, active, severity, title);
+        }
     }
 }

@@ -26,6 +26,12 @@ namespace Video_Management
             this.recentlyDeletedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ucVideoGrid = new Video_Management.VideoGrid(this);
+            this.adminToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.infractionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.coachingStatusesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.vehiclesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.driversToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectUserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -36,6 +42,7 @@ namespace Video_Management
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.viewToolStripMenuItem});
+            this.menuStrip1.Items.Add(this.adminToolStripMenuItem);
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -80,6 +87,47 @@ namespace Video_Management
             this.recentlyDeletedToolStripMenuItem.Text = "Recently &Deleted";
             this.recentlyDeletedToolStripMenuItem.Click += new System.EventHandler(this.recentlyDeletedToolStripMenuItem_Click);
             // 
+            // adminToolStripMenuItem
+            // 
+            this.adminToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.infractionsToolStripMenuItem,
+            this.coachingStatusesToolStripMenuItem,
+            this.vehiclesToolStripMenuItem,
+            this.driversToolStripMenuItem,
+            this.selectUserToolStripMenuItem});
+            this.adminToolStripMenuItem.Name = "adminToolStripMenuItem";
+            this.adminToolStripMenuItem.Text = "&Admin";
+            // 
+            // infractionsToolStripMenuItem
+            // 
+            this.infractionsToolStripMenuItem.Name = "infractionsToolStripMenuItem";
+            this.infractionsToolStripMenuItem.Text = "&Infractions";
+            this.infractionsToolStripMenuItem.Click += new System.EventHandler(this.infractionsToolStripMenuItem_Click);
+            // 
+            // coachingStatusesToolStripMenuItem
+            // 
+            this.coachingStatusesToolStripMenuItem.Name = "coachingStatusesToolStripMenuItem";
+            this.coachingStatusesToolStripMenuItem.Text = "&Coaching Statuses";
+            this.coachingStatusesToolStripMenuItem.Click += new System.EventHandler(this.coachingStatusesToolStripMenuItem_Click);
+            // 
+            // vehiclesToolStripMenuItem
+            // 
+            this.vehiclesToolStripMenuItem.Name = "vehiclesToolStripMenuItem";
+            this.vehiclesToolStripMenuItem.Text = "&Vehicles";
+            this.vehiclesToolStripMenuItem.Click += new System.EventHandler(this.vehiclesToolStripMenuItem_Click);
+            // 
+            // driversToolStripMenuItem
+            // 
+            this.driversToolStripMenuItem.Name = "driversToolStripMenuItem";
+            this.driversToolStripMenuItem.Text = "&Drivers";
+            this.driversToolStripMenuItem.Click += new System.EventHandler(this.driversToolStripMenuItem_Click);
+            // 
+            // selectUserToolStripMenuItem
+            // 
+            this.selectUserToolStripMenuItem.Name = "selectUserToolStripMenuItem";
+            this.selectUserToolStripMenuItem.Text = "&Select User";
+            this.selectUserToolStripMenuItem.Click += new System.EventHandler(this.selectUserToolStripMenuItem_Click);
+            // 
             // splitContainer1
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -122,5 +170,11 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem recentlyDeletedToolStripMenuItem;
         public System.Windows.Forms.SplitContainer splitContainer1;
         public VideoGrid ucVideoGrid;
+        private System.Windows.Forms.ToolStripMenuItem adminToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem infractionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem coachingStatusesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem vehiclesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem driversToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectUserToolStripMenuItem;
     }
 }

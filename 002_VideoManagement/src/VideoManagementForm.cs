@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Video_Management.Management;
 using Video_Management.VMServiceReference;
 
 namespace Video_Management
@@ -92,5 +94,51 @@ namespace Video_Management
         {
             Close();
         }
+
+        #region Administration screens (issue 8)
+
+        public static Vehicle_Manager_View getVehicle(int vehID)
+        {
+            ad_Vehicles adVehicle;
+            return Program.VM.Service.GetVehicleInfo(out adVehicle, new Vehicle_Manager_View { VehID = vehID });
+        }
+
+        public static bool UpdateVehicle(Vehicle_Manager_View vehicle)
+        {
+            return Program.VM.Service.UpdateInternalVehicle(vehicle, vehicle.Log_GPS, vehicle.Download_Mode_FID, null) != null;
+        }
+
+        public static List<Vehicle_Manager_View> GetVehicle_Manager_View(int companyId)
+        {
+            return Program.VM.Service.GetVehicleManagerList(new List<int> { companyId });
+        }
+
+        private void infractionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new InfractionsAdmin(this).ShowDialog(this);
+        }
+
+        private void coachingStatusesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CoachingStatusMgmt().ShowDialog(this);
+            loadLists();
+        }
+
+        private void vehiclesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new VehicleManager().Show(this);
+        }
+
+        private void driversToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new DriverManager(_loginResult.Operator).ShowDialog(this);
+        }
+
+        private void selectUserToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new UserSelectList(new BindingList<Users>(vidMgmtClient.Service.GetUserList(_loginResult.CoIDRestrictions)), _loginResult.Operator.User_ID).ShowDialog(this);
+        }
+
+        #endregion
     }
 }

@@ -67,16 +67,17 @@ namespace Video_Management.Management
 			InitializeComponent();
 			_infractions=new BindingList<InfractionItem>();
 			Application.DoEvents();
-			var infractions=this._vmForm._svorMemw14.TlTeLCj8wx(this._vmForm._oerOacf7Si).Returns;
-			var categories=this._vmForm._svorMemw14.chleqS8hXT(this._vmForm._oerOacf7Si).Returns;
+			var infractions=this._vmForm.vidMgmtClient.GetInfractions();
+			var categories=this._vmForm.vidMgmtClient.GetInfractionCategories();
 			var items=from infracs in infractions
 				join cat in categories on infracs.Infraction_Category.ID equals cat.ID
 				orderby cat.Severity
-				select new InfractionItem(){InfractionID=infracs.Infraction_ID,Title=infracs.Title,IsActive=infracs.IsActive,Severity=cat.Severity.Z5oJ7MfVdl(),Type=cat.Name,CategoryID=cat.ID};
+				select new InfractionItem(){InfractionID=infracs.Infraction_ID,Title=infracs.Description,IsActive=infracs.IsActive,Severity=cat.Severity,Type=cat.Name,CategoryID=cat.ID};
 			foreach(var item in items)
 			{
 				_infractions.Add(item);
 			}
+			categoryComboBox.Items.AddRange(categories.Select(c=>c.Name).ToArray());
 			browseGroupBox.Text=String.Format("Browse {0:N0} Actions...",infractions.Count);
 			categoryComboBox.Focus();
 			infractionsGrid.MasterTemplate.AutoSizeColumnsMode=GridViewAutoSizeColumnsMode.None;
@@ -155,6 +156,7 @@ namespace Video_Management.Management
 			searchTextBox.TextChanged+=new EventHandler(SearchTextBox_TextChanged);
 			addButton.Text=String.Format(@"Add");
 			addButton.Click+=new EventHandler(this.AddButton_Click);
+			updateButton.Click+=new EventHandler(this.UpdateButton_Click);
 			updateButton.Select();
 			if(_infractions.Count>0)
 				{infractionsGrid.CurrentRow=infractionsGrid.Rows[0];}
@@ -336,7 +338,7 @@ namespace Video_Management.Management
 		{
 			if(e.CellElement.ColumnInfo is GridViewDecimalColumn	   && e.CellElement.RowElement.RowInfo.IsCurrent==true)
 			{
-				e.CellElement.ForeColor=Im5eeLHddp.F4VeG4QkEC(infractionsGrid.ThemeClassName);
+				e.CellElement.ForeColor=SystemColors.HighlightText;
 			}
 			else if(e.CellElement.ColumnInfo is GridViewDecimalColumn)
 			{
@@ -380,7 +382,7 @@ namespace Video_Management.Management
 			titleTextBox.Text=infractionsGrid.CurrentRow.Cells["Title"].Value.ToString();
 			severityLabel.Text=infractionsGrid.CurrentRow.Cells["Severity"].Value.ToString();
 			infractionIdLabel.Text=infractionsGrid.CurrentRow.Cells["InfractionID"].Value.ToString();
-			categoryComboBox.SelectedIndex=(f8fdP1y4pP.SVweG26518.GetSelectedIndex(categoryComboBox,infractionsGrid.CurrentRow.Cells["Type"].Value));
+			categoryComboBox.SelectedIndex=(categoryComboBox.FindStringExact(infractionsGrid.CurrentRow.Cells["Type"].Value.ToString()));
 			if(categoryComboBox.SelectedItem!=null)//add infraction mode
 				{addButton.Enabled=(editModeCheckBox.Checked==false);}
 			updateButton.Enabled=true;
@@ -397,7 +399,7 @@ namespace Video_Management.Management
 			infractionsGrid.MasterTemplate.FilterDescriptors.SuspendNotifications();
 			infractionsGrid.MasterTemplate.FilterDescriptors.CommitSuspendedNotifications();
 			FilterDescriptor descriptor=new FilterDescriptor();
-			descriptor.PropertyName=infractionsGrid.Columns[(int)editModeCheckBox.Mu0eR4dJGY()].FieldName;
+			descriptor.PropertyName=infractionsGrid.Columns[4].FieldName;
 			descriptor.Operator=FilterOperator.EndsWith;
 			descriptor.Value=searchTextBox.Text;
 			infractionsGrid.MasterTemplate.FilterDescriptors.Add(descriptor);
@@ -415,6 +417,15 @@ namespace Video_Management.Management
 			if(MessageBox.Show(question,"Confirm...",MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes)
 				{SaveInfraction();}
 		}//eom 
+		/// <summary>
+		/// Click event handler for updating the selected infraction
+		/// </summary>
+		void UpdateButton_Click(object sender,EventArgs e)
+		{
+			if(categoryComboBox.SelectedIndex<0)
+				{return;}
+			SaveInfraction();
+		}//eom 
 		protected override void Dispose(bool disposing)
 		{
 			if(disposing)
@@ -431,20 +442,19 @@ namespace Video_Management.Management
 		/// </summary>
 		private void SaveInfraction()
 		{
-			var infractions=_vmForm._svorMemw14.TlTeLCj8wx(_vmForm._oerOacf7Si).Returns;
-			var existing=infractions.FindAll((infraction)=>{return infraction.Title==titleTextBox.Text;});
+			var infractions=_vmForm.vidMgmtClient.GetInfractions();
+			var existing=infractions.FindAll((infraction)=>{return infraction.Description==titleTextBox.Text;});
 			if(existing.Capacity>0)
 			{
-				Validtn3hy5.rjMrgv0We9.Warning(_vmForm,String.Format("{0} already Exists!",titleTextBox.Text));
+				EFMisc.Warning(_vmForm,String.Format("{0} already Exists!",titleTextBox.Text));
 				categoryComboBox.SelectedIndex
-				=(f8fdP1y4pP.SVweG26518.GetSelectedIndex(categoryComboBox
-				,existing[0].Infraction_Category.Name));
+				=(categoryComboBox.FindStringExact(existing[0].Infraction_Category.Name));
 				infractionsGrid.CurrentRow=infractionsGrid.Rows[0];
 				return;
 			}
 			Int32 infractionId=int.Parse(infractionIdLabel.Text);
 			int categoryId=
-			(from c in _vmForm._svorMemw14.chleqS8hXT(_vmForm._oerOacf7Si).Returns
+			(from c in _vmForm.vidMgmtClient.GetInfractionCategories()
 			where c.Name==categoryComboBox.SelectedItem.ToString()
 			select c.ID)
 			.FirstOrDefault();
@@ -459,22 +469,18 @@ namespace Video_Management.Management
 				item.Severity=severity;
 				break;
 			}
-			_vmForm._svorMemw14.YkQeIuN8qm(_vmForm._oerOacf7Si,infractionId,categoryId
-			,isActive,severity,titleTextBox.Text);
 			if(editModeCheckBox.Checked==true)
 			{
-				Validtn3hy5.rjMrgv0We9.Information(_vmForm,Win8etneql.Usu07y3zO1.G7weJnPYdj(titleTextBox.Text));
+				_vmForm.vidMgmtClient.UpdateInfraction(infractionId,categoryId
+				,isActive,severity,titleTextBox.Text);
+				EFMisc.Information(_vmForm,String.Format(@"The infraction {0} has been updated",titleTextBox.Text));
 				addButton.Enabled=false;
 				return;
 			}
-			R2lMAn8Xqr auditEntry=new R2lMAn8Xqr();
-			auditEntry.ltteKLVvnH(_vmForm._operatorForm==null);
-			auditEntry.UgGeywgHvF(_vmForm._loginResult.Operator);
-			auditEntry.RYXeYDRS9e(typeof(InfractionsAdmin));
+			_vmForm.vidMgmtClient.Service.AddInfraction(new Infractions(){Description=titleTextBox.Text,InfractionCategoryID=categoryId,IsActive=isActive,Selectable=true});
 			String auditText=String.Format(@"{0} ACTION MODEL CREATED FOR CATEGORY {1}",severity,categoryComboBox.SelectedItem);
-			auditEntry.xi0eBx2PCC(auditText);
-			_vmForm._admin530j.nX0OwErxbT(auditEntry);
-			Validtn3hy5.rjMrgv0We9.Information(_vmForm,String.Format(@"The infraction {0} has changed",titleTextBox.Text));
+			Audit.Write(_vmForm._loginResult.Operator,typeof(InfractionsAdmin),auditText);
+			EFMisc.Information(_vmForm,String.Format(@"The infraction {0} has changed",titleTextBox.Text));
 		}//eom 
 	}//eoc 
 }//eon 

@@ -368,6 +368,22 @@ namespace Video_Management.VMServiceReference {
                 }
             }
         }
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool isPrimaryCompanyField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool isPrimaryCompany {
+            get {
+                return this.isPrimaryCompanyField;
+            }
+            set {
+                if ((this.isPrimaryCompanyField.Equals(value) != true)) {
+                    this.isPrimaryCompanyField = value;
+                    this.RaisePropertyChanged("isPrimaryCompany");
+                }
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -214,6 +214,136 @@ namespace Video_Management.VMServiceReference {
                 this.dbase_TypeField = value;
             }
         }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private int Driver_IDField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int Driver_ID {
+            get {
+                return this.Driver_IDField;
+            }
+            set {
+                this.Driver_IDField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string DriversLicNoField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string DriversLicNo {
+            get {
+                return this.DriversLicNoField;
+            }
+            set {
+                this.DriversLicNoField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string License_TypeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string License_Type {
+            get {
+                return this.License_TypeField;
+            }
+            set {
+                this.License_TypeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string LicCountryOfIssueField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string LicCountryOfIssue {
+            get {
+                return this.LicCountryOfIssueField;
+            }
+            set {
+                this.LicCountryOfIssueField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<System.DateTime> LicNoExpDateField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> LicNoExpDate {
+            get {
+                return this.LicNoExpDateField;
+            }
+            set {
+                this.LicNoExpDateField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string DriversHoursField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string DriversHours {
+            get {
+                return this.DriversHoursField;
+            }
+            set {
+                this.DriversHoursField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string Vehicle_TypeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vehicle_Type {
+            get {
+                return this.Vehicle_TypeField;
+            }
+            set {
+                this.Vehicle_TypeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string VehicleYearField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string VehicleYear {
+            get {
+                return this.VehicleYearField;
+            }
+            set {
+                this.VehicleYearField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string VehicleMakeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string VehicleMake {
+            get {
+                return this.VehicleMakeField;
+            }
+            set {
+                this.VehicleMakeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string VehicleModelField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string VehicleModel {
+            get {
+                return this.VehicleModelField;
+            }
+            set {
+                this.VehicleModelField = value;
+            }
+        }
     }
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -453,6 +583,188 @@ namespace Video_Management.VMServiceReference {
             }
             set {
                 this.dbase_TypeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> AdminStatusField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> AdminStatus {
+            get {
+                return this.AdminStatusField;
+            }
+            set {
+                this.AdminStatusField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private int AffiliateIdField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int AffiliateId {
+            get {
+                return this.AffiliateIdField;
+            }
+            set {
+                this.AffiliateIdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> CreditAllocationField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> CreditAllocation {
+            get {
+                return this.CreditAllocationField;
+            }
+            set {
+                this.CreditAllocationField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> CreditsAvailableField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> CreditsAvailable {
+            get {
+                return this.CreditsAvailableField;
+            }
+            set {
+                this.CreditsAvailableField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> CreditsUsedField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> CreditsUsed {
+            get {
+                return this.CreditsUsedField;
+            }
+            set {
+                this.CreditsUsedField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private int ExternalIdField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int ExternalId {
+            get {
+                return this.ExternalIdField;
+            }
+            set {
+                this.ExternalIdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private bool HasCameraField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasCamera {
+            get {
+                return this.HasCameraField;
+            }
+            set {
+                this.HasCameraField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private bool IsAnalyticsEnabledField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsAnalyticsEnabled {
+            get {
+                return this.IsAnalyticsEnabledField;
+            }
+            set {
+                this.IsAnalyticsEnabledField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<System.DateTime> LastConnectedField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> LastConnected {
+            get {
+                return this.LastConnectedField;
+            }
+            set {
+                this.LastConnectedField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string MediaMobileDeviceIdField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MediaMobileDeviceId {
+            get {
+                return this.MediaMobileDeviceIdField;
+            }
+            set {
+                this.MediaMobileDeviceIdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> SD_Card_SizeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> SD_Card_Size {
+            get {
+                return this.SD_Card_SizeField;
+            }
+            set {
+                this.SD_Card_SizeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private string DeviceSerialNoField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string DeviceSerialNo {
+            get {
+                return this.DeviceSerialNoField;
+            }
+            set {
+                this.DeviceSerialNoField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> AP_ServerVideoRetrievalCountField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> AP_ServerVideoRetrievalCount {
+            get {
+                return this.AP_ServerVideoRetrievalCountField;
+            }
+            set {
+                this.AP_ServerVideoRetrievalCountField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private System.Nullable<int> AP_ServerVideoRetrievalMaxCountField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> AP_ServerVideoRetrievalMaxCount {
+            get {
+                return this.AP_ServerVideoRetrievalMaxCountField;
+            }
+            set {
+                this.AP_ServerVideoRetrievalMaxCountField = value;
             }
         }
     }

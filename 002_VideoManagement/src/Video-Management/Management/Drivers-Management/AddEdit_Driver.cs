@@ -80,13 +80,13 @@ namespace Video_Management.Management
             if (currentEmployee.LicNoExpDate != null)
                 dtpLicenseExpiry.Value = (DateTime)currentEmployee.LicNoExpDate;
             txtDriversHours.Text = Convert.ToString(currentEmployee.DriversHours);
-            if (currentEmployee.HireDate != null)
-                dtpHireDate.Value = (DateTime)currentEmployee.HireDate;
+            if (currentEmployee.Hire_Date != null)
+                dtpHireDate.Value = (DateTime)currentEmployee.Hire_Date;
             cmbVehicleType.Text = currentEmployee.Vehicle_Type;
             txtVehicleYear.Text = Convert.ToString(currentEmployee.VehicleYear);
             txtVehicleMake.Text = currentEmployee.VehicleMake;
             txtVehicleModel.Text = currentEmployee.VehicleModel;
-            cmbEnabled.SelectedIndex = currentEmployee.Enabled == true ? 0 : 1;
+            cmbEnabled.SelectedIndex = currentEmployee.Status == 1 ? 0 : 1;
         }
 
         private void Update_Click(object sender, EventArgs e)
@@ -102,8 +102,8 @@ namespace Video_Management.Management
                 {
                     CommandResult res = Management.clsDrivers.InsertDriver(new Drivers()
                     {
-                        CompanyID = Management.clsManagement.getCompanies(true).First(c => c.isPrimaryCompany == true).ID,
-                        EmployeeID = (int)currentEmployee.ID_Employee,
+                        CompanyID = Management.clsManagement.getCompanies(true).First(c => c.isPrimaryCompany == true).CoID,
+                        EmployeeID = (int)currentEmployee.EmpID,
                         DriversLicNo = txtLicenseNo.Text,
                         LicNoExpDate = dtpLicenseExpiry.Value,
                         License_Type = cmbLicenseType.Text,
@@ -115,7 +115,7 @@ namespace Video_Management.Management
                         VehicleModel = txtVehicleModel.Text,
                         Enabled = cmbEnabled.SelectedIndex == 0,
                         HireDate = dtpHireDate.Value
-                    },parent.currentUser.ID_Employee);
+                    },parent.currentUser.User_ID);
                     if (res.success == true)
                     {
                         this.saveSuccess = true;
@@ -135,8 +135,8 @@ namespace Video_Management.Management
                 {
                     Drivers u = new Drivers();
                     u.ID = (int)currentEmployee.Driver_ID;
-                    u.CompanyID = (int)currentEmployee.Company_ID;
-                    u.EmployeeID = (int)currentEmployee.ID_Employee;
+                    u.CompanyID = (int)currentEmployee.CoID;
+                    u.EmployeeID = (int)currentEmployee.EmpID;
                     u.DriversLicNo = txtLicenseNo.Text;
                     u.LicNoExpDate = dtpLicenseExpiry.Value;
                     u.DriversHours = txtDriversHours.Text;
@@ -149,7 +149,7 @@ namespace Video_Management.Management
                     u.VehicleModel = txtVehicleModel.Text;
 
 
-                    CommandResult res = Management.clsDrivers.UpdateDriver(u, parent.currentUser.ID_Employee);
+                    CommandResult res = Management.clsDrivers.UpdateDriver(u, parent.currentUser.User_ID);
                     if (res.success == true)
                     {
                         this.saveSuccess = true;
