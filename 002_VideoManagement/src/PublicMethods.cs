@@ -25,5 +25,15 @@ namespace Video_Management
         {
             MessageBox.Show(owner, message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+
+        public static void Warning(IWin32Window owner, string text)
+        {
+            MessageBox.Show(owner, text, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        public static void Information(IWin32Window owner, string text)
+        {
+            MessageBox.Show(owner, text, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
     }
 }

@@ -50,7 +50,7 @@ namespace VMService
                 Download_Mode_FID = found.Download_Mode_FID, Log_GPS = found.Log_GPS, Firmware_Current = status?.Firmware,
                 Is_Online = status?.Is_Online, Last_Online = status?.Last_Online, Last_Online_Span = status?.Last_Online_Span ?? 0
             };
-            return found;
+            return found == null ? null : WithModeName(found);
         }
 
         /// <summary>Records the configuration file for its vehicle; null (refused) when the vehicle has one of that name.</summary>
