@@ -9,7 +9,7 @@ namespace Video_Management {
         public static void PlayEvent(int evID) {
             int[] eventIDs = new[] { evID };
 
-            VMServiceReference.RemoteFileInfo[] remoteFileInfos = VideoManagement.clientForm.clientData.playbackEvent(eventIDs);
+            VMServiceReference.RemoteFileInfo[] remoteFileInfos = VideoManagementForm.clientForm.vidMgmtClient.playbackEvent(eventIDs);
 
             if (remoteFileInfos.Length > 0 && remoteFileInfos[0].fName != null) {
   
@@ -21,7 +21,7 @@ namespace Video_Management {
 
         public static void CacheEvents(List<int> eventIDs) {
 
-            VMServiceReference.RemoteFileInfo[] remoteFileInfos = VideoManagement.clientForm.clientData.playbackEvent(eventIDs.ToArray());
+            VMServiceReference.RemoteFileInfo[] remoteFileInfos = VideoManagementForm.clientForm.vidMgmtClient.playbackEvent(eventIDs.ToArray());
             
             if (remoteFileInfos.Length > 0 && remoteFileInfos[0].fName != null) {
 
@@ -33,7 +33,7 @@ namespace Video_Management {
 
         public static void CacheEvents(List<int> eventIDs, string alternateDestinationPath) {
 
-            VMServiceReference.RemoteFileInfo[] remoteFileInfos = VideoManagement.clientForm.clientData.playbackEvent(eventIDs.ToArray());
+            VMServiceReference.RemoteFileInfo[] remoteFileInfos = VideoManagementForm.clientForm.vidMgmtClient.playbackEvent(eventIDs.ToArray());
 
             if (remoteFileInfos.Length > 0 && remoteFileInfos[0].fName != null) {
                 new PlayVideoCache(remoteFileInfos.ToList(), false, alternateDestinationPath);

@@ -49,5 +49,21 @@ namespace Video_Management
             Service.GetInfractions(out categories);
             return categories;
         }
+
+        #region camera event review (issue 6)
+
+        /// <summary>The video files of the events, to stream with StreamVideoAngle.</summary>
+        public RemoteFileInfo[] playbackEvent(int[] eventIDs)
+        {
+            return Service.StreamVideoEventInfo(null, eventIDs.ToList()).ToArray();
+        }
+
+        /// <summary>Removes a note from its event (UpdateFullCameraEvent with the note in NoteRemovalList).</summary>
+        public void removeNoteFromEvent(int noteID)
+        {
+            Service.UpdateFullCameraEvent(new Full_Camera_Event { NoteRemovalList = new List<int> { noteID } });
+        }
+
+        #endregion
     }
 }

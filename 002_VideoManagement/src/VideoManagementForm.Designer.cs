@@ -26,6 +26,11 @@ namespace Video_Management
             this.recentlyDeletedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ucVideoGrid = new Video_Management.VideoGrid(this);
+            this.eventToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editEventToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.playVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cacheVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cacheVideoToToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -36,6 +41,7 @@ namespace Video_Management
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.viewToolStripMenuItem});
+            this.menuStrip1.Items.Add(this.eventToolStripMenuItem);
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -94,6 +100,40 @@ namespace Video_Management
             this.ucVideoGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucVideoGrid.Name = "ucVideoGrid";
             // 
+            // eventToolStripMenuItem
+            // 
+            this.eventToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.editEventToolStripMenuItem,
+            this.playVideoToolStripMenuItem,
+            this.cacheVideoToolStripMenuItem,
+            this.cacheVideoToToolStripMenuItem});
+            this.eventToolStripMenuItem.Name = "eventToolStripMenuItem";
+            this.eventToolStripMenuItem.Text = "E&vent";
+            // 
+            // editEventToolStripMenuItem
+            // 
+            this.editEventToolStripMenuItem.Name = "editEventToolStripMenuItem";
+            this.editEventToolStripMenuItem.Text = "&Edit Event...";
+            this.editEventToolStripMenuItem.Click += new System.EventHandler(this.editEventToolStripMenuItem_Click);
+            // 
+            // playVideoToolStripMenuItem
+            // 
+            this.playVideoToolStripMenuItem.Name = "playVideoToolStripMenuItem";
+            this.playVideoToolStripMenuItem.Text = "&Play Video";
+            this.playVideoToolStripMenuItem.Click += new System.EventHandler(this.playVideoToolStripMenuItem_Click);
+            // 
+            // cacheVideoToolStripMenuItem
+            // 
+            this.cacheVideoToolStripMenuItem.Name = "cacheVideoToolStripMenuItem";
+            this.cacheVideoToolStripMenuItem.Text = "&Cache Video";
+            this.cacheVideoToolStripMenuItem.Click += new System.EventHandler(this.cacheVideoToolStripMenuItem_Click);
+            // 
+            // cacheVideoToToolStripMenuItem
+            // 
+            this.cacheVideoToToolStripMenuItem.Name = "cacheVideoToToolStripMenuItem";
+            this.cacheVideoToToolStripMenuItem.Text = "Cache Video &To...";
+            this.cacheVideoToToolStripMenuItem.Click += new System.EventHandler(this.cacheVideoToToolStripMenuItem_Click);
+            // 
             // VideoManagementForm
             // 
             this.ClientSize = new System.Drawing.Size(1024, 688);
@@ -122,5 +162,10 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem recentlyDeletedToolStripMenuItem;
         public System.Windows.Forms.SplitContainer splitContainer1;
         public VideoGrid ucVideoGrid;
+        private System.Windows.Forms.ToolStripMenuItem eventToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editEventToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem playVideoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cacheVideoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cacheVideoToToolStripMenuItem;
     }
 }

@@ -92,5 +92,64 @@ namespace Video_Management
         {
             Close();
         }
+
+        #region camera event review (issue 6)
+
+        List<Alert_Levels> _alertLevelList;
+        List<Still_File_Status> _ghettoFileStillList;
+
+        public List<Alert_Levels> alertLevelList
+        {
+            get { return _alertLevelList ?? (_alertLevelList = vidMgmtClient.Service.GetAlertLevels()); }
+        }
+
+        public List<Still_File_Status> ghettoFileStillList
+        {
+            get { return _ghettoFileStillList ?? (_ghettoFileStillList = vidMgmtClient.Service.GetStillFileStatusList()); }
+        }
+
+        /// <summary>The employee number of the driver whose tag scans as tagID (null when none).</summary>
+        public string getEmployeeNumber(string tagID)
+        {
+            return vidMgmtClient.Service.GetEmployeeList().Where(d => d.EmpID.ToString() == tagID).Select(d => d.EmployeeID).SingleOrDefault();
+        }
+
+        private int? selectedEventID()
+        {
+            object item = ucVideoGrid.eventsGrid.CurrentRow == null ? null : ucVideoGrid.eventsGrid.CurrentRow.DataBoundItem;
+            if (item == null)
+                return null;
+            return (int)item.GetType().GetProperty("Event_ID").GetValue(item, null);
+        }
+
+        private void editEventToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CameraEvents_Saved savedEvent = ucVideoGrid.eventsGrid.CurrentRow == null ? null : ucVideoGrid.eventsGrid.CurrentRow.DataBoundItem as CameraEvents_Saved;
+            if (savedEvent != null)
+                new EditCameraEvent(this, savedEvent).Show(this);
+        }
+
+        private void playVideoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (selectedEventID() != null)
+                EventPlayback.PlayEvent(selectedEventID().Value);
+        }
+
+        private void cacheVideoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (selectedEventID() != null)
+                EventPlayback.CacheEvents(new List<int> { selectedEventID().Value });
+        }
+
+        private void cacheVideoToToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog folder = new FolderBrowserDialog())
+            {
+                if (selectedEventID() != null && folder.ShowDialog(this) == DialogResult.OK)
+                    EventPlayback.CacheEvents(new List<int> { selectedEventID().Value }, folder.SelectedPath);
+            }
+        }
+
+        #endregion
     }
 }

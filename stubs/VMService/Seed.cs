@@ -21,5 +21,7 @@ namespace VMService
         public List<Notes> Notes;
         public List<Infractions_Link_CamEvents> InfractionLinks;
         public List<Camera_Angles> VideoFiles;
+        public List<Alert_Levels> AlertLevels;
+        public List<Still_File_Status> StillFileStatuses;
     }
 }

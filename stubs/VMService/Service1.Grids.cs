@@ -48,7 +48,7 @@ namespace VMService
                 Reviewed_Time = x.e.Reviewed_DateTime, ReviewerFullName = UserName(x.e.Reviewer_User_ID), Severity_Level = x.e.Severity_Level,
                 Status = x.e.Status, Status_Name = data.CoachingStatuses.FirstOrDefault(s => s.Status_ID == x.e.Status)?.Status_Name,
                 Total_Cam_Angles = Angles(x.e), VehID = x.e.VehID, VehType = x.e.VehType, VehicleID = x.e.VehicleID,
-                VehicleID_Pad = x.e.VehicleID.PadLeft(10, '0')
+                VehicleID_Pad = x.e.VehicleID.PadLeft(10, '0'), uploadInfo = StreamVideoEventInfo(null, new List<int> { x.e.Event_ID }).FirstOrDefault()
             }).ToList();
         }
 

@@ -7,6 +7,9 @@ namespace Video_Management.VMServiceReference
     public class CameraEvents_Saved : EntityBase
     {
         [System.Runtime.Serialization.OptionalField]
+        private RemoteFileInfo uploadInfoField;
+
+        [System.Runtime.Serialization.OptionalField]
         private System.Nullable<int> CoIDField;
 
         [System.Runtime.Serialization.OptionalField]
@@ -254,6 +257,13 @@ namespace Video_Management.VMServiceReference
         {
             get { return this.VehicleID_PadField; }
             set { this.VehicleID_PadField = value; }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public RemoteFileInfo uploadInfo
+        {
+            get { return this.uploadInfoField; }
+            set { this.uploadInfoField = value; }
         }
 
         public CameraEvents_Saved()

@@ -7,6 +7,15 @@ namespace Video_Management.VMServiceReference
     public class Camera_Events : EntityBase
     {
         [System.Runtime.Serialization.OptionalField]
+        private System.Nullable<int> VideoFileIDField;
+
+        [System.Runtime.Serialization.OptionalField]
+        private System.Nullable<int> VideoStillIDField;
+
+        [System.Runtime.Serialization.OptionalField]
+        private System.Collections.Generic.List<Infractions_Link_CamEvents> Infractions_Link_CamEventsField;
+
+        [System.Runtime.Serialization.OptionalField]
         private int DurationField;
 
         [System.Runtime.Serialization.OptionalField]
@@ -204,6 +213,27 @@ namespace Video_Management.VMServiceReference
         {
             get { return this.VehicleIDField; }
             set { this.VehicleIDField = value; }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public System.Nullable<int> VideoFileID
+        {
+            get { return this.VideoFileIDField; }
+            set { this.VideoFileIDField = value; }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public System.Nullable<int> VideoStillID
+        {
+            get { return this.VideoStillIDField; }
+            set { this.VideoStillIDField = value; }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public System.Collections.Generic.List<Infractions_Link_CamEvents> Infractions_Link_CamEvents
+        {
+            get { return this.Infractions_Link_CamEventsField; }
+            set { this.Infractions_Link_CamEventsField = value; }
         }
 
         public Camera_Events()

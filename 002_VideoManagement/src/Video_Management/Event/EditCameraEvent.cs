@@ -75,11 +75,11 @@ namespace Video_Management
         public EditCameraEvent(VideoManagementForm _videoMgmtForm, CameraEvents_Saved savedEvent)
         {
             vidMgmtForm = _videoMgmtForm;
-            noteBox = new NoteThreadBox(vidMgmtForm, savedEvent.EventID);
+            noteBox = new NoteThreadBox(vidMgmtForm, savedEvent.Event_ID);
 
             vidMgmtForm.allNotes = null;
             InitializeComponent();
-            eventIDLabel.Text = savedEvent.EventID.ToString();
+            eventIDLabel.Text = savedEvent.Event_ID.ToString();
             attachmentsButton.Text = string.Format(attachmentsButton.Text, 0);
             this.flowLayoutPanel.FlowDirection = FlowDirection.TopDown;
             this.flowLayoutPanel.WrapContents = false;
@@ -88,18 +88,18 @@ namespace Video_Management
             this.flowLayoutPanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.flowLayoutPanel.Padding = new Padding(0,10,0,10);
             
-            fullCameraEvent = vidMgmtForm.getFullEvent(savedEvent.EventID);
+            fullCameraEvent = vidMgmtForm.getFullEvent(savedEvent.Event_ID);
 
-            driverName.Text = fullCameraEvent.driverName;
+            driverName.Text = fullCameraEvent.Driver_First_Name + " " + fullCameraEvent.Driver_Last_Name;
 
-            driverEmployeeID.Text = fullCameraEvent.driverEmployeeID;
+            driverEmployeeID.Text = fullCameraEvent.EmployeeID;
 
-            vehicleLabel.Text = fullCameraEvent.unitName;
+            vehicleLabel.Text = fullCameraEvent.VehicleID;
 
-            eventDate.Text = fullCameraEvent.Time.ToShortDateString() + " " + fullCameraEvent.Time.ToShortTimeString();
+            eventDate.Text = fullCameraEvent.cameraEvent.Event_Start_Time.Value.ToShortDateString() + " " + fullCameraEvent.cameraEvent.Event_Start_Time.Value.ToShortTimeString();
 
-            Coaching_Status coachingStatus =vidMgmtForm.coachingStatusList.Where(c => c.ID == fullCameraEvent.cameraEvent.CoachingStatusID).Single();
-            coachingStatusLabel.Text = coachingStatus.Status;
+            Coaching_Status coachingStatus =vidMgmtForm.coachingStatusList.Where(c => c.Status_ID == fullCameraEvent.cameraEvent.Status).Single();
+            coachingStatusLabel.Text = coachingStatus.Status_Name;
 
             AttachmentsListBox.Items.Clear();
             if (fullCameraEvent.cameraEvent.VideoStillID != null)
@@ -131,10 +131,10 @@ namespace Video_Management
                         AttachmentsListBox.Items[(AttachmentsListBox.Items.Count - 1)] += " (degraded)";
                     }
 
-                    string filePath = Application.StartupPath + "\\VideoCache\\" + savedEvent.EventID + savedEvent.uploadInfo.fullFilename;
+                    string filePath = System.IO.Path.Combine(Application.StartupPath, "VideoCache", savedEvent.Event_ID + savedEvent.uploadInfo.fName);
                     if (System.IO.File.Exists(filePath))
                     {
-                        PreviewCameraEventVideo previewVideoForm = new PreviewCameraEventVideo(filePath, vidMgmtForm, savedEvent.EventID);
+                        PreviewCameraEventVideo previewVideoForm = new PreviewCameraEventVideo(filePath, vidMgmtForm, savedEvent.Event_ID);
                         previewVideoForm.FormClosing += addPrintScreen;
                         previewVideoForm.Size = new Size(Screen.PrimaryScreen.Bounds.Width - 150, Screen.PrimaryScreen.Bounds.Height - 100);
                         previewVideoForm.Show();
@@ -170,8 +170,8 @@ namespace Video_Management
 
                 if (infraction_Link_CamEvents.Any())
                 {
-                    var categories = infraction_Link_CamEvents.Join(vidMgmtForm.infractionsList, a => a.InfractionID, i => i.InfractionID, (a, i) => new { i, p = a })
-                        .GroupBy(p => p.i.Category).OrderBy(i => { return i.Key.Order; });
+                    var categories = infraction_Link_CamEvents.Join(vidMgmtForm.infractionsList, a => a.Infraction_ID, i => i.Infraction_ID, (a, i) => new { i, p = a })
+                        .GroupBy(p => p.i.Infraction_Category).OrderBy(i => { return i.Key.Severity; });
 
                     foreach (var category in categories)
                     {
@@ -221,7 +221,7 @@ namespace Video_Management
                         RadPageViewPage item = new RadPageViewPage();
                         item.Controls.Add(grid);
 
-                        item.Text = (category.Key.Value == "Support" ? "Supporting Infractions" : category.Key.Value);
+                        item.Text = (category.Key.Name == "Support" ? "Supporting Infractions" : category.Key.Name);
                         var tfl = category.OrderBy(g => g.p.AlertLevelID!=null).ThenBy(g => g.p.AlertLevelID).FirstOrDefault();
                         if (tfl != null)
                         {
@@ -244,7 +244,7 @@ namespace Video_Management
                         grid.SortDescriptors.Add(new SortDescriptor("Description", ListSortDirection.Ascending));
                         InfractionsPanelBar.Pages.Add(item);
                         grid.CellValueChanged += cellValueChanged;
-                        var infractionsForType = category.Select(i => { return new { ID = i.p.InfractionID, Infraction = i.i.Description, TimeFrame = "0" }; });
+                        var infractionsForType = category.Select(i => { return new { ID = i.p.Infraction_ID, Infraction = i.i.Description, TimeFrame = "0" }; });
                         foreach (var infr in infractionsForType)
                         {
                             grid.Rows.Add(vidMgmtForm.infractionsList.Where(i => i.Description == infr.Infraction).Single().Selectable == true, infr.Infraction);
@@ -256,8 +256,8 @@ namespace Video_Management
                 }
             }
 
-            var listOfCurrentNotes = fullCameraEvent.cameraEvent.Notes;
-            foreach (Notes n in listOfCurrentNotes.OrderByDescending((n) => n.NoteID))
+            var listOfCurrentNotes = vidMgmtForm.allNotes = fullCameraEvent.Notes;
+            foreach (Notes n in listOfCurrentNotes.OrderByDescending((n) => n.Note_ID))
             {
 
                 addToNotesPanel(n);
@@ -353,11 +353,11 @@ namespace Video_Management
             gridViewCol3.ReadOnly = true;
             noteBox.Columns.Add(gridViewCol3);
 
-            noteBox.Rows.Add(false, n.timestamp, n.Users.Name, n.note);
+            noteBox.Rows.Add(false, n.Note_DateTime, n.Users.UserName, n.Note_Text);
 
             noteBox.BackColor = Color.WhiteSmoke;
 
-            noteBox.Groups.Add(row => noteWrapper.GetContainingGroup(n.timestamp.Date));
+            noteBox.Groups.Add(row => noteWrapper.GetContainingGroup(n.Note_DateTime.Value.Date));
             noteBox.MasterTemplate.GroupByColumnCount = 1;
             noteBox.CellFormatting += noteThreadBox_CellFormatting;
 
@@ -386,13 +386,13 @@ namespace Video_Management
                 {
                     RadMessageBox.SetThemeName("ControlDefault");
                     DialogResult dialogResult = RadMessageBox.Show("Would you really like to delete this note?", "Confirmation", MessageBoxButtons.YesNo);
-                    if (dialogResult == DialogResult.Yes && allowNoteDelete(noteOriginal.CreatedBy))
+                    if (dialogResult == DialogResult.Yes && allowNoteDelete(noteOriginal.User_ID))
                     {
-                        vidMgmtForm.vidMgmtClient.removeNoteFromEvent(noteOriginal.NoteID);
+                        vidMgmtForm.vidMgmtClient.removeNoteFromEvent(noteOriginal.Note_ID);
                         deleteNote(noteOriginal);
                     }
                 };
-                if (allowNoteDelete(noteOriginal.CreatedBy))
+                if (allowNoteDelete(noteOriginal.User_ID))
                 {
                     RadCommandBar cmdBar = new RadCommandBar();
                     CommandBarRowElement notesRow = new CommandBarRowElement();
@@ -440,6 +440,57 @@ namespace Video_Management
                 e.CellElement.Font = new Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)(((System.Drawing.FontStyle.Regular | System.Drawing.FontStyle.Italic) | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             }
 
+        }
+
+        private void addPrintScreen(object sender, FormClosingEventArgs e)
+        {
+            if (!AttachmentsListBox.Items.Contains("Print Screen"))
+            {
+                AttachmentsListBox.Items.Add("Print Screen");
+            }
+        }
+
+        private void cellValueChanged(object sender, GridViewCellEventArgs e)
+        {
+            applyButton.Enabled = true;
+        }
+
+        /// <summary>
+        /// Whether the user may remove a note written by createdBy: Permissions.CanDelete_Notes 2 any note, 1 own notes only, 0 none.
+        /// </summary>
+        public bool allowNoteDelete(int createdBy)
+        {
+            Users user = vidMgmtForm._loginResult.Operator;
+            Permissions permissions = new Permissions(user.Perm_Set);
+            return permissions.CanDelete_Notes == 2 || (permissions.CanDelete_Notes == 1 && createdBy == user.User_ID);
+        }
+
+        private void MaximizeControl(Control control)
+        {
+            control.Width = flowLayoutPanel.ClientSize.Width - control.Margin.Horizontal;
+        }
+
+        /// <summary>Shows the driver chosen in DriverSelector (by employee number) as the event's driver.</summary>
+        public void validMain(string employeeNumber)
+        {
+            Employees_View driver = vidMgmtForm.vidMgmtClient.Service.GetEmployeeList().SingleOrDefault(d => d.EmployeeID == employeeNumber);
+            if (driver == null)
+            {
+                return;
+            }
+            this.Invoke((MethodInvoker)delegate
+            {
+                fullCameraEvent.EmployeeID = driver.EmployeeID;
+                fullCameraEvent.Driver_First_Name = driver.First_Name;
+                fullCameraEvent.Driver_Last_Name = driver.Last_Name;
+                driverName.Text = driver.First_Name + " " + driver.Last_Name;
+                driverEmployeeID.Text = driver.EmployeeID;
+            });
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            new DriverSelector(this).ShowDialog(this);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

@@ -8,6 +8,24 @@ namespace Video_Management.VMServiceReference
     {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> AbandonedField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> AlertLevelIDField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> HoursField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Infractions InfractionField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> MinutesField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> SecondsField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int Camera_Event_IDField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -43,6 +61,108 @@ namespace Video_Management.VMServiceReference
                 {
                     this.Infraction_IDField = value;
                     this.RaisePropertyChanged("Infraction_ID");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> Abandoned
+        {
+            get
+            {
+                return this.AbandonedField;
+            }
+            set
+            {
+                if ((this.AbandonedField.Equals(value) != true))
+                {
+                    this.AbandonedField = value;
+                    this.RaisePropertyChanged("Abandoned");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> AlertLevelID
+        {
+            get
+            {
+                return this.AlertLevelIDField;
+            }
+            set
+            {
+                if ((this.AlertLevelIDField.Equals(value) != true))
+                {
+                    this.AlertLevelIDField = value;
+                    this.RaisePropertyChanged("AlertLevelID");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Hours
+        {
+            get
+            {
+                return this.HoursField;
+            }
+            set
+            {
+                if ((this.HoursField.Equals(value) != true))
+                {
+                    this.HoursField = value;
+                    this.RaisePropertyChanged("Hours");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Infractions Infraction
+        {
+            get
+            {
+                return this.InfractionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.InfractionField, value) != true))
+                {
+                    this.InfractionField = value;
+                    this.RaisePropertyChanged("Infraction");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Minutes
+        {
+            get
+            {
+                return this.MinutesField;
+            }
+            set
+            {
+                if ((this.MinutesField.Equals(value) != true))
+                {
+                    this.MinutesField = value;
+                    this.RaisePropertyChanged("Minutes");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Seconds
+        {
+            get
+            {
+                return this.SecondsField;
+            }
+            set
+            {
+                if ((this.SecondsField.Equals(value) != true))
+                {
+                    this.SecondsField = value;
+                    this.RaisePropertyChanged("Seconds");
                 }
             }
         }

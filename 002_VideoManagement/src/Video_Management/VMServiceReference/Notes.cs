@@ -8,6 +8,9 @@ namespace Video_Management.VMServiceReference
     {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Users UsersField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int Event_IDField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -123,6 +126,23 @@ namespace Video_Management.VMServiceReference
                 {
                     this.User_IDField = value;
                     this.RaisePropertyChanged("User_ID");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Users Users
+        {
+            get
+            {
+                return this.UsersField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.UsersField, value) != true))
+                {
+                    this.UsersField = value;
+                    this.RaisePropertyChanged("Users");
                 }
             }
         }

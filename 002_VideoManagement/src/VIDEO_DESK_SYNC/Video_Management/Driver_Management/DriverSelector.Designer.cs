@@ -59,6 +59,7 @@ namespace Video_Management
             this.okBtn.Name = "okBtn";
             this.okBtn.Size = new System.Drawing.Size(75, 20);
             this.okBtn.TabIndex = 2;
+            this.okBtn.Text = "Search";
             this.okBtn.UseVisualStyleBackColor = true;
             this.okBtn.Click += new System.EventHandler(this.okBtn_Click);
             // 
@@ -83,6 +84,8 @@ namespace Video_Management
             this.selectBtn.Name = "selectBtn";
             this.selectBtn.Size = new System.Drawing.Size(129, 33);
             this.selectBtn.TabIndex = 7;
+            this.selectBtn.Text = "Select";
+            this.selectBtn.Click += new System.EventHandler(this.selectBtn_Click);
             this.selectBtn.UseVisualStyleBackColor = true;
             // 
             // closeBtn
@@ -92,6 +95,7 @@ namespace Video_Management
             this.closeBtn.Name = "closeBtn";
             this.closeBtn.Size = new System.Drawing.Size(129, 33);
             this.closeBtn.TabIndex = 8;
+            this.closeBtn.Text = "Close";
             this.closeBtn.UseVisualStyleBackColor = true;
             this.closeBtn.Click += new System.EventHandler(this.FormClosingBtn_Click);
             // 
@@ -102,6 +106,7 @@ namespace Video_Management
             this.scanLbl.Name = "scanLbl";
             this.scanLbl.Size = new System.Drawing.Size(139, 13);
             this.scanLbl.TabIndex = 9;
+            this.scanLbl.Text = "Scan or type the driver's tag:";
             // 
             // currentTagIDTrackingChkBox
             // 

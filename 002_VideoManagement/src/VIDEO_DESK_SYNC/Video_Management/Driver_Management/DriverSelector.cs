@@ -3,6 +3,7 @@ using Telerik.WinControls.UI;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 
@@ -40,6 +41,8 @@ namespace Video_Management
             else
             {
                 this.editCamEventForm = _editCamEventForm;
+                this.videoMgmtForm = VideoManagementForm.clientForm;
+                this.mDriver = new ChosenDriver();
             }
         }
 
@@ -80,7 +83,7 @@ namespace Video_Management
         {
             InitializeComponent();
 
-            if (_videoMgmtForm == null || _mDriver.ChosenDriverEmployeeNumber == string.Empty)
+            if (_videoMgmtForm == null || _mDriver.EmployeeID == string.Empty)
             {
                 this.Close();
             }
@@ -101,7 +104,7 @@ namespace Video_Management
         {
             InitializeComponent();
 
-            if (_videoMgmtForm == null || _mDriver.ChosenDriverEmployeeNumber == string.Empty || _cDriver.FoundDriverEmployeeNumber == string.Empty)
+            if (_videoMgmtForm == null || _mDriver.EmployeeID == string.Empty || _cDriver.FoundDriverEmployeeNumber == string.Empty)
             {
                 this.Close();
             }
@@ -115,9 +118,9 @@ namespace Video_Management
 
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            mDriver.ChosenDriverEmployeeNumber = videoMgmtForm?.getEmployeeNumber(this.scannedDriverTxtBox.Text);
+            mDriver.EmployeeID = videoMgmtForm?.getEmployeeNumber(this.scannedDriverTxtBox.Text);
             
-            editCamEventForm?.validMain(mDriver.ChosenDriverEmployeeNumber);
+            editCamEventForm?.validMain(mDriver.EmployeeID);
 
             for (int i = 0; i < 100; i += 2)
             {
@@ -151,6 +154,21 @@ namespace Video_Management
 
         private void DialogForm_Shown(object sender, EventArgs e)
         {
+            this.bw.WorkerReportsProgress = true;
+            this.bw.DoWork += bw_DoWork;
+            this.bw.RunWorkerCompleted += delegate { this.Close(); };
+
+            //The drivers to choose from; the event's driver (or the found driver) is marked found
+            string foundEmployeeNumber = this.cDriver != null ? this.cDriver.FoundDriverEmployeeNumber : this.editCamEventForm?.fullCameraEvent.EmployeeID;
+            this.employeeGridView.DataSource = this.videoMgmtForm.vidMgmtClient.Service.GetEmployeeList().Select(d => new FoundDriver
+            {
+                Name = d.First_Name + " " + d.Last_Name,
+                TagID = d.EmpID,
+                FoundDriverEmployeeNumber = d.EmployeeID,
+                ConfidenceU = d.EmployeeID == foundEmployeeNumber ? 1 : 0,
+                Progression = d.Term_Date != null
+            }).ToList();
+
             this.employeeGridView.MasterTemplate.EnableFiltering = true;
             this.employeeGridView.MasterTemplate.AllowRowHeaderContextMenu = false;
 
@@ -207,6 +225,17 @@ namespace Video_Management
             this.employeeGridView.MasterTemplate.MoveToFirstPage(); //Moves to home page
             this.employeeGridView.MasterTemplate.FilterDescriptors.Clear();
             this.Cursor = Cursors.Default;
+        }
+
+        /// <summary>A filter of the field's values that end with the scanned number.</summary>
+        private FilterExpression numberIdSearchByName(string number, string fieldName)
+        {
+            return new FilterExpression { PropertyName = fieldName, Operator = FilterOperator.EndsWith, Value = number };
+        }
+
+        private void selectBtn_Click(object sender, EventArgs e)
+        {
+            this.bw.RunWorkerAsync();
         }
 
         private void scannedDriverTxtBox_KeyPress(object sender, KeyPressEventArgs e)

@@ -692,5 +692,13 @@ namespace Video_Management.VMServiceReference {
         public bool EndAddOnlineNotification(System.IAsyncResult result) {
             return true;
         }
+        
+        public System.Collections.Generic.List<Alert_Levels> GetAlertLevels() {
+            return base.Channel.GetAlertLevels();
+        }
+        
+        public System.Collections.Generic.List<Still_File_Status> GetStillFileStatusList() {
+            return base.Channel.GetStillFileStatusList();
+        }
     }
 }

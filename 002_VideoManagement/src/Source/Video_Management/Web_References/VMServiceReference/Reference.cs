@@ -628,5 +628,11 @@ namespace Video_Management.VMServiceReference {
         System.IAsyncResult BeginDownloadDVRConfigFile(int ConfigID, System.AsyncCallback callback, object asyncState);
         
         byte[] EndDownloadDVRConfigFile(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetAlertLevels", ReplyAction="http://tempuri.org/IService1/GetAlertLevelsResponse")]
+        System.Collections.Generic.List<Alert_Levels> GetAlertLevels();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetStillFileStatusList", ReplyAction="http://tempuri.org/IService1/GetStillFileStatusListResponse")]
+        System.Collections.Generic.List<Still_File_Status> GetStillFileStatusList();
     }
 }

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Video_Management;
+using Video_Management.VMServiceReference;
+using Xunit;
+
+// One server for the class: the tests change nothing another reads (the note removal is on event 1004).
+public class CameraEventServer : IDisposable
+{
+    public CameraEventServer()
+    {
+        VMService.Service1.Start();
+    }
+
+    public void Dispose()
+    {
+        VMService.Service1.Stop();
+    }
+}
+
+public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
+{
+    VideoManagementForm main;
+
+    public void Dispose()
+    {
+        main?.Close();
+    }
+
+    static T Field<T>(object form, string name)
+    {
+        return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+    }
+
+    // Logs in, shows the main window with the view and makes the event the grid's current row.
+    void Main(string user, string password, string view, int eventID)
+    {
+        // as at the program's start, the client is made and logs in before there is a window (whose synchronization
+        // context its channel would take, and wait on)
+        SynchronizationContext.SetSynchronizationContext(null);
+        var client = new VideoManagementClient(WCFCommClients.GetWCFClient());
+        main = new VideoManagementForm(client, client.LogInUser(user, password));
+        main.Show();
+        Field<ToolStripMenuItem>(main, view).PerformClick();
+        RadGridView grid = main.ucVideoGrid.eventsGrid;
+        grid.CurrentRow = grid.Rows.Single(r => (int)r.DataBoundItem.GetType().GetProperty("Event_ID").GetValue(r.DataBoundItem) == eventID);
+    }
+
+    EditCameraEvent OpenEvent(string user, string password, int eventID)
+    {
+        Main(user, password, "coachingToolStripMenuItem", eventID);
+        Field<ToolStripMenuItem>(main, "editEventToolStripMenuItem").PerformClick();
+        return main.OwnedForms.OfType<EditCameraEvent>().Single();
+    }
+
+    // Does act on the first open form that find picks, from the message loop of the dialog that runs meanwhile.
+    static void When(Func<Form, bool> find, Action<Form> act)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && find(f));
+            if (form == null)
+                return;
+            timer.Stop();
+            act(form);
+        };
+        timer.Start();
+    }
+
+    [Fact]
+    public void OpenEventShowsItsDriverAttachmentsInfractionsAndNotes()
+    {
+        EditCameraEvent edit = OpenEvent("admin", "admin123", 1003);
+
+        Assert.Equal("Eva Lopez", edit.driverName.Text);
+        Assert.Equal("D1002", edit.driverEmployeeID.Text);
+        Assert.Equal("101", edit.vehicleLabel.Text);
+        Assert.Equal("Needs Coaching", Field<Label>(edit, "coachingStatusLabel").Text);
+        Assert.Equal(new object[] { "Still Frame", "Video File", "Print Screen" }, Field<ComboBox>(edit, "AttachmentsListBox").Items.Cast<object>());
+        Assert.Equal(new[] { "Speeding, Alert: Yellow", "Supporting Infractions, Alert: None" }, edit.InfractionsPanelBar.Pages.Select(p => p.Text));
+        RadGridView speeding = edit.InfractionsPanelBar.Pages[0].Controls.OfType<RadGridView>().Single();
+        Assert.Equal(TimeSpan.FromMilliseconds(12500), speeding.Rows[0].Cells[2].Value);
+        Assert.Equal("Over posted limit", speeding.Rows[1].Cells[1].Value);
+        NoteThreadBox notes = Field<NoteThreadBox>(edit, "noteBox");
+        Assert.Equal(new[] { "Coaching session booked.", "Driver braked late at the junction." }, notes.Items.Select(i => ((noteWrapper)i.Value).note.Note_Text));
+        Assert.Equal("admin", ((noteWrapper)notes.Items.Last().Value).note.Users.UserName);
+    }
+
+    [Fact]
+    public void DegradedFilesAreMarked()
+    {
+        EditCameraEvent edit = OpenEvent("admin", "admin123", 1004);
+        Assert.Equal(new object[] { "Still Frame (degraded)", "Video File (degraded)", "Print Screen" }, Field<ComboBox>(edit, "AttachmentsListBox").Items.Cast<object>());
+    }
+
+    [Fact]
+    public void ChooseDriverByScannedTagShowsItOnTheEvent()
+    {
+        EditCameraEvent edit = OpenEvent("admin", "admin123", 1003);
+        List<FoundDriver> shown = null;
+        When(f => f is DriverSelector, selector =>
+        {
+            shown = Field<RadGridView>(selector, "employeeGridView").Rows.Select(r => (FoundDriver)r.DataBoundItem).ToList();
+            Field<RadTextBox>(selector, "scannedDriverTxtBox").Text = "3";
+            Field<Button>(selector, "selectBtn").PerformClick();
+        });
+        Field<Button>(edit, "button4").PerformClick();
+
+        Assert.Equal(new[] { "Sam Bus", "Dan Driver", "Eva Lopez" }, shown.Select(d => d.Name));
+        Assert.Equal(new[] { "D1002" }, shown.Where(d => d.ConfidenceL < d.ConfidenceU).Select(d => d.FoundDriverEmployeeNumber));
+        Assert.Equal("Sam Bus", edit.driverName.Text);
+        Assert.Equal("D2001", edit.driverEmployeeID.Text);
+    }
+
+    [Fact]
+    public void RemoveNoteNeedsTheCanDeleteNotesPermissionAndStaysRemoved()
+    {
+        EditCameraEvent refused = OpenEvent("jsmith", "review1", 1004);
+        Assert.False(refused.allowNoteDelete(2));
+        Assert.Empty(refused.flowLayoutPanel.Controls.OfType<RadCommandBar>());
+        main.Close();
+
+        EditCameraEvent edit = OpenEvent("admin", "admin123", 1004);
+        Assert.True(edit.allowNoteDelete(2));
+        When(f => f.Text == "Confirmation", box => box.DialogResult = DialogResult.Yes);
+        edit.flowLayoutPanel.Controls.OfType<RadCommandBar>().Single().Items[0].PerformClick();
+
+        Assert.Empty(edit.flowLayoutPanel.Controls.OfType<RadGridView>());
+        Assert.Empty(main.getFullEvent(1004).Notes);
+    }
+
+    [Fact]
+    public void PlayCachesTheEventsFilesAndStartsThePlayer()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "camera-event-player");
+        Directory.CreateDirectory(dir);
+        string played = Path.Combine(dir, "played.txt");
+        File.Delete(played);
+        File.WriteAllText(Path.Combine(dir, "player.sh"), "#!/bin/sh\necho \"$*\" > " + played + "\n");
+        Process.Start("chmod", "+x " + Path.Combine(dir, "player.sh")).WaitForExit();
+        using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Video Management"))
+            key.SetValue("N9MPlayerEventApp", Path.Combine(dir, "player.sh"));
+        string cache = Path.Combine(Application.StartupPath, "VideoCache");
+        File.Delete(Path.Combine(cache, "10011001_ch2.mp4"));
+
+        Main("admin", "admin123", "pendingToolStripMenuItem", 1001);
+        Field<ToolStripMenuItem>(main, "playVideoToolStripMenuItem").PerformClick();
+
+        Assert.Equal("placeholder video 1001_ch2\n", File.ReadAllText(Path.Combine(cache, "10011001_ch2.mp4")));
+        for (int i = 0; i < 50 && !File.Exists(played); i++)
+            Thread.Sleep(100);
+        Assert.Equal(Path.Combine(cache, "10011001_ch1.mp4"), File.ReadAllText(played).Trim());
+
+        EventPlayback.CacheEvents(new List<int> { 1001 }, dir);
+        Assert.True(File.Exists(Path.Combine(dir, "10011001_ch1.mp4")));
+    }
+
+    [Fact]
+    public void PlayAnEventWithoutAFileShowsTheError()
+    {
+        Main("admin", "admin123", "pendingToolStripMenuItem", 1002);
+        string error = null;
+        When(f => f.Text == "Error", box =>
+        {
+            error = string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text).Concat(box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(box))));
+            box.DialogResult = DialogResult.OK;
+        });
+        Field<ToolStripMenuItem>(main, "playVideoToolStripMenuItem").PerformClick();
+        Assert.Contains("Could not find a matching file for the provided event", error);
+    }
+}
