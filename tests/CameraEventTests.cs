@@ -11,12 +11,15 @@ using Video_Management;
 using Video_Management.VMServiceReference;
 using Xunit;
 
-// One server for the class: the tests change nothing another reads (the note removal is on event 1004).
+// One server for the class (the tests change nothing another reads: the note removal is on event 1004), started from a
+// thread of its own so that it takes no WinForms context of the test thread.
 public class CameraEventServer : IDisposable
 {
     public CameraEventServer()
     {
-        VMService.Service1.Start();
+        var start = new Thread(VMService.Service1.Start);
+        start.Start();
+        start.Join();
     }
 
     public void Dispose()
@@ -42,8 +45,8 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
     // Logs in, shows the main window with the view and makes the event the grid's current row.
     void Main(string user, string password, string view, int eventID)
     {
-        // as at the program's start, the client is made and logs in before there is a window (whose synchronization
-        // context its channel would take, and wait on)
+        // no WinForms context on the test thread: Mono's service client would post its answers to it while the thread waits
+        WindowsFormsSynchronizationContext.AutoInstall = false;
         SynchronizationContext.SetSynchronizationContext(null);
         var client = new VideoManagementClient(WCFCommClients.GetWCFClient());
         main = new VideoManagementForm(client, client.LogInUser(user, password));

@@ -156,7 +156,7 @@ namespace Video_Management
         {
             this.bw.WorkerReportsProgress = true;
             this.bw.DoWork += bw_DoWork;
-            this.bw.RunWorkerCompleted += delegate { this.Close(); };
+            this.bw.RunWorkerCompleted += delegate { this.BeginInvoke((MethodInvoker)this.Close); };
 
             //The drivers to choose from; the event's driver (or the found driver) is marked found
             string foundEmployeeNumber = this.cDriver != null ? this.cDriver.FoundDriverEmployeeNumber : this.editCamEventForm?.fullCameraEvent.EmployeeID;
