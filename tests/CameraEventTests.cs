@@ -164,6 +164,7 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
 
         EventPlayback.CacheEvents(new List<int> { 1001 }, dir);
         Assert.True(File.Exists(Path.Combine(dir, "10011001_ch1.mp4")));
+        Directory.Delete(cache, true);   // the cache is beside the test runner
     }
 
     [Fact]
