@@ -38,6 +38,11 @@ namespace Video_Management
             this.vehiclesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.driversToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectUserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.eventToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editEventToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.playVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cacheVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cacheVideoToToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -50,7 +55,8 @@ namespace Video_Management
             this.fileToolStripMenuItem,
             this.viewToolStripMenuItem,
             this.toolsToolStripMenuItem,
-            this.adminToolStripMenuItem});
+            this.adminToolStripMenuItem,
+            this.eventToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -188,6 +194,39 @@ namespace Video_Management
             // 
             this.ucAdvancedSearch.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucAdvancedSearch.Name = "ucAdvancedSearch";
+            // eventToolStripMenuItem
+            // 
+            this.eventToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.editEventToolStripMenuItem,
+            this.playVideoToolStripMenuItem,
+            this.cacheVideoToolStripMenuItem,
+            this.cacheVideoToToolStripMenuItem});
+            this.eventToolStripMenuItem.Name = "eventToolStripMenuItem";
+            this.eventToolStripMenuItem.Text = "E&vent";
+            // 
+            // editEventToolStripMenuItem
+            // 
+            this.editEventToolStripMenuItem.Name = "editEventToolStripMenuItem";
+            this.editEventToolStripMenuItem.Text = "&Edit Event...";
+            this.editEventToolStripMenuItem.Click += new System.EventHandler(this.editEventToolStripMenuItem_Click);
+            // 
+            // playVideoToolStripMenuItem
+            // 
+            this.playVideoToolStripMenuItem.Name = "playVideoToolStripMenuItem";
+            this.playVideoToolStripMenuItem.Text = "&Play Video";
+            this.playVideoToolStripMenuItem.Click += new System.EventHandler(this.playVideoToolStripMenuItem_Click);
+            // 
+            // cacheVideoToolStripMenuItem
+            // 
+            this.cacheVideoToolStripMenuItem.Name = "cacheVideoToolStripMenuItem";
+            this.cacheVideoToolStripMenuItem.Text = "&Cache Video";
+            this.cacheVideoToolStripMenuItem.Click += new System.EventHandler(this.cacheVideoToolStripMenuItem_Click);
+            // 
+            // cacheVideoToToolStripMenuItem
+            // 
+            this.cacheVideoToToolStripMenuItem.Name = "cacheVideoToToolStripMenuItem";
+            this.cacheVideoToToolStripMenuItem.Text = "Cache Video &To...";
+            this.cacheVideoToToolStripMenuItem.Click += new System.EventHandler(this.cacheVideoToToolStripMenuItem_Click);
             // 
             // VideoManagementForm
             // 
@@ -230,5 +269,10 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem vehiclesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem driversToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem selectUserToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem eventToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editEventToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem playVideoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cacheVideoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cacheVideoToToolStripMenuItem;
     }
 }

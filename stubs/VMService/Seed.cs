@@ -24,6 +24,8 @@ namespace VMService
         public List<Download> Downloads;
         // Advanced search (issue 7): where each event happened and the ticket it led to.
         public List<EventLocation> EventLocations;
+        public List<Alert_Levels> AlertLevels;
+        public List<Still_File_Status> StillFileStatuses;
     }
 
     public class EventLocation
