@@ -43,6 +43,15 @@ namespace Video_Management
             this.playVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cacheVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cacheVideoToToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fleetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fleetStatusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.addConfigFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.liveViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openLiveViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectChannelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.recentDownloadActivityToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.questionableDVRsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -56,7 +65,10 @@ namespace Video_Management
             this.viewToolStripMenuItem,
             this.toolsToolStripMenuItem,
             this.adminToolStripMenuItem,
-            this.eventToolStripMenuItem});
+            this.eventToolStripMenuItem,
+            this.fleetToolStripMenuItem,
+            this.liveViewToolStripMenuItem,
+            this.reportsToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
@@ -141,6 +153,66 @@ namespace Video_Management
             this.selectUserToolStripMenuItem.Name = "selectUserToolStripMenuItem";
             this.selectUserToolStripMenuItem.Text = "&Select User";
             this.selectUserToolStripMenuItem.Click += new System.EventHandler(this.selectUserToolStripMenuItem_Click);
+            // 
+            // fleetToolStripMenuItem
+            // 
+            this.fleetToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fleetStatusToolStripMenuItem,
+            this.addConfigFileToolStripMenuItem});
+            this.fleetToolStripMenuItem.Name = "fleetToolStripMenuItem";
+            this.fleetToolStripMenuItem.Text = "&Fleet";
+            // 
+            // fleetStatusToolStripMenuItem
+            // 
+            this.fleetStatusToolStripMenuItem.Name = "fleetStatusToolStripMenuItem";
+            this.fleetStatusToolStripMenuItem.Text = "&Fleet Status";
+            this.fleetStatusToolStripMenuItem.Click += new System.EventHandler(this.fleetStatusToolStripMenuItem_Click);
+            // 
+            // addConfigFileToolStripMenuItem
+            // 
+            this.addConfigFileToolStripMenuItem.Name = "addConfigFileToolStripMenuItem";
+            this.addConfigFileToolStripMenuItem.Text = "&Add DVR Config File...";
+            this.addConfigFileToolStripMenuItem.Click += new System.EventHandler(this.addConfigFileToolStripMenuItem_Click);
+            // 
+            // liveViewToolStripMenuItem
+            // 
+            this.liveViewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.openLiveViewToolStripMenuItem,
+            this.selectChannelsToolStripMenuItem});
+            this.liveViewToolStripMenuItem.Name = "liveViewToolStripMenuItem";
+            this.liveViewToolStripMenuItem.Text = "&Live View";
+            // 
+            // openLiveViewToolStripMenuItem
+            // 
+            this.openLiveViewToolStripMenuItem.Name = "openLiveViewToolStripMenuItem";
+            this.openLiveViewToolStripMenuItem.Text = "&Open Live View";
+            this.openLiveViewToolStripMenuItem.Click += new System.EventHandler(this.openLiveViewToolStripMenuItem_Click);
+            // 
+            // selectChannelsToolStripMenuItem
+            // 
+            this.selectChannelsToolStripMenuItem.Name = "selectChannelsToolStripMenuItem";
+            this.selectChannelsToolStripMenuItem.Text = "Select &Channels...";
+            this.selectChannelsToolStripMenuItem.Click += new System.EventHandler(this.selectChannelsToolStripMenuItem_Click);
+            // 
+            // reportsToolStripMenuItem
+            // 
+            this.reportsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.recentDownloadActivityToolStripMenuItem,
+            this.questionableDVRsToolStripMenuItem});
+            this.reportsToolStripMenuItem.Name = "reportsToolStripMenuItem";
+            this.reportsToolStripMenuItem.Text = "&Reports";
+            // 
+            // recentDownloadActivityToolStripMenuItem
+            // 
+            this.recentDownloadActivityToolStripMenuItem.Name = "recentDownloadActivityToolStripMenuItem";
+            this.recentDownloadActivityToolStripMenuItem.Text = "&Recent Download Activity";
+            this.recentDownloadActivityToolStripMenuItem.Click += new System.EventHandler(this.recentDownloadActivityToolStripMenuItem_Click);
+            // 
+            // questionableDVRsToolStripMenuItem
+            // 
+            this.questionableDVRsToolStripMenuItem.Name = "questionableDVRsToolStripMenuItem";
+            this.questionableDVRsToolStripMenuItem.Text = "&Questionable DVRs";
+            this.questionableDVRsToolStripMenuItem.Click += new System.EventHandler(this.questionableDVRsToolStripMenuItem_Click);
             // 
             // splitContainer1
             // 
@@ -269,6 +341,15 @@ namespace Video_Management
         private System.Windows.Forms.ToolStripMenuItem vehiclesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem driversToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem selectUserToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fleetToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fleetStatusToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem addConfigFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem liveViewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openLiveViewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectChannelsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem recentDownloadActivityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem questionableDVRsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem eventToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editEventToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem playVideoToolStripMenuItem;

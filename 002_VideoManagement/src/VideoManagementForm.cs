@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Video_Management.UIControls;
+using Video_Management.Utility;
 using Video_Management.Management;
 using Video_Management.VMServiceReference;
 
@@ -240,6 +241,63 @@ namespace Video_Management
                 if (selectedEventID() != null && folder.ShowDialog(this) == DialogResult.OK)
                     EventPlayback.CacheEvents(new List<int> { selectedEventID().Value }, folder.SelectedPath);
             }
+        }
+
+        #endregion
+
+        #region Fleet, live view and reports (issues 9, 11, 12)
+
+        private ImageViewer liveViewer;
+
+        /// <summary>The value of a member of the selected camera event (null when none is selected).</summary>
+        private object selectedEventValue(string member)
+        {
+            object item = ucVideoGrid.eventsGrid.CurrentRow == null ? null : ucVideoGrid.eventsGrid.CurrentRow.DataBoundItem;
+            return item == null ? null : item.GetType().GetProperty(member).GetValue(item, null);
+        }
+
+        private void fleetStatusToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new FleetStatus().Show(this);
+        }
+
+        private void addConfigFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (selectedEventValue("VehID") == null)
+                return;
+            using (AddConfigFile addConfigFile = new AddConfigFile((string)selectedEventValue("VehicleID"), (int)selectedEventValue("VehID"), (string)selectedEventValue("VehType")))
+            {
+                addConfigFile.ShowDialog(this);
+            }
+        }
+
+        private void openLiveViewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (selectedEventValue("VehID") == null)
+                return;
+            liveViewer = new ImageViewer((string)selectedEventValue("VehicleID"), (int)selectedEventValue("VehID"), (string)selectedEventValue("VehType"));
+            liveViewer.Show(this);
+            liveViewer.requestAgain();
+        }
+
+        private void selectChannelsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (liveViewer == null || liveViewer.IsDisposed)
+                openLiveViewToolStripMenuItem_Click(sender, e);
+            if (liveViewer != null)
+                new ChannelSelector(liveViewer).Show(this);
+        }
+
+        private void recentDownloadActivityToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Telerik.Reporting.ReportPreview(Video_Management.Reports.RecentDownloadActivity.Create(
+                vidMgmtClient.Service.Report_RecentDownloadActivity(7, _loginResult.CoIDRestrictions), DateTime.Today)).Show(this);
+        }
+
+        private void questionableDVRsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Telerik.Reporting.ReportPreview(Video_Management.Reports.QuestionableDVR_Main.Create(
+                vidMgmtClient.Service.Report_QuestionableDVR_Main(7, false, _loginResult.CoIDRestrictions), DateTime.Today)).Show(this);
         }
 
         #endregion
