@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace Video_Management
 {
@@ -10,13 +9,7 @@ namespace Video_Management
     {
         public static byte[] HexToBytes(string hex)
         {
-            List<byte> list = new List<byte>();
-            for (int index = 0; index < hex.Length; index += 2)
-            {
-                byte item = Convert.ToByte(hex.Substring(index, 2), 16);
-                list.Add(item);
-            }
-            return list.ToArray();
+            return Communication.UdpChannel.HexToBytes(hex);
         }
 
         public static bool MatchesAt(byte[] buffer, int index, byte[] pattern)
