@@ -11,7 +11,7 @@ using Video_Management;
 using Video_Management.VMServiceReference;
 using Xunit;
 
-// One server for the class (the tests change nothing another reads: the note removal is on event 1004), started from a
+// One server for the class (the tests change nothing another reads: the note removal and the driver applied are on event 1004), started from a
 // thread of its own so that it takes no WinForms context of the test thread.
 public class CameraEventServer : IDisposable
 {
@@ -122,6 +122,22 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
         Assert.Equal(new[] { "D1002" }, shown.Where(d => d.ConfidenceL < d.ConfidenceU).Select(d => d.FoundDriverEmployeeNumber));
         Assert.Equal("Sam Bus", edit.driverName.Text);
         Assert.Equal("D2001", edit.driverEmployeeID.Text);
+    }
+
+    [Fact]
+    public void ApplySendsTheChosenDriverToTheServer()
+    {
+        EditCameraEvent edit = OpenEvent("admin", "admin123", 1004);
+        When(f => f is DriverSelector, selector =>
+        {
+            Field<RadTextBox>(selector, "scannedDriverTxtBox").Text = "3";
+            Field<Button>(selector, "selectBtn").PerformClick();
+        });
+        Field<Button>(edit, "button4").PerformClick();
+        edit.applyButton.PerformClick();
+
+        Assert.False(edit.applyButton.Enabled);
+        Assert.Equal("D2001", main.getFullEvent(1004).EmployeeID);
     }
 
     [Fact]

@@ -148,6 +148,7 @@ namespace Telerik.WinControls.UI
             syncing = true;
             shown = t.View();
             shownColumns = t.Columns.Where(c => c.IsVisible).ToList();
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;   // ApplySettings fills again with the new weights
             grid.Rows.Clear();
             grid.Columns.Clear();
             foreach (var c in shownColumns)
@@ -174,6 +175,9 @@ namespace Telerik.WinControls.UI
                     RowFormatting?.Invoke(this, new RowFormattingEventArgs(element));
                     if (element.Visibility == ElementVisibility.Hidden) hidden.Add(i);
                 }
+            // in Fill mode the columns share the width in proportion to their contents
+            int[] widths = ColumnWidths();
+            for (int i = 0; i < widths.Length; i++) grid.Columns[i].FillWeight = widths[i];
             grid.CurrentCell = null;
             foreach (int i in hidden) grid.Rows[i].Visible = false;
             var current = t.CurrentRow;
@@ -274,6 +278,22 @@ namespace Telerik.WinControls.UI
             SortDescriptors.Clear();
             SortDescriptors.Add(name, direction);
             SortDescriptors.CommitSuspendedNotifications();
+        }
+
+        // The width each shown column takes when the grid sizes itself: its own (in Fill mode its contents'), at least its MinWidth.
+        int[] ColumnWidths()
+        {
+            bool fill = MasterTemplate.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.Fill;
+            return grid.Columns.Cast<DataGridViewColumn>().Select(c => Math.Max(c.MinimumWidth, !fill ? c.Width : grid.Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells[c.Index].PreferredSize.Width).Concat(new[] { grid.ColumnHeadersVisible ? c.HeaderCell.PreferredSize.Width : 0 }).Max())).ToArray();
+        }
+
+        // Sized by itself, the grid is as wide as its shown columns and as high as its header and rows, never under MinimumSize.
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            int width = ColumnWidths().Sum() + (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0);
+            int height = (grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0) + grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Sum(r => r.Height);
+            return new Size(Math.Max(width + 2, MinimumSize.Width), Math.Max(height + 2, MinimumSize.Height));
         }
 
         // Fits the width of each shown column to its contents (not in Fill mode, where the columns share the width).

@@ -225,6 +225,7 @@ namespace Video_Management
             this.applyButton.Size = new System.Drawing.Size(100, 28);
             this.applyButton.Text = "Apply";
             this.applyButton.Enabled = false;
+            this.applyButton.Click += new System.EventHandler(this.applyButton_Click);
             // 
             // EditCameraEvent
             // 

@@ -485,7 +485,14 @@ namespace Video_Management
                 fullCameraEvent.Driver_Last_Name = driver.Last_Name;
                 driverName.Text = driver.First_Name + " " + driver.Last_Name;
                 driverEmployeeID.Text = driver.EmployeeID;
+                applyButton.Enabled = true;
             });
+        }
+
+        private void applyButton_Click(object sender, EventArgs e)
+        {
+            vidMgmtForm.vidMgmtClient.Service.UpdateFullCameraEvent(fullCameraEvent);
+            applyButton.Enabled = false;
         }
 
         private void button4_Click(object sender, EventArgs e)

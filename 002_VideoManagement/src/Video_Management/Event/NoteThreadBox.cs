@@ -16,6 +16,7 @@ namespace Video_Management
         public NoteThreadBox(VideoManagementForm form, int eventID)
         {
             EventID = eventID;
+            AutoSize = true;
         }
 
         public IEnumerable<KeyValuePair<GridViewRowInfo, object>> Items
@@ -38,6 +39,7 @@ namespace Video_Management
             row.Tag = this;
 
             grid = new RadGridView();
+            grid.AutoSize = true;
             grid.ShowColumnHeaders = false;
             grid.ShowRowHeaderColumn = false;
             grid.AutoSizeColumnsMode = GridViewAutoSizeColumnsMode.Fill;
