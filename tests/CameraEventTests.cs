@@ -185,6 +185,20 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
     }
 
     [Fact]
+    public void ResendSendsTheCheckedUsersForTheSelectedEvent()
+    {
+        Main("admin", "admin123", "pendingToolStripMenuItem", 1001);
+        When(f => f is Video_Management.Utility.ResendEmailNotificationForm, resend =>
+        {
+            foreach (var item in resend.Controls.Find("flowSelectedUsers", true).Single().Controls.OfType<Video_Management.UIsForms.UserListItem>())
+                item.chkSelectUser.Checked = item.UserNumber == 101 || item.UserNumber == 103;
+            ((Button)resend.Controls.Find("BtnResend", true).Single()).PerformClick();
+        });
+        Field<ToolStripMenuItem>(main, "resendEmailNotificationToolStripMenuItem").PerformClick();
+        Assert.Equal("Review notification: event 1001 from Alice Admin to users 101,103", VMService.Service1.SentNotifications.Last());
+    }
+
+    [Fact]
     public void PlayAnEventWithoutAFileShowsTheError()
     {
         Main("admin", "admin123", "pendingToolStripMenuItem", 1002);

@@ -12,6 +12,8 @@ using Xunit;
 
 public class FleetStatusTests : IDisposable
 {
+    VideoManagementForm main;
+
     public FleetStatusTests()
     {
         VMService.Service1.Start();
@@ -19,6 +21,7 @@ public class FleetStatusTests : IDisposable
 
     public void Dispose()
     {
+        main?.Dispose();
         VMService.Service1.Stop();
     }
 
@@ -94,8 +97,14 @@ public class FleetStatusTests : IDisposable
         }
     }
 
-    static FleetStatus Loaded()
+    // Logged in with the main window (whose login gives the user's companies), as Fleet > Fleet Status opens it.
+    FleetStatus Loaded(string user = "admin", string password = "admin123")
     {
+        WindowsFormsSynchronizationContext.AutoInstall = false;
+        SynchronizationContext.SetSynchronizationContext(null);
+        var vm = new VideoManagementClient(WCFCommClients.GetWCFClient());
+        typeof(VideoManagementForm).Assembly.GetType("Video_Management.Program").GetField("VM").SetValue(null, vm);
+        main = new VideoManagementForm(vm, vm.LogInUser(user, password));
         var form = new FleetStatus();
         form.Show();
         Pump(() => Field<RadGridView>(form, "gvFleet").Rows.Count > 0);
@@ -117,6 +126,14 @@ public class FleetStatusTests : IDisposable
         Assert.Equal(new[] { 1, 0, 1 }, rows.Select(v => v.OnlineStatus));
         Assert.Equal(new DateTime(2024, 4, 28, 15, 45, 0), rows[1].changeDate);
         Assert.True(Field<Button>(form, "btnSearch").Enabled);
+        form.Close();
+    }
+
+    [Fact]
+    public void LoadShowsOnlyTheUsersCompanies()
+    {
+        FleetStatus form = Loaded("jsmith", "review1");
+        Assert.Equal(new[] { "101", "102" }, Shown(form).Select(v => v.VehicleID));
         form.Close();
     }
 

@@ -23,6 +23,7 @@ public class StartTests : IDisposable
         var vm = new VideoManagementClient(WCFCommClients.GetWCFClient());
         typeof(VideoManagementForm).Assembly.GetType("Video_Management.Program").GetField("VM").SetValue(null, vm);
         Assert.Null(vm.LogInUser("admin", "wrong"));
+        Assert.Null(vm.LogInUser("mbrown", "retired"));   // not an active user
         using (var form = new VideoManagementForm(vm, vm.LogInUser("admin", "admin123")))
         {
             Assert.Equal(3, form.coachingStatusList.Count);
@@ -32,6 +33,20 @@ public class StartTests : IDisposable
             form.currentView = VideoManagementForm.GridView.Coaching;
             form.ucVideoGrid.loadChange();
             Assert.Equal(new[] { 1003, 1004 }, form.ucVideoGrid.eventsGrid.Rows.Select(r => (int)r.Cells["Event_ID"].Value));
+        }
+    }
+
+    [Fact]
+    public void MenusFollowTheUsersPermissions()
+    {
+        System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+        var vm = new VideoManagementClient(WCFCommClients.GetWCFClient());
+        typeof(VideoManagementForm).Assembly.GetType("Video_Management.Program").GetField("VM").SetValue(null, vm);
+        using (var form = new VideoManagementForm(vm, vm.LogInUser("jsmith", "review1")))
+        {
+            string[] items = { "vehicles", "drivers", "questionableDVRs", "addConfigFile", "cacheVideoTo", "infractions" };
+            Assert.Equal(new[] { false, false, false, false, false, true }, items.Select(i => ((System.Windows.Forms.ToolStripMenuItem)typeof(VideoManagementForm)
+                .GetField(i + "ToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Enabled));
         }
     }
 }

@@ -57,6 +57,12 @@ namespace Video_Management
             _loginResult = loginResult;
             InitializeComponent();
             Text = "Video Management - " + loginResult.Operator.UserName;
+            Permissions permissions = new Permissions(loginResult.Operator.Perm_Set);
+            vehiclesToolStripMenuItem.Enabled = permissions.VehicleManager;
+            driversToolStripMenuItem.Enabled = permissions.DriverManager;
+            questionableDVRsToolStripMenuItem.Enabled = permissions.DVRIntegrityReports;
+            addConfigFileToolStripMenuItem.Enabled = permissions.DVRCfg != 0;
+            cacheVideoToToolStripMenuItem.Enabled = permissions.SaveVideoTo;
             using (Form loading = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(300, 50), ShowInTaskbar = false })
             {
                 loading.Controls.Add(new LoadingDialog("Loading..."));
@@ -121,7 +127,8 @@ namespace Video_Management
         {
             using (var resendForm = new Video_Management.Utility.ResendEmailNotificationForm())
             {
-                resendForm.ShowDialog(this);
+                if (resendForm.ShowDialog(this) == DialogResult.OK && selectedEventID() != null)
+                    vidMgmtClient.Service.SendViewReviewNotification(selectedEventID().Value, _loginResult.Operator.First_Name + " " + _loginResult.Operator.Last_Name, resendForm.UserIDList);
             }
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the VM service (see Service1.cs): camera event review - the full camera event (with its infractions,
 // notes and driver), its update (notes removed stay removed), the event's video files and their bytes (files under
-// videos/ beside the program), the employee list, the alert levels and the file statuses.
+// videos/ beside the program), the employee list, the alert levels, the file statuses and the review notifications.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -31,6 +32,9 @@ namespace VMService
 
         [OperationContract]
         List<Still_File_Status> GetStillFileStatusList();
+
+        [OperationContract]
+        void SendViewReviewNotification(int Event_ID, string fromUserFullName, List<int> RecipientIDList);
     }
 
     public partial class Service1
@@ -106,6 +110,16 @@ namespace VMService
         public List<Still_File_Status> GetStillFileStatusList()
         {
             return data.StillFileStatuses.ToList();
+        }
+
+        /// <summary>The view/review notifications sent. There is no mail server here: each is kept, and written to the standard output.</summary>
+        public static readonly List<string> SentNotifications = new List<string>();
+
+        public void SendViewReviewNotification(int Event_ID, string fromUserFullName, List<int> RecipientIDList)
+        {
+            string notification = "Review notification: event " + Event_ID + " from " + fromUserFullName + " to users " + string.Join(",", RecipientIDList);
+            SentNotifications.Add(notification);
+            Console.WriteLine(notification);
         }
     }
 }

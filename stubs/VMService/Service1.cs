@@ -59,7 +59,7 @@ namespace VMService
 
         public Users LogInUser(out List<int> UserCoIDRestrictions, string username, string Password)
         {
-            Users user = data.Users.FirstOrDefault(u => u.UserName == username && u.Password == Password);
+            Users user = data.Users.FirstOrDefault(u => u.UserName == username && u.Password == Password && u.Status == 1);
             UserCoIDRestrictions = new List<int>();
             if (user == null)
                 return null;

@@ -463,7 +463,7 @@ namespace Video_Management
         private void loadData()
         {
             Service1Client client = WCFCommClients.GetWCFClient();
-            List<DVRStatus> statuses = client.GetDVRStatusList(null, false);
+            List<DVRStatus> statuses = client.GetDVRStatusList(VideoManagementForm.clientForm._loginResult.CoIDRestrictions, false);
             vehicleTrips = client.GetVehicleLastestTrips();
             client.Close();
 
