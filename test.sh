@@ -6,7 +6,10 @@ dotnet build Program.sln -nologo -v q || exit 1
 bash 002_VideoManagement/Database/start-db.sh || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 log=$(mktemp)
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none 2>&1 | tee "$log"
+# Mono keeps HKLM in a folder: the tests (which register the stand-in player) get a fresh one, the machine's stays as it is
+registry=$(mktemp -d)
+MONO_REGISTRY_PATH=$registry xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none 2>&1 | tee "$log"
+rm -rf "$registry"
 summary=$(grep -E "Tests +Total:" "$log" | tail -1)
 total=$(echo "$summary" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$summary" | sed -E 's/.*Failed: ([0-9]+).*/\1/')

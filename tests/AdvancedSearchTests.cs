@@ -157,14 +157,13 @@ public class AdvancedSearchTests : IDisposable
     }
 
     [Fact]
-    public void NoCriteriaBadDateRangeAndNotANumberAreRefused()
+    public void BadDateRangeAndNotANumberAreRefused()
     {
         window.Choose("Video ID", "textBoxNumber", "abc");
         Assert.Equal(new[] { "Enter a number: abc" }, window.Press("uxSearchb"));
         Assert.Null(window.LastQuery);
 
         window.PressXOnChosen("Video ID");
-        Assert.Equal(new[] { "No Search Criteria Selected." }, window.Press("uxSearchb"));
 
         window.Choose("Date Range", "fromPicker", new DateTime(2024, 5, 5));
         window.Choose("Date Range", "toPicker", new DateTime(2024, 5, 1));

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -160,24 +159,27 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
     [Fact]
     public void PlayCachesTheEventsFilesAndStartsThePlayer()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "camera-event-player");
+        string dir = Path.Combine(Path.GetTempPath(), "camera-event-player"), cwd = Environment.CurrentDirectory;
         Directory.CreateDirectory(dir);
-        string played = Path.Combine(dir, "played.txt");
+        string played = Path.Combine(dir, "n9mplayer.log");
         File.Delete(played);
-        File.WriteAllText(Path.Combine(dir, "player.sh"), "#!/bin/sh\necho \"$*\" > " + played + "\n");
-        Process.Start("chmod", "+x " + Path.Combine(dir, "player.sh")).WaitForExit();
         using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Video Management"))
-            key.SetValue("N9MPlayerEventApp", Path.Combine(dir, "player.sh"));
+            key.SetValue("N9MPlayerEventApp", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "n9mplayer.sh"));
         string cache = Path.Combine(Application.StartupPath, "VideoCache");
         File.Delete(Path.Combine(cache, "10011001_ch2.mp4"));
 
         Main("admin", "admin123", "pendingToolStripMenuItem", 1001);
-        Field<ToolStripMenuItem>(main, "playVideoToolStripMenuItem").PerformClick();
+        Environment.CurrentDirectory = dir;   // the stand-in player writes what it plays to n9mplayer.log in the current folder
+        try
+        {
+            Field<ToolStripMenuItem>(main, "playVideoToolStripMenuItem").PerformClick();
+            for (int i = 0; i < 50 && !File.Exists(played); i++)
+                Thread.Sleep(100);
+        }
+        finally { Environment.CurrentDirectory = cwd; }
 
         Assert.Equal("placeholder video 1001_ch2\n", File.ReadAllText(Path.Combine(cache, "10011001_ch2.mp4")));
-        for (int i = 0; i < 50 && !File.Exists(played); i++)
-            Thread.Sleep(100);
-        Assert.Equal(Path.Combine(cache, "10011001_ch1.mp4"), File.ReadAllText(played).Trim());
+        Assert.Equal("play " + Path.Combine(cache, "10011001_ch1.mp4"), File.ReadAllText(played).Trim());
 
         EventPlayback.CacheEvents(new List<int> { 1001 }, dir);
         Assert.True(File.Exists(Path.Combine(dir, "10011001_ch1.mp4")));

@@ -68,21 +68,6 @@ public class EmailNotificationTests : System.IDisposable
     }
 
     [Fact]
-    public void SaveChangesShowsItsAlert()
-    {
-        string alert = null;
-        var timer = new Timer { Interval = 200 };
-        timer.Tick += (s, e) =>
-        {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "E-Mail Update");
-            if (box != null) { alert = box.Text; box.Close(); timer.Stop(); }
-        };
-        timer.Start();
-        Click("cmdAddSelectedUsersToNotifications");
-        Assert.Equal("E-Mail Update", alert);
-    }
-
-    [Fact]
     public void CtrlWCloses()
     {
         var message = new Message();

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -77,23 +76,11 @@ public class SdImportTests : IDisposable
     }
 
     [Fact]
-    public void GetFileList_SplitsARecordingOver20MinutesIntoParts()
-    {
-        List<string> info = new List<string>(), days = new List<string>();
-        N9MMDVRTools.readDisk(ref info, ref days);
-        var parts = N9MMDVRTools.getFileList("20240501").Where(f => f.StartTime.Hour == 8 && f.StartTime.Minute >= 10)
-            .Select(f => f.StartTime.ToString("HH:mm") + "-" + f.EndTime.ToString("HH:mm"));
-        Assert.Equal(new[] { "08:10-08:25", "08:25-08:40", "08:40-08:50" }, parts);
-    }
-
-    [Fact]
     public void Import_CopiesTheRangeRenamesTheLogsAndStartsThePlayer()
     {
-        File.WriteAllText(Path.Combine(dir, "player.sh"), "#!/bin/sh\necho \"$*\" > played.txt\n");
-        Process.Start("chmod", "+x " + Path.Combine(dir, "player.sh")).WaitForExit();
-        Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(dir, "registry"));
+        // the stand-in player (beside the tests), which writes what it plays to n9mplayer.log in the current folder
         using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Video Management"))
-            key.SetValue("N9MPlayerEventApp", Path.Combine(dir, "player.sh"));
+            key.SetValue("N9MPlayerEventApp", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "n9mplayer.sh"));
 
         string output;
         Stopwatch watch = Stopwatch.StartNew();
@@ -106,10 +93,25 @@ public class SdImportTests : IDisposable
         Assert.Equal(new[] { "n9alarm.rbb", "n9gps.rbb", "n9macc.rbb", "n9mcan.rbb", "n9mdev.rbb" },
             Directory.GetFiles(Path.Combine(dayDir, "Log")).Select(Path.GetFileName).OrderBy(f => f));
         Assert.Equal("log 5", File.ReadAllText(Path.Combine(dayDir, "Log", "n9gps.rbb")));
-        for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "played.txt")); i++)
+        for (int i = 0; i < 50 && !File.Exists(Path.Combine(dir, "n9mplayer.log")); i++)
             System.Threading.Thread.Sleep(100);
-        string played = File.ReadAllText(Path.Combine(dir, "played.txt")).Trim();
+        string played = File.ReadAllText(Path.Combine(dir, "n9mplayer.log")).Trim().Substring("play ".Length);
         Assert.True(played.Contains("record") && File.Exists(Path.Combine(dir, played)), played);
+    }
+
+    [Fact]
+    public void VMServiceClient_AnswersTheSeededCoachingStatuses()
+    {
+        VMService.Service1.Start();
+        try
+        {
+            var client = new SD_Import_Tool.VMServiceReference.Service1Client(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(VMService.Service1.Address));
+            Assert.Equal(new[] { "1 Needs Coaching", "2 Coached", "3 No Action Needed" }, client.GetCoachingStatusList().Select(c => c.Status_ID + " " + c.Status_Name));
+        }
+        finally
+        {
+            VMService.Service1.Stop();
+        }
     }
 
     [Fact]

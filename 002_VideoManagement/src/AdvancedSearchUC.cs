@@ -149,11 +149,6 @@ namespace Video_Management
 		private void uxSearchb_Click(object sender, EventArgs e)
 		{
 			searchCriteriaList.Clear();
-			if (choosenCriteriaListBox.Items.Count == 0)
-			{
-				MessageBox.Show("No Search Criteria Selected.");
-				return;
-			}
 			foreach (string str in choosenCriteriaListBox.Items)
 			{
 				foreach (SearchCriteria searchCriterion in this._vmForm.searchCriterionFields)

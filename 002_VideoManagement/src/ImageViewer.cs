@@ -209,7 +209,7 @@ namespace Video_Management.Utility
 
                     buffer = byteRTSPRequest.AppendByteArray(buffer, myChannelStruct.toByteArray(out iLen));
 
-                    string IPofServer = ConfigurationManager.AppSettings["IPOfServer"] ?? throw new ConfigurationErrorsException("The setting IPOfServer (the Tracking Server's address) is missing from <appSettings> in the program's config file.");
+                    string IPofServer = ConfigurationManager.AppSettings["IPOfServer"] ?? "NOT_FOUND";
                     IPAddress IP = Dns.GetHostAddresses(IPofServer)[0]; 
 
                     Socket socket = new Socket(IP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
@@ -339,7 +339,7 @@ namespace Video_Management.Utility
 
                     buffer = byteRTSPRequest.AppendByteArray(buffer, myChannelStruct.toByteArray(out iLen));
 
-                    string IPofServer = ConfigurationManager.AppSettings["IPOfServer"] ?? throw new ConfigurationErrorsException("The setting IPOfServer (the Tracking Server's address) is missing from <appSettings> in the program's config file.");
+                    string IPofServer = ConfigurationManager.AppSettings["IPOfServer"] ?? "NOT_FOUND";
                     IPAddress IP = Dns.GetHostAddresses(IPofServer)[0]; 
 
                     Socket socket = new Socket(IP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);

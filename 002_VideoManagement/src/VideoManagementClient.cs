@@ -54,7 +54,7 @@ namespace Video_Management
         {
             Service.UpdateInfraction(infractionID, categoryID, active, severity, title);
         }
-        #region camera event review (issue 6)
+        #region camera event review
 
         /// <summary>The video files of the events, to stream with StreamVideoAngle.</summary>
         public RemoteFileInfo[] playbackEvent(int[] eventIDs)

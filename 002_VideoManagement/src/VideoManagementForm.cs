@@ -147,7 +147,7 @@ namespace Video_Management
             new Video_Management.Utility.GPSPlayback().Show(this);
         }
 
-        #region Administration screens (issue 8)
+        #region Administration screens
 
         public static Vehicle_Manager_View getVehicle(int vehID)
         {
@@ -193,7 +193,7 @@ namespace Video_Management
 
         #endregion
 
-        #region camera event review (issue 6)
+        #region camera event review
 
         List<Alert_Levels> _alertLevelList;
         List<Still_File_Status> _ghettoFileStillList;
@@ -252,7 +252,7 @@ namespace Video_Management
 
         #endregion
 
-        #region Fleet, live view and reports (issues 9, 11, 12)
+        #region Fleet, live view and reports
 
         private ImageViewer liveViewer;
 

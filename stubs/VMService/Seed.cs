@@ -22,7 +22,7 @@ namespace VMService
         public List<Infractions_Link_CamEvents> InfractionLinks;
         public List<Camera_Angles> VideoFiles;
         public List<Download> Downloads;
-        // Advanced search (issue 7): where each event happened and the ticket it led to.
+        // Advanced search: where each event happened and the ticket it led to.
         public List<EventLocation> EventLocations;
         public List<Alert_Levels> AlertLevels;
         public List<Still_File_Status> StillFileStatuses;

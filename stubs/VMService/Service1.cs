@@ -1,6 +1,6 @@
 // Stand-in for the VM service (VM_Core_Server, WCF contract IService1): a ServiceHost on Address with basicHttpBinding,
 // the address of the client's App.config. It answers from the data of seed.json (beside the program), kept in memory
-// and changed by the calls while it runs. Each later issue adds its operations in a file of its own (partial IService1
+// and changed by the calls while it runs. Each area has its operations in a file of its own (partial IService1
 // and Service1). Camera event Status: 0 pending review, -1 deleted, else the Status_ID of its coaching status.
 using System;
 using System.Collections.Generic;
