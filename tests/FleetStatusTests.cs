@@ -251,7 +251,7 @@ public class FleetStatusTests : IDisposable
     [Theory]
     [InlineData("Metro Transit", "Metro Transit")]
     [InlineData("12\" screen", "\"12\"\" screen\"")]
-    public void CsvEscapeQuotesCommasQuotesAndNewLines(string value, string expected)
+    public void CsvEscapeLeavesPlainTextAndQuotesAValueThatNeedsIt(string value, string expected)
     {
         using (var form = new FleetStatus())
             Assert.Equal(expected, form.CsvEscape(value));
