@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using n9mMDVRWrapper;
 using Xunit;
 
@@ -130,9 +134,60 @@ public class SdImportTests : IDisposable
         string output;
         Assert.Equal(0, Run(out output, "live", "live.n9m"));
         Assert.Contains("for channels 1,2,3,4", output);
-        Assert.Equal(new[] { "fed 24 bytes from source 2", "fed 30 bytes from source 4" },
+        Assert.Equal(new[] { "fed 44 bytes from source 1", "fed 24 bytes from source 2", "fed 30 bytes from source 4" },
             output.Split('\n').Where(l => l.Contains(" fed ")).Select(l => l.Substring(l.IndexOf("fed "), 26)));
         Assert.Contains("4 packets", output);
+    }
+
+    [Fact]
+    public void Import_OfOverAHundredFiles_FillsTheProgressBarOnceAllAreCopied()
+    {
+        for (int i = 0; i < 101; i++)
+        {
+            DateTime start = new DateTime(2024, 5, 1, 13, 0, 0).AddSeconds(10 * i);
+            File.WriteAllText(Path.Combine(dir, "E:", "20240501", "1_" + start.ToString("yyyyMMddHHmmss") + "_" + start.AddSeconds(10).ToString("yyyyMMddHHmmss") + ".264"), "video " + i);
+        }
+        List<string> info = new List<string>(), days = new List<string>();
+        Assert.Equal(1, N9MMDVRTools.readDisk(ref info, ref days));
+        // the bar belongs to this thread, the import runs on another, as from the tool's window
+        var bar = new Telerik.WinControls.UI.RadProgressBar();
+        IntPtr handle = bar.Handle;
+        Exception failed = null;
+        var import = new Thread(() => { try { N9MMDVRTools.ImportDataAndPlay("part", "out", new DateTime(2024, 5, 1), new TimeSpan(13, 0, 0), new TimeSpan(14, 0, 0), pb: bar); } catch (Exception e) { failed = e; } });
+        import.Start();
+        while (import.IsAlive)
+            System.Windows.Forms.Application.DoEvents();
+        System.Windows.Forms.Application.DoEvents();
+        Assert.Null(failed);
+        Assert.Equal(101, Directory.GetFiles(Path.Combine(dir, "out", "part", "2024-05-01", "record")).Length);
+        Assert.True(bar.Maximum > 0 && bar.Value1 == bar.Maximum, bar.Value1 + " of " + bar.Maximum);
+        Assert.Equal("100%", bar.Text);
+    }
+
+    [Fact]
+    public void LiveStream_ReadsEveryPacketTheSocketDelivers()
+    {
+        TextWriter oldOut = Console.Out;
+        StringWriter writer = new StringWriter();
+        Console.SetOut(TextWriter.Synchronized(writer));
+        using (Socket device = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+        using (Socket server = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+        {
+            try
+            {
+                server.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+                Activator.CreateInstance(typeof(N9MMDVRTools).Assembly.GetType("n9mMDVRWrapper.n9mLiveStream"), new object[] { new uint[] { 1, 2, 3, 4 }, server });
+                device.SendTo(Packet(1, "00dc" + new string('i', 40)), server.LocalEndPoint);
+                device.SendTo(Packet(2, "01dc" + new string('p', 20)), server.LocalEndPoint);
+                for (int i = 0; i < 50 && !writer.ToString().Contains("fed 24 bytes from source 2"); i++)
+                    Thread.Sleep(100);
+            }
+            finally
+            {
+                Console.SetOut(oldOut);
+            }
+        }
+        Assert.Contains("fed 24 bytes from source 2", writer.ToString());
     }
 
     [Fact]
@@ -142,6 +197,6 @@ public class SdImportTests : IDisposable
         string output;
         Assert.Equal(1, Run(out output, "live", "bad.n9m"));
         Assert.Contains("no N9M packet header at byte 56", output);
-        Assert.DoesNotContain(" fed ", output);
+        Assert.Equal(new[] { "fed 44 bytes from source 1" }, output.Split('\n').Where(l => l.Contains(" fed ")).Select(l => l.Substring(l.IndexOf("fed "), 26)));
     }
 }

@@ -10,7 +10,7 @@ namespace SD_Import_Tool
 {
     /// <summary>
     /// SD Import Tool: typed commands over N9MMDVRTools and n9mLiveStream (see the README).
-    /// The card is found as N9MMDVRTools.readDisk finds it: a drive A: to X: (on Linux a folder of that name in
+    /// The card is found as N9MMDVRTools.readDisk finds it: a drive A: to Z: (on Linux a folder of that name in
     /// the current folder) holding the file 0001.
     /// </summary>
     public static class Program
@@ -53,7 +53,7 @@ namespace SD_Import_Tool
         {
             if (N9MMDVRTools.readDisk(ref deviceInfo, ref days) >= 0)
                 return true;
-            Console.Error.WriteLine("No N9M SD card: no drive A: to X: holds the file 0001.");
+            Console.Error.WriteLine("No N9M SD card: no drive A: to Z: holds the file 0001.");
             return false;
         }
 

@@ -17,7 +17,7 @@ namespace n9mMDVRWrapper
         private const int FRAME_P = 2;
         private const int FRAME_CONFIG = 3;
 
-        private int getsize;
+        private long getsize;
         private byte[] filehead;
         private int fileHeadSize;
         private string N9mLiveStreamToolPath = Path.Combine(Path.GetDirectoryName(typeof(n9mLiveStream).Assembly.Location), "n9mTools", "clAVAPI.dll");
@@ -163,9 +163,10 @@ namespace n9mMDVRWrapper
         private void OnReceive(IAsyncResult ar)
         {
             Socket s = (Socket)ar.AsyncState;
+            int received = 0;
             try
             {
-                int received = s.EndReceive(ar);
+                received = s.EndReceive(ar);
 
                 HEAD_INFO_N9 Headinfo = new HEAD_INFO_N9();
                 if (AnalyzeHeader(buf, received, ref Headinfo))
@@ -221,6 +222,10 @@ namespace n9mMDVRWrapper
                                     this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, readBuf, Headinfo.nDataLen);
                                 }
                             }
+                            else
+                            {
+                                this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, this.filehead, this.filehead.Length);
+                            }
                             this.getsize += Headinfo.nDataLen;
                         }
                     }
@@ -228,7 +233,13 @@ namespace n9mMDVRWrapper
             }
             catch(Exception ex)
             {
-
+                Program.ErrorLogging("n9mLiveStream.OnReceive =>", ex, System.Diagnostics.EventLogEntryType.Error);
+            }
+            finally
+            {
+                // wait for the next packet unless the socket was closed
+                if (received > 0)
+                    s.BeginReceive(buf, 0, buf.Length, SocketFlags.None, OnReceive, s);
             }
         }
 
@@ -291,6 +302,10 @@ namespace n9mMDVRWrapper
                         if (this.getsize > 0 && readBuf.Length > 0)
                         {
                             this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, readBuf, Headinfo.nDataLen);
+                        }
+                        else if (this.getsize == 0)
+                        {
+                            this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, this.filehead, this.filehead.Length);
                         }
 
                         this.getsize += Headinfo.nDataLen;

@@ -85,7 +85,7 @@ namespace n9mMDVRWrapper
                             {
 
                                 int progressMax = 100;
-                                int percentPerFile = (int)(progressMax / totalFiles);
+                                int percentPerFile = (int)Math.Max(1, progressMax / totalFiles);
                                 progressMax = (int)totalFiles * percentPerFile;
 
                                  //Increment the new % by file count up to this point plus the current file completion %
@@ -99,18 +99,18 @@ namespace n9mMDVRWrapper
 
                                 // calculate progress for parts in import queue.
                                 int partMax = progressMax / parts;
-                                int partPos = progressPos / parts * currentPart;
+                                int partPos = progressPos / parts + partMax * (currentPart - 1);
 
                                 //  progress bar output
                                 if (pb != null && pb.InvokeRequired)
                                 {
                                     pb.BeginInvoke((Action)(() =>
                                     {
-                                        pb.Maximum = partMax;
+                                        pb.Maximum = progressMax;
                                         if (partPos > pb.Maximum)
                                             partPos = pb.Maximum;
                                         pb.Value1 = partPos;
-                                        pb.Text = partMax.ToString() + "%";
+                                        pb.Text = (partPos * 100 / progressMax).ToString() + "%";
                                     }));
                                 }
 
@@ -200,7 +200,7 @@ namespace n9mMDVRWrapper
                     }
                 }
                 val++;
-                if (val > 88)
+                if (val > 90)
                 {
                     mounted = false;
                 }
