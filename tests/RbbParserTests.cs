@@ -39,12 +39,13 @@ public class RbbParserTests
         Assert.Equal(12400, ((RbbParser.StatusMessage)messages[0]).VoltageMB);
         var acceleration = (RbbParser.AccelerationMessage)messages[1];
         Assert.Equal(1.5, acceleration.X, 3);
-        Assert.Equal(-2.0, acceleration.Y, 3);
+        Assert.Equal(-0.002, acceleration.Y, 3);
         var gps = (RbbParser.GPSMessage)messages[3];
         Assert.Equal(-33.5125, RbbParser.ConvertDegreeAngleToDouble("S", gps.LatitudeDegree, gps.LatitudeCent, gps.LatitudeSec), 4);
         Assert.Equal(270, gps.GPSAngle);
 
         var alarm = (RbbParser.AlarmMessage)messages[2];
+        Assert.Contains(";Видеопотеря:1;Тампер:2;Движение:3;", alarm.ToString());
         var logs = RbbParser.GetAlarmlogs(new List<RbbParser.AlarmMessage> { alarm },
             new List<Eventlogs> { new Eventlogs { sensors = "other", ConvertedView = "Door" }, new Eventlogs { sensors = alarm.ToString(), ConvertedView = "Panic button" } });
         Assert.Equal("Panic button", logs.Single().AlarmCaption);
@@ -60,5 +61,25 @@ public class RbbParserTests
         {
             Directory.Delete(dir, true);
         }
+    }
+
+    [Fact]
+    public void Parse_KeepsWhatPrecedesARecordCutOffAtTheEnd()
+    {
+        byte[] record = Record();
+        var buffer = new List<byte>(record.Take(record.Length - 26));                          // a record without its date block
+        buffer.AddRange(RbbParser.HexToBytes("bbaa62ddff")); buffer.AddRange(new byte[45]);     // then one cut off
+        Assert.Equal(new[] { RbbParser.MessageType.Status, RbbParser.MessageType.Unknown }, RbbParser.Parse(buffer.ToArray()).Select(m => m.Type).ToArray());
+        Assert.Equal(new[] { RbbParser.MessageType.Unknown }, RbbParser.Parse(record.Take(66).ToArray()).Select(m => m.Type).ToArray());   // cut in its status block
+        Assert.Equal(new[] { RbbParser.MessageType.Status, RbbParser.MessageType.Unknown }, RbbParser.Parse(record.Take(90).ToArray()).Select(m => m.Type).ToArray());   // in its date block
+    }
+
+    [Fact]
+    public void GetAlarmlogs_KeepsAnAlarmNoEntryNames()
+    {
+        var alarm = (RbbParser.AlarmMessage)RbbParser.Parse(Record()).ElementAt(2);
+        var log = RbbParser.GetAlarmlogs(new List<RbbParser.AlarmMessage> { alarm }, new List<Eventlogs> { new Eventlogs { sensors = "other", ConvertedView = "Door" } }).Single();
+        Assert.Equal("55", log.CurrentSpeed);
+        Assert.Null(log.AlarmCaption);
     }
 }

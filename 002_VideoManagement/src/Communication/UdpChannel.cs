@@ -128,7 +128,7 @@ namespace Video_Management.Communication
             {
                 lock (socket)
                 {
-                    if(socket!=null) socket.EndReceiveFrom(ar, ref remoteEndPoint);
+                    if(socket!=null) receiveCount = socket.EndReceiveFrom(ar, ref remoteEndPoint);
                 }
             }
             catch (Exception ex)
@@ -138,6 +138,7 @@ namespace Video_Management.Communication
             }
 
             LastReceiveTicks = DateTime.Now.Ticks;
+            IsResponseReceived = true;
 
             try
             {
@@ -146,7 +147,7 @@ namespace Video_Management.Communication
                     socket.BeginReceiveFrom(receiveBuffer, 0, receiveBuffer.Length, SocketFlags.None, ref remoteEndPoint, OnReceive, null);
                 }
             }
-            catch (NullReferenceException ex)
+            catch (Exception ex)
             {
                 Project.WriteToEventLog(ex.ToString(), EventLogEntryType.Error);
                 return;
@@ -171,7 +172,7 @@ namespace Video_Management.Communication
             catch (Exception ex)
             {
                 Project.WriteToEventLog(ex.ToString(), EventLogEntryType.Error);
-                if (ex.InnerException is SocketException)
+                if (ex is SocketException)
                 {
                     return 0;
                 }

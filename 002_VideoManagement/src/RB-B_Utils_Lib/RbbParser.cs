@@ -314,7 +314,7 @@ namespace Video_Management
               ushort num = 0;
               while (index < 16)
               {
-                num = !RbbParser.CheckBit((byte) Flag, (byte) index) ? (ushort) ((int) num ^ 1 << index) : (ushort) ((int) num | 1 << index);
+                num = !RbbParser.CheckBit((byte) Flag, (byte) index) ? (ushort) ((int) num & ~(1 << index)) : (ushort) ((int) num | 1 << index);
                 ++index;
               }
               return num;
@@ -326,7 +326,7 @@ namespace Video_Management
               int streamPosition = ((int) BitNum - 1) % 8;
               if (!RbbParser.CheckBit(Mask[offset], (byte) streamPosition))
                 return false;
-              byte index = (byte) ((int) BitNum / 8);
+              byte index = (byte) (((int) BitNum - 1) / 8);
               return RbbParser.CheckBit(index == (byte) 0 ? Flag[0] : Flag[(int) index], (byte) streamPosition);
             }
         }
@@ -461,7 +461,7 @@ namespace Video_Management
                     return (buffer == null || buffer.Length <= 47) ? (ICollection<IRBBMessage>)messages : null;
 
                 byte[] src = RbbParser.HexToBytes("bbaa62ddff");
-                for (int b = 0; b < buffer.Length - 46; ++b)
+                for (int b = 0; b < buffer.Length - 56; ++b)
                 {
                     if (RbbParser.MatchesAt(buffer, b, src))
                     {
@@ -501,7 +501,7 @@ namespace Video_Management
                         int DirectionLongitude = (int)buffer[index++];
 
                         byte[] newSrc = RbbParser.HexToBytes("ddbb3262");
-                        for (int i = index + 1; i < buffer.Length - 3; ++i)
+                        for (int i = index + 1; i < buffer.Length - 16; ++i)
                         {
                             if (RbbParser.MatchesAt(buffer, i, newSrc))
                             {
@@ -543,7 +543,7 @@ namespace Video_Management
                         byte[] newSrc1 = RbbParser.HexToBytes("46466465");
                         int i1 = index + 1;
 
-                        if (i1 < buffer.Length - 3 && RbbParser.MatchesAt(buffer, i1, newSrc1))
+                        if (i1 < buffer.Length - 25 && RbbParser.MatchesAt(buffer, i1, newSrc1))
                         {
                             index = i1 + 4;
 
@@ -556,7 +556,7 @@ namespace Video_Management
                             byte minute = (byte)((int)RbbParser.ReadInt32(buffer, ref index) % 96 / 2 + 7);
                             byte second = (byte)((int)RbbParser.ReadInt32(buffer, ref index) % 96 % 2 * 30 + 36);
 
-                            RbbParser.AccelerationMessage accelerationMessage = RbbParser.AccelerationMessage.Build(num1, (double)num2, num3);
+                            RbbParser.AccelerationMessage accelerationMessage = RbbParser.AccelerationMessage.Build(num1, (double)num2 * 0.001, num3);
                             accelerationMessage.Timestamp = DateTime.Now;
                             accelerationMessage.curSpeed = speed;
 
@@ -623,14 +623,14 @@ namespace Video_Management
                 foreach (RbbParser.AlarmMessage item in alarms)
                 {
                     var convert = elList.Where( x => x.sensors.ToString() == item.ToString()).FirstOrDefault();
-                    simpleAlarmLogList.Add(new RbbParser.SimpleAlarmLog() { CurrentSpeed = item.curSpeed.ToString(), AlarmCaption = convert.ConvertedView, time = item.Timestamp});
+                    simpleAlarmLogList.Add(new RbbParser.SimpleAlarmLog() { CurrentSpeed = item.curSpeed.ToString(), AlarmCaption = convert == null ? null : convert.ConvertedView, time = item.Timestamp});
                     
                 }
                 return simpleAlarmLogList;
             }
             catch (Exception ex)
             {
-                return new List<RbbParser.SimpleAlarmLog>();
+                return null;
 
             }
         }
