@@ -166,12 +166,19 @@ public class AdminTests : IDisposable
             InfractionsAdmin form = Shown(new InfractionsAdmin(main));
             RadGridView grid = Field<RadGridView>(form, "infractionsGrid");
             var log = new List<string> { ShownRows(grid).ToString() };
-            Field<TextBox>(form, "searchTextBox").Text = "limit";
+            Field<TextBox>(form, "searchTextBox").Text = "posted";
             log.Add(ShownRows(grid).ToString());
             grid.MasterTemplate.FilterDescriptors.Clear();
             grid.CurrentRow = grid.Rows.First(r => (string)r.Cells["Title"].Value == "Cell phone use");
             log.Add(string.Join("|", Field<TextBox>(form, "titleTextBox").Text, Field<Label>(form, "severityLabel").Text,
                 Field<Label>(form, "infractionIdLabel").Text, Field<ComboBox>(form, "categoryComboBox").SelectedItem));
+            DataGridView table = grid.Controls.OfType<DataGridView>().Single();
+            log.Add(table.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["IsActive"].ReadOnly + "/" + r.Cells["Title"].ReadOnly).Distinct().Single());
+            using (var user = new User(DialogResult.OK))
+            {
+                Field<Button>(form, "updateButton").PerformClick();
+                log.Add(string.Join("|", user.Boxes));
+            }
             Field<TextBox>(form, "titleTextBox").Text = "Texting";
             using (var user = new User(DialogResult.OK))
             {
@@ -183,7 +190,7 @@ public class AdminTests : IDisposable
             main.Close();
             return string.Join(";", log);
         });
-        Assert.Equal("5;1;Cell phone use|2|3|Distraction;The infraction Texting has been updated;Texting", result);
+        Assert.Equal("5;1;Cell phone use|2|3|Distraction;False/True;The infraction Cell phone use has been updated;The infraction Texting has been updated;Texting", result);
     }
 
     [Fact]
@@ -201,12 +208,13 @@ public class AdminTests : IDisposable
             {
                 Field<Button>(form, "addButton").PerformClick();
                 Infractions added = main.vidMgmtClient.GetInfractions().Last();
+                int shown = ShownRows(grid);
                 form.Close();
                 main.Close();
-                return string.Join(";", string.Join("|", user.Boxes), added.Description, added.Infraction_Category.Name, File.ReadAllLines(Audit.AuditFile).Last().Split('\t').Skip(1).Aggregate((a, b) => a + "|" + b));
+                return string.Join(";", string.Join("|", user.Boxes), shown, added.Description, added.Infraction_Category.Name, File.ReadAllLines(Audit.AuditFile).Last().Split('\t').Skip(1).Aggregate((a, b) => a + "|" + b));
             }
         });
-        Assert.Equal("Are you sure you want to add the infraction Tailgating?|The infraction Tailgating has changed;Tailgating;Support;"
+        Assert.Equal("Are you sure you want to add the infraction Tailgating?|The infraction Tailgating has changed;6;Tailgating;Support;"
             + "admin|InfractionsAdmin|3 ACTION MODEL CREATED FOR CATEGORY Support", result);
     }
 
@@ -225,12 +233,13 @@ public class AdminTests : IDisposable
             {
                 Field<Button>(form, "addButton").PerformClick();
                 int count = main.vidMgmtClient.GetInfractions().Count;
+                string shown = grid.CurrentRow.Cells["Title"].Value + "|" + Field<TextBox>(form, "titleTextBox").Text;
                 form.Close();
                 main.Close();
-                return string.Join(";", string.Join("|", user.Boxes), count);
+                return string.Join(";", string.Join("|", user.Boxes), count, shown);
             }
         });
-        Assert.Equal("Are you sure you want to add the infraction Cell phone use?|Cell phone use already Exists!;5", result);
+        Assert.Equal("Are you sure you want to add the infraction Cell phone use?|Cell phone use already Exists!;5;Cell phone use|Cell phone use", result);
     }
 
     [Fact]
@@ -312,13 +321,14 @@ public class AdminTests : IDisposable
         Shown(form);
         Field<TextBox>(form, "txtLicenseNo").Text = licenceNo;
         Field<TextBox>(form, "txtVehicleMake").Text = "Gillig";
+        Field<DateTimePicker>(form, "dtpHireDate").Value = new DateTime(2021, 2, 3);
         using (var user = new User(DialogResult.OK))
         {
             Field<Button>(form, "btnSave").PerformClick();
             log.Add(string.Join("|", user.Boxes) + "|" + form.saveSuccess);
         }
         Employees_View saved = main.vidMgmtClient.Service.GetDriverList(new List<int>()).Single(e => e.EmpID == 2);
-        log.Add(saved.Driver_ID + "|" + saved.DriversLicNo + "|" + saved.VehicleMake + "|" + saved.CoID + "|" + saved.Status);
+        log.Add(saved.Driver_ID + "|" + saved.DriversLicNo + "|" + saved.VehicleMake + "|" + saved.CoID + "|" + saved.Status + "|" + saved.Hire_Date.Value.ToString("yyyy-MM-dd"));
         manager.Close();
         main.Close();
         return string.Join(";", log);
@@ -327,19 +337,19 @@ public class AdminTests : IDisposable
     [Fact]
     public void DriverAddedForTheSelectedEmployee()
     {
-        Assert.Equal("D2001,D1001,D1002;|True;1|L-555|Gillig|1|1", program.Run(() => SaveDriver("L-555", true)));
+        Assert.Equal("D2001,D1001,D1002,D2002;|True;1|L-555|Gillig|1|1|2021-02-03", program.Run(() => SaveDriver("L-555", true)));
     }
 
     [Fact]
     public void DriverEdited()
     {
-        Assert.Equal("D2001,D1001,D1002;Drivers Updated|True;1|L-777|Gillig|1|1", program.Run(() => SaveDriver("L-777", false)));
+        Assert.Equal("D2001,D1001,D1002,D2002;Drivers Updated|True;1|L-777|Gillig|1|1|2021-02-03", program.Run(() => SaveDriver("L-777", false)));
     }
 
     [Fact]
     public void EmptyLicenceNumberIsRefused()
     {
-        Assert.Equal("D2001,D1001,D1002;Please enter the driver's licence number.|False;0|||1|1", program.Run(() => SaveDriver("", true)));
+        Assert.Equal("D2001,D1001,D1002,D2002;Please enter the driver's licence number.|False;0|||1|1|2020-06-15", program.Run(() => SaveDriver("", true)));
     }
 
     [Fact]

@@ -75,6 +75,18 @@ public class AdvancedSearchTests : IDisposable
 
         public string LastQuery { get { return form.lastQuery; } }
 
+        public void SearchVideo(int videoID) { uc.performSearch(videoID); }
+
+        /// <summary>Selects the rows of those statuses as the user does, in the grid's table.</summary>
+        public void SelectStatuses(params string[] names)
+        {
+            var option = (Video_Management.SearchOptions.StatusCombo)uc.Controls.Find("pictureBox1", false)[0].Controls.Cast<Control>().Single(c => c.Visible && c != uc.criteriaListBox);
+            DataGridView table = option.statusGridView.Controls.OfType<DataGridView>().Single();
+            table.ClearSelection();
+            foreach (DataGridViewRow row in table.Rows)
+                row.Selected = names.Contains(((Video_Management.VMServiceReference.Coaching_Status)option.statusGridView.Rows[row.Index].DataBoundItem).Status_Name);
+        }
+
         public int[] Grid()
         {
             return ((IEnumerable)form.ucVideoGrid.eventsGrid.DataSource).Cast<object>().Select(e => (int)e.GetType().GetProperty("Event_ID").GetValue(e)).ToArray();
@@ -115,6 +127,9 @@ public class AdvancedSearchTests : IDisposable
         window.Press("uxClearb");
         Assert.Null(window.LastQuery);
         Assert.Equal(new[] { 1001, 1002 }, window.Grid());
+
+        window.SearchVideo(1004);   // with no criteria chosen
+        Assert.Equal(new[] { 1004 }, window.Grid());
     }
 
     [Fact]
@@ -154,6 +169,12 @@ public class AdvancedSearchTests : IDisposable
         window.Press("uxSearchb");
         Assert.Equal("s.status_name IN ('Coached')", window.LastQuery);
         Assert.Equal(new[] { 1004 }, window.Grid());
+
+        window.Choose("Coaching Status");
+        window.SelectStatuses("Needs Coaching", "Coached");
+        window.Press("uxSearchb");
+        Assert.Equal("s.status_name IN ('Needs Coaching', 'Coached')", window.LastQuery);
+        Assert.Equal(new[] { 1003, 1004 }, window.Grid());
     }
 
     [Fact]

@@ -88,13 +88,16 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
         Assert.Equal("101", edit.vehicleLabel.Text);
         Assert.Equal("Needs Coaching", Field<Label>(edit, "coachingStatusLabel").Text);
         Assert.Equal(new object[] { "Still Frame", "Video File", "Print Screen" }, Field<ComboBox>(edit, "AttachmentsListBox").Items.Cast<object>());
-        Assert.Equal(new[] { "Speeding, Alert: Yellow", "Supporting Infractions, Alert: None" }, edit.InfractionsPanelBar.Pages.Select(p => p.Text));
+        Assert.Equal(new[] { "Speeding, Alert: Yellow", "Supporting Infractions, Alert: None" }, edit.InfractionsPanelBar.Pages.Select(p => p.Text));   // Speeding's second infraction has no level
         RadGridView speeding = edit.InfractionsPanelBar.Pages[0].Controls.OfType<RadGridView>().Single();
         Assert.Equal(TimeSpan.FromMilliseconds(12500), speeding.Rows[0].Cells[2].Value);
         Assert.Equal("Over posted limit", speeding.Rows[1].Cells[1].Value);
         NoteThreadBox notes = Field<NoteThreadBox>(edit, "noteBox");
         Assert.Equal(new[] { "Coaching session booked.", "Driver braked late at the junction." }, notes.Items.Select(i => ((noteWrapper)i.Value).note.Note_Text));
         Assert.Equal("admin", ((noteWrapper)notes.Items.Last().Value).note.Users.UserName);
+        Assert.Equal(4, notes.Columns.Count);
+        Assert.Equal(2, edit.flowLayoutPanel.Controls.OfType<RadGridView>().Count());
+        Assert.False((bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { new Message(), Keys.A }));
     }
 
     [Fact]
@@ -109,15 +112,22 @@ public class CameraEventTests : IClassFixture<CameraEventServer>, IDisposable
     {
         EditCameraEvent edit = OpenEvent("admin", "admin123", 1003);
         List<FoundDriver> shown = null;
+        string[] found = null;
         When(f => f is DriverSelector, selector =>
         {
-            shown = Field<RadGridView>(selector, "employeeGridView").Rows.Select(r => (FoundDriver)r.DataBoundItem).ToList();
+            RadGridView grid = Field<RadGridView>(selector, "employeeGridView");
+            Func<string[]> visible = () => grid.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Name"].Value).ToArray();
+            shown = grid.Rows.Select(r => (FoundDriver)r.DataBoundItem).Where(d => visible().Contains(d.Name)).ToList();
             Field<RadTextBox>(selector, "scannedDriverTxtBox").Text = "3";
+            Field<Button>(selector, "okBtn").PerformClick();
+            found = visible();
             Field<Button>(selector, "selectBtn").PerformClick();
+            Field<Button>(selector, "selectBtn").PerformClick();   // while the first choice still runs
         });
         Field<Button>(edit, "button4").PerformClick();
 
-        Assert.Equal(new[] { "Sam Bus", "Dan Driver", "Eva Lopez" }, shown.Select(d => d.Name));
+        Assert.Equal(new[] { "Sam Bus", "Dan Driver", "Eva Lopez" }, shown.Select(d => d.Name));   // not the terminated Tom Reed
+        Assert.Equal(new[] { "Sam Bus" }, found);
         Assert.Equal(new[] { "D1002" }, shown.Where(d => d.ConfidenceL < d.ConfidenceU).Select(d => d.FoundDriverEmployeeNumber));
         Assert.Equal("Sam Bus", edit.driverName.Text);
         Assert.Equal("D2001", edit.driverEmployeeID.Text);

@@ -42,7 +42,7 @@ public class EmailNotificationTests : System.IDisposable
     public void ToggleSelectAllFlipsEveryItem()
     {
         Click("chkToggleSelectAll");
-        Assert.Equal(new[] { 0, 101, 102, 103 }, form.emailNotificationsPanel1.GetSelectedUsers());
+        Assert.Equal(new[] { 101, 102, 103 }, form.emailNotificationsPanel1.GetSelectedUsers());
         Click("chkToggleSelectAll");
         Assert.Empty(form.emailNotificationsPanel1.GetSelectedUsers());
     }

@@ -176,8 +176,8 @@ public class FleetStatusTests : IDisposable
         Assert.Equal(4, File.ReadAllLines(allFile).Length);
     }
 
-    [Fact]
-    public void UpdateServiceCopiesToEachVehiclesCollectorThroughCmd()
+    // Presses the button, confirms, and gives the command lines cmd.exe got; a control touched off its thread throws.
+    string[] CollectorCommands(string button)
     {
         string dir = AppDomain.CurrentDomain.BaseDirectory, cwd = Directory.GetCurrentDirectory();
         File.Delete(Path.Combine(dir, "cmd.log"));
@@ -185,19 +185,42 @@ public class FleetStatusTests : IDisposable
             Directory.Delete(Path.Combine(dir, "Logs"), true);
         // The program runs from its folder, where Mono finds "cmd.exe" (the stand-in, which records each call in cmd.log).
         Directory.SetCurrentDirectory(dir);
+        Control.CheckForIllegalCrossThreadCalls = true;
+        string log = Path.Combine(dir, "cmd.log");
         try
         {
             FleetStatus form = Loaded();
             using (var user = new User())
             {
-                Field<Button>(form, "btnWS").PerformClick();
-                Pump(() => user.Answered == 2);   // the confirmation, then "Process complete"
+                Field<Button>(form, button).PerformClick();
+                // one command per vehicle; the closing "Process complete" box then fails, as Mono's box on another thread
+                // disables the forms of this one
+                Pump(() => File.Exists(log) && File.ReadAllLines(log).Length == 3);
+                DateTime settled = DateTime.Now.AddSeconds(1);
+                Pump(() => DateTime.Now > settled);
             }
             form.Close();
         }
-        finally { Directory.SetCurrentDirectory(cwd); }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Directory.SetCurrentDirectory(cwd);
+        }
+        return File.ReadAllLines(log);
+    }
 
-        string[] calls = File.ReadAllLines(Path.Combine(dir, "cmd.log"));
+    [Fact]
+    public void RunLocalToolStartsTheUpdaterOnEachCollectorThroughPsexec()
+    {
+        string[] calls = CollectorCommands("btnRunLocalTool");
+        Assert.All(calls, c => Assert.Equal(@"/c PSEXEC \127.0.0.1 -u vcadmin -p vc_Share_2024 ""C:\Program Files (x86)\RalneVio\RalneVio Video Collector\AutoCheckUpdate.exe""", c));   // Mono passes \\host as \host
+    }
+
+    [Fact]
+    public void UpdateServiceCopiesToEachVehiclesCollectorThroughCmd()
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        string[] calls = CollectorCommands("btnWS");
         Assert.Equal(3, calls.Length);
         Assert.All(calls, c => Assert.Matches(@"^/c net use .*127\.0\.0\.1.* /user:vcadmin vc_Share_2024 & copy VideoCollector/Video_Collector_Service.exe "".*Video_Collector_Service.exe"" /Y & copy VideoCollector/config.txt .*config.txt /Y", c));
         string log = File.ReadAllText(Path.Combine(dir, "Logs", "VideoCollector_102.log"));

@@ -59,6 +59,10 @@ public class LiveViewTests
                 served = ServeOne(listener);
                 viewer.requestLiveStream(new List<int> { 1, 2, 3 });
                 AssertRequest(served.Result, (int)AssetTrackerClientReqType.UiReqLiveStream, "010203");
+
+                served = ServeOne(listener);
+                viewer.requestScreenShot(new List<int> { 3 });
+                AssertRequest(served.Result, (int)AssetTrackerClientReqType.UiReqScreenShot, "03");
             }
         }
         finally { listener.Stop(); }
@@ -87,7 +91,7 @@ public class LiveViewTests
 
     [Theory]
     [InlineData(new int[0])]
-    [InlineData(new[] { 3 })]   // a channel above the list's count
+    [InlineData(new[] { 0, 1 })]   // no channel 0
     public void NothingIsSentWithoutAValidChannel(int[] channels)
     {
         var listener = new TcpListener(IPAddress.Loopback, 4006);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using Telerik.Reporting;
 using Video_Management.Reports;
@@ -37,6 +38,22 @@ public class ReportsTests : IDisposable
             "Dan | Driver | 101 2024-05-06 07:12 | Metro Transit | 90 | H264 | 05/06/2024 07:20:00 | 1001 | 07:20:05 | 0 | 07:21:35 | 125 | 0 | Complete | 07:22:10 | Complete | Count(1)",
             "Today's Date: | 05/06/2024"
         }, ReportPreview.Lines(RecentDownloadActivity.Create(downloads, today)));
+    }
+
+    [Fact]
+    public void ReportsGroupTheirRowsByCampusOrCompany()
+    {
+        DataSet downloads = Video_Management.WCFCommClients.GetWCFClient().Report_RecentDownloadActivity(7, new List<int> { 1, 2 });
+        Assert.Equal(new[] { "County", "Sam", "Metro", "Eva", "Dan" },
+            ReportPreview.Lines(RecentDownloadActivity.Create(downloads, today)).Skip(1).Where(l => !l.StartsWith("Today")).Select(l => l.Split(' ')[0]));
+
+        var offline = new DataTable();
+        offline.Columns.Add("CompanyName");
+        offline.Columns.Add("CoID", typeof(int));
+        offline.Rows.Add("Metro Transit", 1);
+        offline.Rows.Add("County Schools", 2);
+        Assert.Equal(new[] { "Company: | Metro Transit | 1", "Company: | County Schools | 2" },
+            ReportPreview.Lines(new NotRecentlyOnline { DataSource = offline }).Where(l => l.StartsWith("Company:")));
     }
 
     [Fact]

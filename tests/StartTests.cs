@@ -24,7 +24,11 @@ public class StartTests : IDisposable
         typeof(VideoManagementForm).Assembly.GetType("Video_Management.Program").GetField("VM").SetValue(null, vm);
         Assert.Null(vm.LogInUser("admin", "wrong"));
         Assert.Null(vm.LogInUser("mbrown", "retired"));   // not an active user
-        using (var form = new VideoManagementForm(vm, vm.LogInUser("admin", "admin123")))
+        LoginResult login = vm.LogInUser("admin", "admin123");
+        Assert.Single(vm.Service.AdvancedSearch(login.Token, "a.video_id = '1003'"));
+        Assert.ThrowsAny<System.ServiceModel.FaultException>(() => vm.Service.AdvancedSearch(login.Operator.User_ID.ToString(), "a.video_id = '1003'"));
+        Assert.Equal("Loading...", new Video_Management.UIControls.LoadingDialog("Loading...").Controls.OfType<System.Windows.Forms.Label>().Single().Text);
+        using (var form = new VideoManagementForm(vm, login))
         {
             Assert.Equal(3, form.coachingStatusList.Count);
             Assert.Equal(5, form.infractionsList.Count);
@@ -42,7 +46,9 @@ public class StartTests : IDisposable
         System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
         var vm = new VideoManagementClient(WCFCommClients.GetWCFClient());
         typeof(VideoManagementForm).Assembly.GetType("Video_Management.Program").GetField("VM").SetValue(null, vm);
-        using (var form = new VideoManagementForm(vm, vm.LogInUser("jsmith", "review1")))
+        LoginResult login = vm.LogInUser("jsmith", "review1");
+        Assert.False(new Permissions(login.Operator.Perm_Set).UserAdmin);
+        using (var form = new VideoManagementForm(vm, login))
         {
             string[] items = { "vehicles", "drivers", "questionableDVRs", "addConfigFile", "cacheVideoTo", "infractions" };
             Assert.Equal(new[] { false, false, false, false, false, true }, items.Select(i => ((System.Windows.Forms.ToolStripMenuItem)typeof(VideoManagementForm)

@@ -110,11 +110,6 @@ namespace Video_Management
 		public void performSearch(int VideoID)
 		{
 			searchCriteriaList = new List<SearchCriteria>();
-			if (choosenCriteriaListBox.Items.Count == 0)
-			{
-				MessageBox.Show("No Search Criteria Selected.");
-				return;
-			}
 			SearchCriteria searchCriterion = new SearchCriteria()
 			{
 				displayFieldName = "Video ID",
@@ -127,7 +122,7 @@ namespace Video_Management
 				queryString = string.Concat("a.video_id = ", VideoID.ToString())
 			};
 			searchCriteriaList.Add(searchCriterion);
-			_vmForm.userSearch = true;
+			_vmForm.updateQueryString(searchCriteriaList, true);
 			_vmForm.ucVideoGrid.loadChange();
 		}
 

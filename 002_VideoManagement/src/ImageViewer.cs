@@ -78,7 +78,7 @@ namespace Video_Management.Utility
                     refreshButton_Click(null, null);
                     return true;
             }
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         private void ImageViewer_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -174,7 +174,7 @@ namespace Video_Management.Utility
 
                 foreach (int channelNum in channelList)
                 {
-                    if (channelNum <= myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn)
+                    if (channelNum > 0 && channelNum < 100)
                     {
                         myStreamStruct.rW0fVVtAUMo9lP6Pv2Rn = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
                         myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
@@ -199,6 +199,7 @@ namespace Video_Management.Utility
                     else
                     {
                         isSendRequest = false;
+                        break;
                     }
                 }
 
@@ -304,7 +305,7 @@ namespace Video_Management.Utility
 
                 foreach (int channelNum in channelList)
                 {
-                    if (channelNum <= myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn)
+                    if (channelNum > 0 && channelNum < 100)
                     {
                         myStreamStruct.rW0fVVtAUMo9lP6Pv2Rn = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
                         myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
@@ -329,6 +330,7 @@ namespace Video_Management.Utility
                     else
                     {
                         isSendRequest = false;
+                        break;
                     }
                 }
 

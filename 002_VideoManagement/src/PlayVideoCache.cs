@@ -31,13 +31,15 @@ namespace Video_Management
 
             if (play)
             {
-                Process player = new Process();
-                using (var VideoManagementKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Video Management"))
+                using (Process player = new Process())
                 {
-                    player.StartInfo.FileName = VideoManagementKey.GetValue("N9MPlayerEventApp", string.Empty).ToString();
+                    using (var VideoManagementKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Video Management"))
+                    {
+                        player.StartInfo.FileName = VideoManagementKey.GetValue("N9MPlayerEventApp", string.Empty).ToString();
+                    }
+                    player.StartInfo.Arguments = " \"" + Files[0] + "\"";
+                    player.Start();
                 }
-                player.StartInfo.Arguments = " \"" + Files[0] + "\"";
-                player.Start();
             }
         }
     }

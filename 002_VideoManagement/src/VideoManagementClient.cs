@@ -34,7 +34,7 @@ namespace Video_Management
             Users user = Service.LogInUser(out coIDRestrictions, userName, password);
             if (user == null)
                 return null;
-            return new LoginResult { Operator = user, CoIDRestrictions = coIDRestrictions, Token = user.User_ID.ToString() };
+            return new LoginResult { Operator = user, CoIDRestrictions = coIDRestrictions, Token = user.Token };
         }
 
         public List<Infractions> GetInfractions()

@@ -167,12 +167,14 @@ namespace Video_Management
 
         private void infractionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new InfractionsAdmin(this).ShowDialog(this);
+            using (InfractionsAdmin infractionsAdmin = new InfractionsAdmin(this))
+                infractionsAdmin.ShowDialog(this);
         }
 
         private void coachingStatusesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new CoachingStatusMgmt().ShowDialog(this);
+            using (CoachingStatusMgmt coachingStatusMgmt = new CoachingStatusMgmt())
+                coachingStatusMgmt.ShowDialog(this);
             loadLists();
         }
 
@@ -183,12 +185,14 @@ namespace Video_Management
 
         private void driversToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new DriverManager(_loginResult.Operator).ShowDialog(this);
+            using (DriverManager driverManager = new DriverManager(_loginResult.Operator))
+                driverManager.ShowDialog(this);
         }
 
         private void selectUserToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new UserSelectList(new BindingList<Users>(vidMgmtClient.Service.GetUserList(_loginResult.CoIDRestrictions)), _loginResult.Operator.User_ID).ShowDialog(this);
+            using (UserSelectList userSelectList = new UserSelectList(new BindingList<Users>(vidMgmtClient.Service.GetUserList(_loginResult.CoIDRestrictions)), _loginResult.Operator.User_ID))
+                userSelectList.ShowDialog(this);
         }
 
         #endregion
@@ -291,7 +295,7 @@ namespace Video_Management
         {
             if (liveViewer == null || liveViewer.IsDisposed)
                 openLiveViewToolStripMenuItem_Click(sender, e);
-            if (liveViewer != null)
+            if (liveViewer != null && !liveViewer.IsDisposed)
                 new ChannelSelector(liveViewer).Show(this);
         }
 

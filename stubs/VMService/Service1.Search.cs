@@ -1,6 +1,6 @@
 // Stand-in for the VM service (see Service1.cs): the advanced search. AdvancedSearch runs the client's SQL-like query,
 // terms joined by AND (field = < <= > >= 'value', field LIKE '%text%', field BETWEEN 'from' AND 'to', field IN ('a', 'b')),
-// on the camera events (not the deleted ones) of the companies of the logged-in user whom the token (a User_ID) names.
+// on the camera events (not the deleted ones) of the companies of the logged-in user whose session the token (given by LogInUser) names.
 // Fields: a.video_id, a.event_start_time, l.street, l.city, l.state, l.ticket_number (EventLocations), i.description
 // (the event's infractions), s.status_name (its coaching status), n.note_text (its notes); a term holds when any value does.
 using System;
@@ -23,7 +23,11 @@ namespace VMService
     {
         public List<CameraEvents_Saved> AdvancedSearch(string token, string query)
         {
-            Users user = data.Users.FirstOrDefault(u => u.User_ID.ToString() == token && u.Last_Login != null);
+            int userID;
+            lock (sessions)
+                if (token == null || !sessions.TryGetValue(token, out userID))
+                    userID = 0;
+            Users user = data.Users.FirstOrDefault(u => u.User_ID == userID);
             if (user == null)
                 throw new FaultException("The token names no logged-in user.");
             List<int> coIDs = data.UserCompanies.Where(c => c.User_ID == user.User_ID).Select(c => c.CoID).ToList();

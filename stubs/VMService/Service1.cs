@@ -27,6 +27,7 @@ namespace VMService
         public const string Address = "http://127.0.0.1:8731/VMService/";
         static ServiceHost host;
         readonly Seed data;
+        readonly Dictionary<string, int> sessions = new Dictionary<string, int>();
 
         public Service1(Seed data)
         {
@@ -65,7 +66,15 @@ namespace VMService
                 return null;
             UserCoIDRestrictions = data.UserCompanies.Where(c => c.User_ID == user.User_ID).Select(c => c.CoID).ToList();
             user.Last_Login = DateTime.Now;
-            return user;
+            // the client's copy carries the session's token: random, known to this login alone
+            Users session = JsonConvert.DeserializeObject<Users>(JsonConvert.SerializeObject(user));
+            byte[] token = new byte[16];
+            using (var random = System.Security.Cryptography.RandomNumberGenerator.Create())
+                random.GetBytes(token);
+            session.Token = BitConverter.ToString(token).Replace("-", "");
+            lock (sessions)
+                sessions[session.Token] = user.User_ID;
+            return session;
         }
     }
 }

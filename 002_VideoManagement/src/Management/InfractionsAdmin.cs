@@ -84,7 +84,7 @@ namespace Video_Management.Management
 			infractionsGrid.ShowRowHeaderColumn=false;
 			infractionsGrid.ShowGroupPanel=false;
 			infractionsGrid.AutoSizeColumnsMode=GridViewAutoSizeColumnsMode.Fill;
-			infractionsGrid.AllowEditRow=false;
+			infractionsGrid.AllowEditRow=true;
 			infractionsGrid.AllowAddNewRow=false;
 			infractionsGrid.EnableGrouping=false;
 			infractionsGrid.MasterTemplate.AllowColumnReorder=false;
@@ -96,7 +96,7 @@ namespace Video_Management.Management
 			infractionsGrid.ShowRowErrors=false;
 			infractionsGrid.MasterTemplate.EnableFiltering=true;
 			infractionsGrid.MasterTemplate.AllowDragToGroup=false;
-			infractionsGrid.AllowEditRow=false;
+			infractionsGrid.AllowEditRow=true;
 			infractionsGrid.AllowAddNewRow=false;
 			infractionsGrid.ShowFilteringRow=false;
 			infractionsGrid.ShowColumnSortIndicators=true;
@@ -400,7 +400,7 @@ namespace Video_Management.Management
 			infractionsGrid.MasterTemplate.FilterDescriptors.CommitSuspendedNotifications();
 			FilterDescriptor descriptor=new FilterDescriptor();
 			descriptor.PropertyName=infractionsGrid.Columns[4].FieldName;
-			descriptor.Operator=FilterOperator.EndsWith;
+			descriptor.Operator=FilterOperator.Contains;
 			descriptor.Value=searchTextBox.Text;
 			infractionsGrid.MasterTemplate.FilterDescriptors.Add(descriptor);
 		}//eom 
@@ -443,13 +443,13 @@ namespace Video_Management.Management
 		private void SaveInfraction()
 		{
 			var infractions=_vmForm.vidMgmtClient.GetInfractions();
-			var existing=infractions.FindAll((infraction)=>{return infraction.Description==titleTextBox.Text;});
+			var existing=infractions.FindAll((infraction)=>{return infraction.Description==titleTextBox.Text && !(editModeCheckBox.Checked && infraction.Infraction_ID.ToString()==infractionIdLabel.Text);});
 			if(existing.Capacity>0)
 			{
 				EFMisc.Warning(_vmForm,String.Format("{0} already Exists!",titleTextBox.Text));
 				categoryComboBox.SelectedIndex
 				=(categoryComboBox.FindStringExact(existing[0].Infraction_Category.Name));
-				infractionsGrid.CurrentRow=infractionsGrid.Rows[0];
+				infractionsGrid.CurrentRow=infractionsGrid.Rows.First(row=>((InfractionItem)row.DataBoundItem).InfractionID==existing[0].Infraction_ID);
 				return;
 			}
 			Int32 infractionId=int.Parse(infractionIdLabel.Text);
@@ -477,7 +477,8 @@ namespace Video_Management.Management
 				addButton.Enabled=false;
 				return;
 			}
-			_vmForm.vidMgmtClient.Service.AddInfraction(new Infractions(){Description=titleTextBox.Text,InfractionCategoryID=categoryId,IsActive=isActive,Selectable=true});
+			Infractions added=_vmForm.vidMgmtClient.Service.AddInfraction(new Infractions(){Description=titleTextBox.Text,InfractionCategoryID=categoryId,IsActive=isActive,Selectable=true});
+			_infractions.Add(new InfractionItem(){InfractionID=added.Infraction_ID,Title=added.Description,IsActive=isActive,Severity=severity,Type=categoryComboBox.SelectedItem.ToString(),CategoryID=categoryId});
 			String auditText=String.Format(@"{0} ACTION MODEL CREATED FOR CATEGORY {1}",severity,categoryComboBox.SelectedItem);
 			new Audit().Write(_vmForm._loginResult.Operator.UserName,typeof(InfractionsAdmin).Name,auditText);
 			EFMisc.Information(_vmForm,String.Format(@"The infraction {0} has changed",titleTextBox.Text));

@@ -45,6 +45,8 @@ namespace Video_Management.Management
 
         private void okButton_Click(object sender, EventArgs e)
         {
+            if (!okButton.Enabled)
+                return;
             DialogResult = DialogResult.OK;
             Close();
         }

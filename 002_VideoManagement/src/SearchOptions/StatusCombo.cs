@@ -136,7 +136,8 @@ namespace Video_Management.SearchOptions
             this.statusGridView.AutoSizeColumnsMode = GridViewAutoSizeColumnsMode.Fill;
             this.statusGridView.EnableFiltering = true;
 
-            this.statusGridView.SelectionMode = GridViewSelectionMode.CellSelect;
+            this.statusGridView.SelectionMode = GridViewSelectionMode.FullRowSelect;
+            this.statusGridView.MultiSelect = true;
             this.statusGridView.EnableFiltering = false;
             this.statusGridView.BestFitColumns();
             this.statusGridView.RowFormatting += statusGridView_RowFormatting;

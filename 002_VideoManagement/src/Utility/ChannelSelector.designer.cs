@@ -44,6 +44,7 @@ namespace Video_Management.Utility
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnResetCameraSelection(object a, EventArgs b)
         {
+            this.availableChannels.Clear();
             for (int channel = 1; channel <= 9; channel++)
             {
                 this.availableChannels.Add(channel);

@@ -65,7 +65,7 @@ namespace Video_Management.Utility
             {
                 var userListItem = ctrl as UserListItem;
 
-                if (userListItem != null && userListItem.chkSelectUser.ToggleState == ToggleState.On)
+                if (userListItem != null && userListItem.UserNumber != 0 && userListItem.chkSelectUser.ToggleState == ToggleState.On)
                 {
                     selectedUsers.Add(userListItem.UserNumber);
                 }

@@ -59,6 +59,14 @@ namespace Telerik.Reporting
         public string Name { get; set; }
         public GroupHeaderSection GroupHeader { get; set; }
         public GroupFooterSection GroupFooter { get; set; }
+        public List<Grouping> Groupings { get; } = new List<Grouping>();
+    }
+
+    // A group's key: the rows whose Expression gives the same text form one group.
+    public class Grouping
+    {
+        public Grouping(string expression) { Expression = expression; }
+        public string Expression { get; set; }
     }
 
     public class GroupCollection : List<Group> { }

@@ -39,11 +39,26 @@ namespace Telerik.Reporting
             var sections = report.Items.OfType<SectionBase>().ToList();
             foreach (var s in sections.OfType<ReportHeaderSection>()) Section(report, s, first, indent, lines);
             foreach (var s in sections.OfType<PageHeaderSection>()) Section(report, s, first, indent, lines);
-            foreach (var g in report.Groups) Section(report, g.GroupHeader, first, indent, lines);
-            foreach (var row in rows)
-                foreach (var s in sections.OfType<DetailSection>()) Section(report, s, row, indent, lines);
-            foreach (var g in Enumerable.Reverse(report.Groups)) Section(report, g.GroupFooter, last, indent, lines);
+            Groups(report, report.Groups, rows, sections, indent, lines);
             foreach (var s in sections.OfType<PageFooterSection>()) Section(report, s, last, indent, lines);
+        }
+
+        // Each group of the rows (by the group's Groupings, in the order of their first row) between its header and footer.
+        static void Groups(Report report, List<Group> groups, List<object> rows, List<SectionBase> sections, string indent, List<string> lines)
+        {
+            if (groups.Count == 0)
+            {
+                foreach (var row in rows)
+                    foreach (var s in sections.OfType<DetailSection>()) Section(report, s, row, indent, lines);
+                return;
+            }
+            Group g = groups[0];
+            foreach (var part in rows.GroupBy(r => string.Join("\n", g.Groupings.Select(x => Evaluate(x.Expression, report, r)))))
+            {
+                Section(report, g.GroupHeader, part.First(), indent, lines);
+                Groups(report, groups.Skip(1).ToList(), part.ToList(), sections, indent, lines);
+                Section(report, g.GroupFooter, part.Last(), indent, lines);
+            }
         }
 
         static void Section(Report report, SectionBase section, object row, string indent, List<string> lines)

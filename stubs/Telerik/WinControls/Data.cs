@@ -7,7 +7,7 @@ using System.Globalization;
 
 namespace Telerik.WinControls.Data
 {
-    public enum FilterOperator { IsEqualTo, EndsWith }
+    public enum FilterOperator { IsEqualTo, EndsWith, Contains }
 
     public enum FilterLogicalOperator { And, Or }
 
@@ -45,6 +45,8 @@ namespace Telerik.WinControls.Data
             string a = Convert.ToString(value, CultureInfo.InvariantCulture), b = Convert.ToString(Value, CultureInfo.InvariantCulture);
             if (Operator == FilterOperator.EndsWith)
                 return value != null && Value != null && a.EndsWith(b, StringComparison.OrdinalIgnoreCase);
+            if (Operator == FilterOperator.Contains)
+                return value != null && Value != null && a.IndexOf(b, StringComparison.OrdinalIgnoreCase) >= 0;
             return Equals(value, Value) || value != null && Value != null && string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
         }
     }

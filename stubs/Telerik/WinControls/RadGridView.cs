@@ -235,7 +235,8 @@ namespace Telerik.WinControls.UI
             bool changed = false;
             for (int i = 0; i < grid.Rows.Count; i++)
             {
-                bool selected = grid.Rows[i].Selected || grid.Rows[i].Cells.Cast<DataGridViewCell>().Any(c => c.Selected);
+                // with CellSelect the user selects cells, not rows
+                bool selected = selectionMode == GridViewSelectionMode.FullRowSelect && (grid.Rows[i].Selected || grid.Rows[i].Cells.Cast<DataGridViewCell>().Any(c => c.Selected));
                 if (shown[i].isSelected != selected) { shown[i].isSelected = selected; changed = true; }
             }
             if (changed) SelectionChanged?.Invoke(this, EventArgs.Empty);

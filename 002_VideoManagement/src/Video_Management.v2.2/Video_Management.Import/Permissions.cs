@@ -18,7 +18,7 @@ namespace Video_Management
         /// </summary>
         public Permissions(byte[] binaryData)
         {
-            UserAdmin = true;
+            UserAdmin = false;
 
             Coach_CanRead = binaryData[0] != 0;
             Coach_CanDelete = binaryData[1] != 0;

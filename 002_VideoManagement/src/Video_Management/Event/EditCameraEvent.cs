@@ -222,7 +222,7 @@ namespace Video_Management
                         item.Controls.Add(grid);
 
                         item.Text = (category.Key.Name == "Support" ? "Supporting Infractions" : category.Key.Name);
-                        var tfl = category.OrderBy(g => g.p.AlertLevelID!=null).ThenBy(g => g.p.AlertLevelID).FirstOrDefault();
+                        var tfl = category.Where(g => g.p.AlertLevelID!=null).OrderBy(g => g.p.AlertLevelID).FirstOrDefault();
                         if (tfl != null)
                         {
                             Alert_Levels alertLevels = TimeFrames_Link_CamEvents.alertLevels.Where(a => a.AlertLevelID == tfl.p.AlertLevelID).Single();
@@ -257,6 +257,7 @@ namespace Video_Management
             }
 
             var listOfCurrentNotes = vidMgmtForm.allNotes = fullCameraEvent.Notes;
+            flowLayoutPanel.Controls.Clear();
             foreach (Notes n in listOfCurrentNotes.OrderByDescending((n) => n.Note_ID))
             {
 
@@ -325,33 +326,36 @@ namespace Video_Management
             noteBox.MasterTemplate.EnableColumnSort = false;
             noteBox.MasterTemplate.SortDescriptors.Clear();
             noteBox.MasterTemplate.Groups.Clear();
-            GridViewCheckBoxColumn noteChecked = new GridViewCheckBoxColumn();
-            noteChecked.HeaderText = "";
-            noteChecked.MaxWidth = 50;
-            noteChecked.Name = "noteChecked";
-            noteChecked.ReadOnly = false;
-            noteBox.Columns.Add(noteChecked);
-            GridViewTextBoxColumn gridViewCol = new GridViewTextBoxColumn("Notes");
+            if (noteBox.Columns.Count == 0)
+            {
+                GridViewCheckBoxColumn noteChecked = new GridViewCheckBoxColumn();
+                noteChecked.HeaderText = "";
+                noteChecked.MaxWidth = 50;
+                noteChecked.Name = "noteChecked";
+                noteChecked.ReadOnly = false;
+                noteBox.Columns.Add(noteChecked);
+                GridViewTextBoxColumn gridViewCol = new GridViewTextBoxColumn("Notes");
 
-            gridViewCol.AllowResize = false;
-            gridViewCol.MaxWidth = 50;
-            gridViewCol.ReadOnly = true;
-            gridViewCol.Name = "noteDate";
-            noteBox.Columns.Add(gridViewCol);
+                gridViewCol.AllowResize = false;
+                gridViewCol.MaxWidth = 50;
+                gridViewCol.ReadOnly = true;
+                gridViewCol.Name = "noteDate";
+                noteBox.Columns.Add(gridViewCol);
 
-            GridViewTextBoxColumn gridViewCol2 = new GridViewTextBoxColumn("Names");
+                GridViewTextBoxColumn gridViewCol2 = new GridViewTextBoxColumn("Names");
 
-            gridViewCol2.AllowResize = false;
-            gridViewCol2.MaxWidth = 100;
-            gridViewCol2.ReadOnly = true;
-            gridViewCol2.Name = "name";
-            noteBox.Columns.Add(gridViewCol2);
+                gridViewCol2.AllowResize = false;
+                gridViewCol2.MaxWidth = 100;
+                gridViewCol2.ReadOnly = true;
+                gridViewCol2.Name = "name";
+                noteBox.Columns.Add(gridViewCol2);
 
-            GridViewTextBoxColumn gridViewCol3 = new GridViewTextBoxColumn("Notes");
-            gridViewCol3.Name = "note";
-            gridViewCol3.AllowResize = false;
-            gridViewCol3.ReadOnly = true;
-            noteBox.Columns.Add(gridViewCol3);
+                GridViewTextBoxColumn gridViewCol3 = new GridViewTextBoxColumn("Notes");
+                gridViewCol3.Name = "note";
+                gridViewCol3.AllowResize = false;
+                gridViewCol3.ReadOnly = true;
+                noteBox.Columns.Add(gridViewCol3);
+            }
 
             noteBox.Rows.Add(false, n.Note_DateTime, n.Users.UserName, n.Note_Text);
 
@@ -362,7 +366,6 @@ namespace Video_Management
             noteBox.CellFormatting += noteThreadBox_CellFormatting;
 
 
-            flowLayoutPanel.Controls.Clear();
             addToUnifiedNotes(noteBox.Rows.LastOrDefault(), flowLayoutPanel);
         }
 
@@ -503,7 +506,7 @@ namespace Video_Management
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
 
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

@@ -116,6 +116,8 @@ namespace Video_Management.Reports
             // 
             this.campusGroup.GroupFooter = this.groupFooterSection1;
             this.campusGroup.GroupHeader = this.groupHeaderSection1;
+            this.campusGroup.Groupings.AddRange(new Telerik.Reporting.Grouping[] {
+            new Telerik.Reporting.Grouping("=Fields.CampusName")});
             this.campusGroup.Name = "campusGroup";
             // 
             // pageHeaderSection1

@@ -13,6 +13,7 @@ namespace Video_Management.UIControls
         public LoadingDialog(string LoadingText)
         {
             InitializeComponent();
+            Message.Text = LoadingText;
         }
 
         protected override void Dispose(bool disposing)

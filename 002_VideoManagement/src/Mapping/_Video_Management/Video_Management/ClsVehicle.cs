@@ -12,8 +12,16 @@ namespace Video_Management
         {
             ad_Vehicles adVehicle;
             Service1Client client = WCFCommClients.GetWCFClient();
-            Vehicle_Manager_View vehicle = client.GetVehicleInfo(out adVehicle, new Vehicle_Manager_View { VehicleID = vehicleID });
-            client.Close();
+            Vehicle_Manager_View vehicle;
+            try
+            {
+                vehicle = client.GetVehicleInfo(out adVehicle, new Vehicle_Manager_View { VehicleID = vehicleID });
+                client.Close();
+            }
+            finally
+            {
+                client.Abort();
+            }
             VideoCollectorIP = vehicle.DVR_IP;
         }
     }

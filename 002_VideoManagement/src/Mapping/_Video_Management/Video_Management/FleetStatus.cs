@@ -217,10 +217,10 @@ namespace Video_Management
                         bool success = CopyWithCredential(serviceExe: ConfigurationSettings.AppSettings["VideoCollectorServicePath"]+ "Video_Collector_Service.exe", configFile: ConfigurationSettings.AppSettings["VideoCollectorServicePath"] + "config.txt", VideoCollectorIp,user,pwd, boundVeh.VehicleID);
                         if (!success) miStatus--;
                         miStatus++;
-                        lblStatus.Text = $"{miStatus}/{miRows}";
+                        this.Invoke((MethodInvoker)delegate { lblStatus.Text = $"{miStatus}/{miRows}"; });
                     }
 
-                    lblStatus.Text = "";
+                    this.Invoke((MethodInvoker)delegate { lblStatus.Text = ""; });
                    MessageBox.Show("Process complete. Check logs for completion status.");
                 });
             }
@@ -269,7 +269,7 @@ namespace Video_Management
                             miStatus++;
                         }
                     }
-                    lblStatus.Text = "";
+                    this.Invoke((MethodInvoker)delegate { lblStatus.Text = ""; });
                     MessageBox.Show("Process complete. Check logs for completion status.");
                 });
             }
@@ -366,7 +366,7 @@ namespace Video_Management
                             if (!IsSafeCommandInput(VideoCollectorIp, user, pwd, filePath_Original)) continue;
                             Process p = new System.Diagnostics.Process();
                             p.StartInfo.FileName = "cmd.exe";
-                            p.StartInfo.Arguments = string.Format(@"/c net use \\{0}\C$ /user:{1} ""{2}"" & copy ""{3}"" \\{0}\C$\AutoCheckUpdate.exe /Y", VideoCollectorIp, user, pwd, filePath_Original);
+                            p.StartInfo.Arguments = string.Format(@"/c net use \\{0}\C$ /user:{1} ""{2}"" & copy ""{3}"" \\{0}\C$\AutoCheckUpdate.exe /Y & net use * /d /y", VideoCollectorIp, user, pwd, filePath_Original);
                             p.Start();
                         }
                         else _updateLog(boundVeh.VehicleID, "Greylistd/Offline.\n");
@@ -387,7 +387,7 @@ namespace Video_Management
                     miRows = bVehicles.Count;
                     string user = ConfigurationSettings.AppSettings["SharedPathUser"];
                     string pwd = ConfigurationSettings.AppSettings["SharedPathPassword"];
-                    lblStatus.Text = string.Format("{0} of {1}", miStatus, miRows);
+                    this.Invoke((MethodInvoker)delegate { lblStatus.Text = string.Format("{0} of {1}", miStatus, miRows); });
                     foreach (FleetVehicles boundVeh in bVehicles)
                     {
                         _updateLog(boundVeh.VehicleID, "Trying to run Local AutoChekUpdate for Video Collector PC.\n");
@@ -400,15 +400,15 @@ namespace Video_Management
                         {
                             Process p = new System.Diagnostics.Process();
                             p.StartInfo.FileName = "cmd.exe";
-                            p.StartInfo.Arguments = string.Format(@"/c PSEXEC \\{0}\C$ /user:{1} ""{2}"" ""C:\Program Files (x86)\RalneVio\RalneVio Video Collector\AutoCheckUpdate.exe""", VideoCollectorIp,user,pwd);
+                            p.StartInfo.Arguments = string.Format(@"/c PSEXEC \\{0} -u {1} -p ""{2}"" ""C:\Program Files (x86)\RalneVio\RalneVio Video Collector\AutoCheckUpdate.exe""", VideoCollectorIp,user,pwd);
                             p.Start();
                         }
                         else _updateLog(boundVeh.VehicleID, "Trip loaded on Video Collector.\n");
 
                         miStatus = miStatus + 1;
-                        lblStatus.Text = string.Format("{0} of {1}", miStatus, miRows);
+                        this.Invoke((MethodInvoker)delegate { lblStatus.Text = string.Format("{0} of {1}", miStatus, miRows); });
                     }
-                    lblStatus.Text = "";
+                    this.Invoke((MethodInvoker)delegate { lblStatus.Text = ""; });
                     MessageBox.Show("Process complete. Check logs for completion status.");
                 });
             }
@@ -463,9 +463,17 @@ namespace Video_Management
         private void loadData()
         {
             Service1Client client = WCFCommClients.GetWCFClient();
-            List<DVRStatus> statuses = client.GetDVRStatusList(VideoManagementForm.clientForm._loginResult.CoIDRestrictions, false);
-            vehicleTrips = client.GetVehicleLastestTrips();
-            client.Close();
+            List<DVRStatus> statuses;
+            try
+            {
+                statuses = client.GetDVRStatusList(VideoManagementForm.clientForm._loginResult.CoIDRestrictions, false);
+                vehicleTrips = client.GetVehicleLastestTrips();
+                client.Close();
+            }
+            finally
+            {
+                client.Abort();
+            }
 
             bVehicles = new System.ComponentModel.BindingList<FleetVehicles>(statuses.Select(d => new FleetVehicles(d,
                 vehicleTrips.Where(t => t.VehID == d.VehID).Select(t => t.LastTrip).DefaultIfEmpty().Max())).ToList());

@@ -36,7 +36,8 @@ namespace Video_Management
         {
             try
             {
-                return new Ping().Send(ip, 1000).Status == IPStatus.Success;
+                using (Ping ping = new Ping())
+                    return ping.Send(ip, 1000).Status == IPStatus.Success;
             }
             catch (Exception)
             {

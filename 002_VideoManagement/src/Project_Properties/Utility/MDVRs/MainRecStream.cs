@@ -44,7 +44,7 @@ namespace Video_Management.Utility
         }
         public void setResulation(resulation res)
         {
-            RST = res.ToString().Substring(1);
+            RST = res.ToString().TrimStart('W');
         }
     }
 }

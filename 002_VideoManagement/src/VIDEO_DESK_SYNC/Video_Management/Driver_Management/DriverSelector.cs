@@ -118,7 +118,7 @@ namespace Video_Management
 
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            mDriver.EmployeeID = videoMgmtForm?.getEmployeeNumber(this.scannedDriverTxtBox.Text);
+            mDriver.EmployeeID = videoMgmtForm?.getEmployeeNumber((string)e.Argument);
             
             editCamEventForm?.validMain(mDriver.EmployeeID);
 
@@ -211,8 +211,6 @@ namespace Video_Management
             {
                 this.selectDriver();
             }
-
-            this.employeeGridView.MasterTemplate.FilterDescriptors.Clear();
         }
 
         private void okBtn_Click(object sender, EventArgs e)
@@ -223,7 +221,6 @@ namespace Video_Management
             this.employeeGridView.MasterTemplate.FilterDescriptors.Add(this.searchExp);
             
             this.employeeGridView.MasterTemplate.MoveToFirstPage(); //Moves to home page
-            this.employeeGridView.MasterTemplate.FilterDescriptors.Clear();
             this.Cursor = Cursors.Default;
         }
 
@@ -235,7 +232,10 @@ namespace Video_Management
 
         private void selectBtn_Click(object sender, EventArgs e)
         {
-            this.bw.RunWorkerAsync();
+            if (!this.bw.IsBusy)
+            {
+                this.bw.RunWorkerAsync(this.scannedDriverTxtBox.Text);
+            }
         }
 
         private void scannedDriverTxtBox_KeyPress(object sender, KeyPressEventArgs e)

@@ -113,7 +113,8 @@ namespace Video_Management.SearchOptions
 
 
             }
-            InfractionsPanelBar.SelectedPage = InfractionsPanelBar.Pages[0];
+            if (InfractionsPanelBar.Pages.Count > 0)
+                InfractionsPanelBar.SelectedPage = InfractionsPanelBar.Pages[0];
 
 
 

@@ -147,6 +147,7 @@ namespace Video_Management.Management
                     u.VehicleYear = txtVehicleYear.Text;
                     u.VehicleMake = txtVehicleMake.Text;
                     u.VehicleModel = txtVehicleModel.Text;
+                    u.HireDate = dtpHireDate.Value;
 
 
                     CommandResult res = Management.clsDrivers.UpdateDriver(u, parent.currentUser.User_ID);

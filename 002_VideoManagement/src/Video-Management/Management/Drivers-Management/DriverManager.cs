@@ -28,9 +28,12 @@ namespace Video_Management.Management
 
         private void openDriver(AddEdit_Driver form)
         {
-            form.ShowDialog(this);
-            if (form.saveSuccess)
-                loadDrivers();
+            using (form)
+            {
+                form.ShowDialog(this);
+                if (form.saveSuccess)
+                    loadDrivers();
+            }
         }
 
         private void btnAdd_Click(object sender, EventArgs e)

@@ -59,6 +59,7 @@ namespace Video_Management.Reports
             this.groupFooterSection1.Name = "groupFooterSection1";
             this.group1.GroupFooter = this.groupFooterSection1;
             this.group1.GroupHeader = this.groupHeaderSection1;
+            this.group1.Groupings.AddRange(new Grouping[] { new Grouping("=Fields.CoID") });
             this.group1.Name = "group1";
             this.pageHeaderSection1.Height = Unit.Inch(0.1D);
             this.pageHeaderSection1.Name = "pageHeaderSection1";

@@ -320,6 +320,9 @@ namespace Video_Management.VMServiceReference {
         private System.Nullable<short> StatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TokenField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string UserNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -422,6 +425,16 @@ namespace Video_Management.VMServiceReference {
             }
             set {
                 this.StatusField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Token {
+            get {
+                return this.TokenField;
+            }
+            set {
+                this.TokenField = value;
             }
         }
         

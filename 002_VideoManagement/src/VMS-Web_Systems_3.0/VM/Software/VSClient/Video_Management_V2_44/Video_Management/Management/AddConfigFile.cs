@@ -64,8 +64,16 @@ namespace Video_Management.Management
             }
 
             Service1Client   wcfClient       = WCFCommClients.GetWCFClient();
-            bool             controlResponse = wcfClient.AddDVRConfigFile(newDVRConfigFile) != null;
-            wcfClient.Close();
+            bool             controlResponse;
+            try
+            {
+                controlResponse = wcfClient.AddDVRConfigFile(newDVRConfigFile) != null;
+                wcfClient.Close();
+            }
+            finally
+            {
+                wcfClient.Abort();
+            }
             if (!controlResponse)
             {
                 MessageBox.Show("Configuration file name already used for this equipment.");
@@ -85,11 +93,13 @@ namespace Video_Management.Management
 
         private void btnConfigFolder_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
             {
-                txtConfigFolder.Text  = folderBrowserDialog.SelectedPath;
-                newDVRConfigFile.Path = folderBrowserDialog.SelectedPath;
+                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                {
+                    txtConfigFolder.Text  = folderBrowserDialog.SelectedPath;
+                    newDVRConfigFile.Path = folderBrowserDialog.SelectedPath;
+                }
             }
         }
 
