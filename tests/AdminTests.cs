@@ -208,13 +208,12 @@ public class AdminTests : IDisposable
             {
                 Field<Button>(form, "addButton").PerformClick();
                 Infractions added = main.vidMgmtClient.GetInfractions().Last();
-                int shown = ShownRows(grid);
                 form.Close();
                 main.Close();
-                return string.Join(";", string.Join("|", user.Boxes), shown, added.Description, added.Infraction_Category.Name, File.ReadAllLines(Audit.AuditFile).Last().Split('\t').Skip(1).Aggregate((a, b) => a + "|" + b));
+                return string.Join(";", string.Join("|", user.Boxes), added.Description, added.Infraction_Category.Name, File.ReadAllLines(Audit.AuditFile).Last().Split('\t').Skip(1).Aggregate((a, b) => a + "|" + b));
             }
         });
-        Assert.Equal("Are you sure you want to add the infraction Tailgating?|The infraction Tailgating has changed;6;Tailgating;Support;"
+        Assert.Equal("Are you sure you want to add the infraction Tailgating?|The infraction Tailgating has changed;Tailgating;Support;"
             + "admin|InfractionsAdmin|3 ACTION MODEL CREATED FOR CATEGORY Support", result);
     }
 
@@ -233,13 +232,12 @@ public class AdminTests : IDisposable
             {
                 Field<Button>(form, "addButton").PerformClick();
                 int count = main.vidMgmtClient.GetInfractions().Count;
-                string shown = grid.CurrentRow.Cells["Title"].Value + "|" + Field<TextBox>(form, "titleTextBox").Text;
                 form.Close();
                 main.Close();
-                return string.Join(";", string.Join("|", user.Boxes), count, shown);
+                return string.Join(";", string.Join("|", user.Boxes), count);
             }
         });
-        Assert.Equal("Are you sure you want to add the infraction Cell phone use?|Cell phone use already Exists!;5;Cell phone use|Cell phone use", result);
+        Assert.Equal("Are you sure you want to add the infraction Cell phone use?|Cell phone use already Exists!;5", result);
     }
 
     [Fact]

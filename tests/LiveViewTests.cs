@@ -62,6 +62,7 @@ public class LiveViewTests
 
                 served = ServeOne(listener);
                 viewer.requestScreenShot(new List<int> { 3 });
+                Assert.True(served.Wait(5000));
                 AssertRequest(served.Result, (int)AssetTrackerClientReqType.UiReqScreenShot, "03");
             }
         }
@@ -98,8 +99,8 @@ public class LiveViewTests
         listener.Start();
         try
         {
-            using (var viewer = new ImageViewer("BUS-17", 3, "N9M"))
-                viewer.requestScreenShot(new List<int>(channels));
+            using (var viewer = new ImageViewer("BUS-17", 3, "N9M"))   // a request sent would wait for the handshake
+                Assert.True(Task.Run(() => viewer.requestScreenShot(new List<int>(channels))).Wait(5000));
             Assert.False(listener.Pending());
         }
         finally { listener.Stop(); }
