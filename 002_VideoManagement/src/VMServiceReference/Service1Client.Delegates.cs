@@ -30,9 +30,9 @@ namespace Video_Management.VMServiceReference {
         private BeginOperationDelegate onBeginAdvancedSearchDelegate;
         private EndOperationDelegate onEndAdvancedSearchDelegate;
         private System.Threading.SendOrPostCallback onAdvancedSearchCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation1Delegate;
-        private EndOperationDelegate onEndVoidOperation1Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation1CompletedDelegate;
+        private BeginOperationDelegate onBeginAutoAssignDriversDelegate;
+        private EndOperationDelegate onEndAutoAssignDriversDelegate;
+        private System.Threading.SendOrPostCallback onAutoAssignDriversCompletedDelegate;
         private BeginOperationDelegate onBeginLoadMainGrid_PendingDelegate;
         private EndOperationDelegate onEndLoadMainGrid_PendingDelegate;
         private System.Threading.SendOrPostCallback onLoadMainGrid_PendingCompletedDelegate;
@@ -42,12 +42,12 @@ namespace Video_Management.VMServiceReference {
         private BeginOperationDelegate onBeginLoadMainGrid_RecentlyDeletedDelegate;
         private EndOperationDelegate onEndLoadMainGrid_RecentlyDeletedDelegate;
         private System.Threading.SendOrPostCallback onLoadMainGrid_RecentlyDeletedCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation2Delegate;
-        private EndOperationDelegate onEndVoidOperation2Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation2CompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation3Delegate;
-        private EndOperationDelegate onEndVoidOperation3Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation3CompletedDelegate;
+        private BeginOperationDelegate onBeginDeleteDVRConfigFileDelegate;
+        private EndOperationDelegate onEndDeleteDVRConfigFileDelegate;
+        private System.Threading.SendOrPostCallback onDeleteDVRConfigFileCompletedDelegate;
+        private BeginOperationDelegate onBeginUpdateDVRConfigVehicleDelegate;
+        private EndOperationDelegate onEndUpdateDVRConfigVehicleDelegate;
+        private System.Threading.SendOrPostCallback onUpdateDVRConfigVehicleCompletedDelegate;
         private BeginOperationDelegate onBeginAddNewEmployeeDelegate;
         private EndOperationDelegate onEndAddNewEmployeeDelegate;
         private System.Threading.SendOrPostCallback onAddNewEmployeeCompletedDelegate;
@@ -75,15 +75,15 @@ namespace Video_Management.VMServiceReference {
         private BeginOperationDelegate onBeginUpdateUserDelegate;
         private EndOperationDelegate onEndUpdateUserDelegate;
         private System.Threading.SendOrPostCallback onUpdateUserCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation4Delegate;
-        private EndOperationDelegate onEndVoidOperation4Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation4CompletedDelegate;
+        private BeginOperationDelegate onBeginUpdateUserNotificationDelegate;
+        private EndOperationDelegate onEndUpdateUserNotificationDelegate;
+        private System.Threading.SendOrPostCallback onUpdateUserNotificationCompletedDelegate;
         private BeginOperationDelegate onBeginAddOnlineNotificationDelegate;
         private EndOperationDelegate onEndAddOnlineNotificationDelegate;
         private System.Threading.SendOrPostCallback onAddOnlineNotificationCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation5Delegate;
-        private EndOperationDelegate onEndVoidOperation5Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation5CompletedDelegate;
+        private BeginOperationDelegate onBeginResetVehicleErrorLogsDelegate;
+        private EndOperationDelegate onEndResetVehicleErrorLogsDelegate;
+        private System.Threading.SendOrPostCallback onResetVehicleErrorLogsCompletedDelegate;
         private BeginOperationDelegate onBeginCancelOnlineNotificationDelegate;
         private EndOperationDelegate onEndCancelOnlineNotificationDelegate;
         private System.Threading.SendOrPostCallback onCancelOnlineNotificationCompletedDelegate;
@@ -96,18 +96,18 @@ namespace Video_Management.VMServiceReference {
         private BeginOperationDelegate onBeginResetVehicleTasksDelegate;
         private EndOperationDelegate onEndResetVehicleTasksDelegate;
         private System.Threading.SendOrPostCallback onResetVehicleTasksCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation6Delegate;
-        private EndOperationDelegate onEndVoidOperation6Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation6CompletedDelegate;
+        private BeginOperationDelegate onBeginCancelCustomVideoRequestDelegate;
+        private EndOperationDelegate onEndCancelCustomVideoRequestDelegate;
+        private System.Threading.SendOrPostCallback onCancelCustomVideoRequestCompletedDelegate;
         private BeginOperationDelegate onBeginAddInfractionDelegate;
         private EndOperationDelegate onEndAddInfractionDelegate;
         private System.Threading.SendOrPostCallback onAddInfractionCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation7Delegate;
-        private EndOperationDelegate onEndVoidOperation7Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation7CompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation8Delegate;
-        private EndOperationDelegate onEndVoidOperation8Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation8CompletedDelegate;
+        private BeginOperationDelegate onBeginUpdateInfractionDelegate;
+        private EndOperationDelegate onEndUpdateInfractionDelegate;
+        private System.Threading.SendOrPostCallback onUpdateInfractionCompletedDelegate;
+        private BeginOperationDelegate onBeginLogDVRDiagnosticsDelegate;
+        private EndOperationDelegate onEndLogDVRDiagnosticsDelegate;
+        private System.Threading.SendOrPostCallback onLogDVRDiagnosticsCompletedDelegate;
         private BeginOperationDelegate onBeginGetCompanyListDelegate;
         private EndOperationDelegate onEndGetCompanyListDelegate;
         private System.Threading.SendOrPostCallback onGetCompanyListCompletedDelegate;
@@ -183,12 +183,12 @@ namespace Video_Management.VMServiceReference {
         private BeginOperationDelegate onBeginExportAVIDetailsDelegate;
         private EndOperationDelegate onEndExportAVIDetailsDelegate;
         private System.Threading.SendOrPostCallback onExportAVIDetailsCompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation9Delegate;
-        private EndOperationDelegate onEndVoidOperation9Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation9CompletedDelegate;
-        private BeginOperationDelegate onBeginVoidOperation10Delegate;
-        private EndOperationDelegate onEndVoidOperation10Delegate;
-        private System.Threading.SendOrPostCallback onVoidOperation10CompletedDelegate;
+        private BeginOperationDelegate onBeginSendViewReviewNotificationDelegate;
+        private EndOperationDelegate onEndSendViewReviewNotificationDelegate;
+        private System.Threading.SendOrPostCallback onSendViewReviewNotificationCompletedDelegate;
+        private BeginOperationDelegate onBeginDT5HighFlaggingDelegate;
+        private EndOperationDelegate onEndDT5HighFlaggingDelegate;
+        private System.Threading.SendOrPostCallback onDT5HighFlaggingCompletedDelegate;
         private BeginOperationDelegate onBeginReport_DVRDiagsDelegate;
         private EndOperationDelegate onEndReport_DVRDiagsDelegate;
         private System.Threading.SendOrPostCallback onReport_DVRDiagsCompletedDelegate;
@@ -258,7 +258,7 @@ namespace Video_Management.VMServiceReference {
         
         private EventHandler<AdvancedSearchCompletedEventArgs> advancedSearchCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation1Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> autoAssignDriversCompleted;
         
         private EventHandler<LoadMainGrid_PendingCompletedEventArgs> loadMainGrid_PendingCompleted;
         
@@ -266,9 +266,9 @@ namespace Video_Management.VMServiceReference {
         
         private EventHandler<LoadMainGrid_RecentlyDeletedCompletedEventArgs> loadMainGrid_RecentlyDeletedCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation2Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> deleteDVRConfigFileCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation3Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updateDVRConfigVehicleCompleted;
         
         private EventHandler<AddNewEmployeeCompletedEventArgs> addNewEmployeeCompleted;
         
@@ -288,11 +288,11 @@ namespace Video_Management.VMServiceReference {
         
         private EventHandler<UpdateUserCompletedEventArgs> updateUserCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation4Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updateUserNotificationCompleted;
         
         private EventHandler<AddOnlineNotificationCompletedEventArgs> addOnlineNotificationCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation5Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> resetVehicleErrorLogsCompleted;
         
         private EventHandler<CancelOnlineNotificationCompletedEventArgs> cancelOnlineNotificationCompleted;
         
@@ -302,13 +302,13 @@ namespace Video_Management.VMServiceReference {
         
         private EventHandler<ResetVehicleTasksCompletedEventArgs> resetVehicleTasksCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation6Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cancelCustomVideoRequestCompleted;
         
         private EventHandler<AddInfractionCompletedEventArgs> addInfractionCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation7Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updateInfractionCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation8Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> logDVRDiagnosticsCompleted;
         
         private EventHandler<GetCompanyListCompletedEventArgs> getCompanyListCompleted;
         
@@ -360,9 +360,9 @@ namespace Video_Management.VMServiceReference {
         
         private EventHandler<ExportAVIDetailsCompletedEventArgs> exportAVIDetailsCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation9Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> sendViewReviewNotificationCompleted;
         
-        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> voidOperation10Completed;
+        private EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dt5HighFlaggingCompleted;
         
         private EventHandler<Report_DVRDiagsCompletedEventArgs> report_DVRDiagsCompleted;
         
