@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices;
 using Telerik.WinControls.UI;
 using SD_Import_Tool;
 using System.IO;
 using System.Windows.Forms;
-using n9mMDVRWrapper;
 using System.Diagnostics;
 
 namespace n9mMDVRWrapper
@@ -20,15 +18,14 @@ namespace n9mMDVRWrapper
         {
             string sendText = Json.Converter.Serialize(input);
             string resText = "";
-            long ret = 0;
-            ret = n9mImport.runJsonCommand(sendText, out resText, ReturnStruct, (uint)MainHandle);
+            long ret = n9mImport.runJsonCommand(sendText, out resText, ReturnStruct, (uint)MainHandle);
             if (ret != 0)
             {
                 MainHandle = ret == 1 ? MainHandle : ret;
             }
-            if (resText.ToString() != "")
+            if (resText != "")
             {
-                return Json.JsonDeserializer.Deserialize<T>(new Json.JsonReader(resText.ToString()));
+                return Json.JsonDeserializer.Deserialize<T>(new Json.JsonReader(resText));
                 
             }
             
@@ -60,12 +57,11 @@ namespace n9mMDVRWrapper
                     Directory.CreateDirectory(Path.Combine(newLogDir, "blackbox"));
                 }
 
-                string temp = newRecDir.Replace('\\', '/');
                 // Search day sounds redundant, but apparently need to plug in a connection to the device.
 
-                n9mImport.resSearchDay resSearchDay = runLib<n9mImport.resSearchDay>(new n9mImport.reqSearchDay { PARAM = new n9mImport.sdParam { TIME = SingleDayDate.ToString("yyyyMMdd"), HPLAY = (int)MainHandle } });
+                runLib<n9mImport.resSearchDay>(new n9mImport.reqSearchDay { PARAM = new n9mImport.sdParam { TIME = SingleDayDate.ToString("yyyyMMdd"), HPLAY = (int)MainHandle } });
 
-                string res = runLib<string>(new n9mImport.reqBackUp { PARAM = new n9mImport.bParam { CHANNEL = Channel, DIR = temp, STARTSEC = startTime.TotalSeconds, ENDSEC = endTime.TotalSeconds, HPLAY = (int)MainHandle, TIME = SingleDayDate.ToString("yyyyMMdd") } });
+                string res = runLib<string>(new n9mImport.reqBackUp { PARAM = new n9mImport.bParam { CHANNEL = Channel, DIR = newRecDir.Replace('\\', '/'), STARTSEC = startTime.TotalSeconds, ENDSEC = endTime.TotalSeconds, HPLAY = (int)MainHandle, TIME = SingleDayDate.ToString("yyyyMMdd") } });
                 if (res != null)
                 {
                     bool inprogress = true;
@@ -118,7 +114,7 @@ namespace n9mMDVRWrapper
                                 if (resGetProgress.RESPONSE.STATE == 1)
                                 {
                                     
-                                    n9mImport.resDataFile res2 = runLib<n9mImport.resDataFile>(new n9mImport.reqDataFiles { PARAM = new n9mImport.dfParam { PATH = newLogDir.Replace('\\', '/'), HPLAY = (int)MainHandle } });
+                                    runLib<n9mImport.resDataFile>(new n9mImport.reqDataFiles { PARAM = new n9mImport.dfParam { PATH = newLogDir.Replace('\\', '/'), HPLAY = (int)MainHandle } });
 
                                     renamefile(Path.Combine(newLogDir, "003.dat"), Path.Combine(newLogDir, "n9alarm.rbb"));
                                     renamefile(Path.Combine(newLogDir, "005.dat"), Path.Combine(newLogDir, "n9gps.rbb"));
@@ -153,8 +149,8 @@ namespace n9mMDVRWrapper
                         }
                     }
 
-                    string[] GetVideos = Directory.GetFiles(newRecDir);
-                    if (GetVideos.Count() > 0)
+                    string[] videos = Directory.GetFiles(newRecDir);
+                    if (videos.Count() > 0)
                     {
                         if (play)
                         {
@@ -163,7 +159,7 @@ namespace n9mMDVRWrapper
                             {
                                 Player.StartInfo.FileName = VideoManagementKey.GetValue("N9MPlayerEventApp", string.Empty).ToString();
                             }
-                            Player.StartInfo.Arguments = " \"" + GetVideos[0] + "\"";
+                            Player.StartInfo.Arguments = " \"" + videos[0] + "\"";
                             Player.Start();
                         }
                         return true;
@@ -180,14 +176,14 @@ namespace n9mMDVRWrapper
 
         public static int readDisk(ref List<string> DeviceInfo, ref List<string> days)
         {
-            bool mounted = true;
-            byte val = 65;
+            bool searching = true;
+            char letter = 'A';
             string MountedDisk = "";
             n9mImport.resGetDisk res = null;
             carID = Guid.NewGuid().ToString();
-            while (mounted)
+            while (searching)
             {
-                string disk = Convert.ToChar(val).ToString() + @":";
+                string disk = letter + ":";
                 if (File.Exists(Path.Combine(disk, "0001")))
                 {
                     res = runLib<n9mImport.resGetDisk>(new n9mImport.reqGetDisk { PARAM = new n9mImport.DParam { COUNT = 1, DISK = new List<string> { disk } } });
@@ -196,13 +192,13 @@ namespace n9mMDVRWrapper
                     {
                         MountedDisk = disk;
 
-                        mounted = false;
+                        searching = false;
                     }
                 }
-                val++;
-                if (val > 90)
+                letter++;
+                if (letter > 'Z')
                 {
-                    mounted = false;
+                    searching = false;
                 }
             }
 
@@ -210,13 +206,13 @@ namespace n9mMDVRWrapper
             {
                 if(res != null)
                     days = res.RESPONSE.DAY;
-                n9mImport.resDevInfo res2 = runLib<n9mImport.resDevInfo>(new n9mImport.reqDevInfo { PARAM = new n9mImport.odParam { COUNT = 1, DISK = new List<string> { MountedDisk }, HPLAY = (int)MainHandle } }, "DevInfo");
-                if (res2 != null)
+                n9mImport.resDevInfo devInfo = runLib<n9mImport.resDevInfo>(new n9mImport.reqDevInfo { PARAM = new n9mImport.odParam { COUNT = 1, DISK = new List<string> { MountedDisk }, HPLAY = (int)MainHandle } }, "DevInfo");
+                if (devInfo != null)
                 {
-                    DeviceInfo.Add(res2.VehicleID);
-                    DeviceInfo.Add(res2.FirmwareVersion);
-                    DeviceInfo.Add(res2.DeviceSerialNum);
-                    DeviceInfo.Add(res2.SensorShortName.ToString());
+                    DeviceInfo.Add(devInfo.VehicleID);
+                    DeviceInfo.Add(devInfo.FirmwareVersion);
+                    DeviceInfo.Add(devInfo.DeviceSerialNum);
+                    DeviceInfo.Add(devInfo.SensorShortName.ToString());
                 }
 
                 return res.RESPONSE.COUNT;

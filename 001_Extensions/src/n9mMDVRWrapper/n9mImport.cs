@@ -25,9 +25,9 @@ namespace n9mMDVRWrapper
                 Type classType = MyDLL.GetType("MDVRCLib.Import");
                 object classInstance = Activator.CreateInstance(classType);
                 //grab our method
-                MethodInfo GetInfoMethod = classType.GetMethod("JsonCommand");
+                MethodInfo jsonCommandMethod = classType.GetMethod("JsonCommand");
                 object[] parameter = { command, null as string, format, handle };
-                uint ret = (uint)GetInfoMethod.Invoke(classInstance, parameter);
+                uint ret = (uint)jsonCommandMethod.Invoke(classInstance, parameter);
                 result = (string)parameter[1];
                 return ret;
             }

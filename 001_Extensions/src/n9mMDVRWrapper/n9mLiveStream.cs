@@ -17,11 +17,11 @@ namespace n9mMDVRWrapper
         private const int FRAME_P = 2;
         private const int FRAME_CONFIG = 3;
 
-        private long getsize;
+        private long receivedSize;
         private byte[] filehead;
         private int fileHeadSize;
         private string N9mLiveStreamToolPath = Path.Combine(Path.GetDirectoryName(typeof(n9mLiveStream).Assembly.Location), "n9mTools", "clAVAPI.dll");
-        private bool GetIFrame;
+        private bool gotIFrame;
         public static double GetMaximumBufferSize()
         {
             return 2e+6;
@@ -62,9 +62,9 @@ namespace n9mMDVRWrapper
                 Type classType = MyDLL.GetType("clAVAPI.clAvWrapper");
                 object classInstance = Activator.CreateInstance(classType);
                 //grab our method
-                MethodInfo GetInfoMethod = classType.GetMethod("InputStream");
+                MethodInfo inputStreamMethod = classType.GetMethod("InputStream");
                 object[] parameter = { decoder, SourceIndex, buf, len };
-                uint ret = (uint)GetInfoMethod.Invoke(classInstance, parameter);
+                uint ret = (uint)inputStreamMethod.Invoke(classInstance, parameter);
                 return ret;
             }
             catch (Exception ex)
@@ -95,9 +95,9 @@ namespace n9mMDVRWrapper
                 Type classType = MyDLL.GetType("clAVAPI.clAvWrapper");
                 object classInstance = Activator.CreateInstance(classType);
                 //grab our method
-                MethodInfo GetInfoMethod = classType.GetMethod("CreateDecoder");
-                object[] paramet = { parameter[0], parameter[1], parameter[2], parameter[3] };
-                return (uint)GetInfoMethod.Invoke(classInstance, paramet);
+                MethodInfo createDecoderMethod = classType.GetMethod("CreateDecoder");
+                object[] parameters = { parameter[0], parameter[1], parameter[2], parameter[3] };
+                return (uint)createDecoderMethod.Invoke(classInstance, parameters);
             }
             catch (Exception ex)
             {
@@ -116,7 +116,7 @@ namespace n9mMDVRWrapper
         /// <summary>
         /// Buffer used by the server to read segments from disk.
         /// </summary>
-        public byte[] buf = new byte[(int)1024 * 40];
+        public byte[] buf = new byte[1024 * 40];
         private Socket server;
 
         #endregion
@@ -178,16 +178,12 @@ namespace n9mMDVRWrapper
                     }
                     if (Headinfo.nType == 5)
                     {
-                        StringBuilder log = new StringBuilder(new string(Encoding.ASCII.GetChars(buf, Headinfo.nHeadLen, buf.Length - Headinfo.nHeadLen)));
                         return;
                     }
                     if (Headinfo.nType == 2)
                     {
-                        IntPtr pbuffer = IntPtr.Zero;
-                        
-
                         //insert probe and file head
-                        if (this.getsize == 0)
+                        if (this.receivedSize == 0)
                         {
                             this.fileHeadSize = buf.Length > 2000 ? 2000 : buf.Length;
                             Array.Resize(ref this.filehead, Headinfo.nDataLen);
@@ -198,26 +194,21 @@ namespace n9mMDVRWrapper
                         {
                             byte[] readBuf = new byte[Headinfo.nDataLen];
                             Array.Copy(buf, Headinfo.nHeadLen, readBuf, 0, Headinfo.nDataLen);
-                            if (AnalyseData(readBuf, Headinfo.nDataLen) == 1)
+                            if (AnalyseData(readBuf, Headinfo.nDataLen) == FRAME_I)
                             {
-                                GetIFrame = true;
+                                gotIFrame = true;
                             }
                             else
                             {
-                                if (!GetIFrame)
+                                if (!gotIFrame)
                                 {
                                     return;
                                 }
                             }
 
-                            if (this.getsize > 0)
+                            if (this.receivedSize > 0)
                             {
-                                StringBuilder log = new StringBuilder("");
-
-                                StringBuilder buffer = new StringBuilder(new string(Encoding.ASCII.GetChars(readBuf, 0, readBuf.Length)));
-                                pbuffer = IntPtr.Zero;
-
-                                if (buffer.Length > 0)
+                                if (readBuf.Length > 0)
                                 {
                                     this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, readBuf, Headinfo.nDataLen);
                                 }
@@ -226,7 +217,7 @@ namespace n9mMDVRWrapper
                             {
                                 this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, this.filehead, this.filehead.Length);
                             }
-                            this.getsize += Headinfo.nDataLen;
+                            this.receivedSize += Headinfo.nDataLen;
                         }
                     }
                 }
@@ -252,9 +243,9 @@ namespace n9mMDVRWrapper
         private T ByteArrayToStructure<T>(byte[] bytes) where T : struct
         {
             GCHandle handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
-            T stuff = (T)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
+            T structure = (T)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
             handle.Free();
-            return stuff;
+            return structure;
         }
 
         /// <summary>
@@ -273,9 +264,8 @@ namespace n9mMDVRWrapper
                 }
                 else
                 {
-                    IntPtr pbuffer = IntPtr.Zero;
                     //insert probe and file head
-                    if (this.getsize == 0)
+                    if (this.receivedSize == 0)
                     {
                         this.fileHeadSize = buf.Length > 2000 ? 2000 : buf.Length;
                         Array.Resize(ref this.filehead, Headinfo.nDataLen);
@@ -287,28 +277,28 @@ namespace n9mMDVRWrapper
                         byte[] readBuf = new byte[Headinfo.nDataLen];
                         Array.Copy(buf, Headinfo.nHeadLen, readBuf, 0, Headinfo.nDataLen);
 
-                        if (AnalyseData(readBuf, Headinfo.nDataLen) == 1)
+                        if (AnalyseData(readBuf, Headinfo.nDataLen) == FRAME_I)
                         {
-                            GetIFrame = true;
+                            gotIFrame = true;
                         }
                         else
                         {
-                            if (!GetIFrame)
+                            if (!gotIFrame)
                             {
                                 return;
                             }
                         }
 
-                        if (this.getsize > 0 && readBuf.Length > 0)
+                        if (this.receivedSize > 0 && readBuf.Length > 0)
                         {
                             this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, readBuf, Headinfo.nDataLen);
                         }
-                        else if (this.getsize == 0)
+                        else if (this.receivedSize == 0)
                         {
                             this.InputStream((uint)this.decoder, (uint)Headinfo.ssrc, this.filehead, this.filehead.Length);
                         }
 
-                        this.getsize += Headinfo.nDataLen;
+                        this.receivedSize += Headinfo.nDataLen;
                     }
                 }
             }
@@ -362,7 +352,7 @@ namespace n9mMDVRWrapper
 
             NET_HEAD_N9 pHeader = ByteArrayToStructure<NET_HEAD_N9>(pBuf);
 
-            int headLen = (ushort)(((ushort)(((ushort)(pHeader.byte1 >> 4)) & 0x0F)) * 4);
+            int headLen = ((pHeader.byte1 >> 4) & 0x0F) * 4;
             pInfo.nDataLen = IPAddress.HostToNetworkOrder(pHeader.nLen);
             pInfo.nHeadLen = headLen + 12;
             pInfo.nTotalLen = pInfo.nHeadLen + pInfo.nDataLen;
