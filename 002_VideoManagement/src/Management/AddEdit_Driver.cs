@@ -89,7 +89,7 @@ namespace Video_Management.Management
             cmbEnabled.SelectedIndex = currentEmployee.Status == 1 ? 0 : 1;
         }
 
-        private void Update_Click(object sender, EventArgs e)
+        private void Save_Click(object sender, EventArgs e)
         {
             if (txtLicenseNo.Text == "")
             {
@@ -103,7 +103,7 @@ namespace Video_Management.Management
                     CommandResult res = Management.clsDrivers.InsertDriver(new Drivers()
                     {
                         CompanyID = Management.clsManagement.getCompanies(true).First(c => c.isPrimaryCompany == true).CoID,
-                        EmployeeID = (int)currentEmployee.EmpID,
+                        EmployeeID = currentEmployee.EmpID,
                         DriversLicNo = txtLicenseNo.Text,
                         LicNoExpDate = dtpLicenseExpiry.Value,
                         License_Type = cmbLicenseType.Text,
@@ -133,24 +133,24 @@ namespace Video_Management.Management
             {
                 try
                 {
-                    Drivers u = new Drivers();
-                    u.ID = (int)currentEmployee.Driver_ID;
-                    u.CompanyID = (int)currentEmployee.CoID;
-                    u.EmployeeID = (int)currentEmployee.EmpID;
-                    u.DriversLicNo = txtLicenseNo.Text;
-                    u.LicNoExpDate = dtpLicenseExpiry.Value;
-                    u.DriversHours = txtDriversHours.Text;
-                    u.Enabled = cmbEnabled.SelectedIndex == 0;
-                    u.License_Type = cmbLicenseType.Text;
-                    u.LicCountryOfIssue = txtCountryOfIssue.Text;
-                    u.Vehicle_Type = cmbVehicleType.Text;
-                    u.VehicleYear = txtVehicleYear.Text;
-                    u.VehicleMake = txtVehicleMake.Text;
-                    u.VehicleModel = txtVehicleModel.Text;
-                    u.HireDate = dtpHireDate.Value;
+                    Drivers driver = new Drivers();
+                    driver.ID = currentEmployee.Driver_ID;
+                    driver.CompanyID = currentEmployee.CoID;
+                    driver.EmployeeID = currentEmployee.EmpID;
+                    driver.DriversLicNo = txtLicenseNo.Text;
+                    driver.LicNoExpDate = dtpLicenseExpiry.Value;
+                    driver.DriversHours = txtDriversHours.Text;
+                    driver.Enabled = cmbEnabled.SelectedIndex == 0;
+                    driver.License_Type = cmbLicenseType.Text;
+                    driver.LicCountryOfIssue = txtCountryOfIssue.Text;
+                    driver.Vehicle_Type = cmbVehicleType.Text;
+                    driver.VehicleYear = txtVehicleYear.Text;
+                    driver.VehicleMake = txtVehicleMake.Text;
+                    driver.VehicleModel = txtVehicleModel.Text;
+                    driver.HireDate = dtpHireDate.Value;
 
 
-                    CommandResult res = Management.clsDrivers.UpdateDriver(u, parent.currentUser.User_ID);
+                    CommandResult res = Management.clsDrivers.UpdateDriver(driver, parent.currentUser.User_ID);
                     if (res.success == true)
                     {
                         this.saveSuccess = true;
@@ -174,7 +174,7 @@ namespace Video_Management.Management
         {
             if (keyData == Keys.Enter)
             {
-                this.Update_Click(new object(), new EventArgs());
+                this.Save_Click(new object(), new EventArgs());
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -447,7 +447,7 @@ namespace Video_Management.Management
             this.btnSave.TabIndex = 24;
             this.btnSave.Text = "Save";
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new System.EventHandler(this.Update_Click);
+            this.btnSave.Click += new System.EventHandler(this.Save_Click);
             // 
             // btnCancel
             // 
