@@ -103,7 +103,7 @@ namespace Video_Management.Management
         {
         }
 
-        private void vehicle_Manager_ViewGridView_KeyPress(object sender, KeyEventArgs e)
+        private void vehicle_Manager_ViewGridView_KeyDown(object sender, KeyEventArgs e)
         {
         }
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
@@ -280,7 +280,7 @@ namespace Video_Management.Management
             this.vehicle_Manager_ViewGridView.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.vehicle_Manager_ViewGridView_CellDoubleClick);
             this.vehicle_Manager_ViewGridView.CellFormatting += new Telerik.WinControls.UI.CellFormattingEventHandler(this.vehicle_Manager_ViewGridView_CellFormatting);
             this.vehicle_Manager_ViewGridView.GroupSummaryEvaluate += new Telerik.WinControls.UI.GroupSummaryEvaluationEventHandler(this.Vehicle_Manager_ViewGridView_GroupSummaryEvaluate);
-            this.vehicle_Manager_ViewGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.vehicle_Manager_ViewGridView_KeyPress);
+            this.vehicle_Manager_ViewGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.vehicle_Manager_ViewGridView_KeyDown);
             // 
             // filterButton
             // 
@@ -406,31 +406,31 @@ namespace Video_Management.Management
                     int rowIndex = 0;
                     foreach (GridViewRowInfo item in this.vehicle_Manager_ViewGridView.SelectedRows.ToList())
                     {
-                        Vehicle_Manager_View d = item.DataBoundItem as Vehicle_Manager_View;
-                        if (d != null)
+                        Vehicle_Manager_View selected = item.DataBoundItem as Vehicle_Manager_View;
+                        if (selected != null)
                         {
-                            int vehicleId = d.VehID;
+                            int vehicleId = selected.VehID;
                             Vehicle_Manager_View v = VideoManagementForm.getVehicle(vehicleId);
                             if (v != null)
                             {
                                 v.AdminStatus = 0;
                                 v.CoID = 15;
-                                VehicleManager.Action act = new VehicleManager.Action(); ;
+                                VehicleManager.Action act = new VehicleManager.Action();
                                 if (VideoManagementForm.UpdateVehicle(v))
                                 {
                                     if (rowIndex != 0) 
                                         act = VehicleManager.Action.Add;
                                     else 
                                         act = new VehicleManager.Action();
-                                    var vehicle_manager_view = new Vehicle_Manager_View()
+                                    var updatedVehicle = new Vehicle_Manager_View()
                                     {
                                         AdminStatus = v.AdminStatus,
-                                        AffiliateId = (int) v.AffiliateId,
+                                        AffiliateId = v.AffiliateId,
                                         CoID = v.CoID,
                                         VIN = v.VIN,
                                         Download_Mode_FID = v.Download_Mode_FID,
                                         Mode_Name = this.DownloadModes.FirstOrDefault(dm => dm.DownloadMode == v.Download_Mode_FID)?.DownLoadModeText,
-                                        ExternalId = (int) v.ExternalId,
+                                        ExternalId = v.ExternalId,
                                         Make = v.Make,
                                         MediaMobileDeviceId = v.MediaMobileDeviceId,
                                         Model = v.Model,
@@ -438,7 +438,7 @@ namespace Video_Management.Management
                                         Out_Of_Service_Date = v.Out_Of_Service_Date,
                                         IsAnalyticsEnabled = v.IsAnalyticsEnabled
                                     };
-                                    updateVehicleBindingList(vehicle_manager_view, act);
+                                    updateVehicleBindingList(updatedVehicle, act);
                                     rowIndex++;
                                     this.Cursor = Cursors.WaitCursor;
                                     this.vehicleBindingList.Remove(this.vehicleBindingList.FirstOrDefault(x => x.VehID == v.VehID));
