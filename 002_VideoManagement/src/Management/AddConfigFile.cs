@@ -64,17 +64,17 @@ namespace Video_Management.Management
             }
 
             Service1Client   wcfClient       = WCFCommClients.GetWCFClient();
-            bool             controlResponse;
+            bool             added;
             try
             {
-                controlResponse = wcfClient.AddDVRConfigFile(newDVRConfigFile) != null;
+                added = wcfClient.AddDVRConfigFile(newDVRConfigFile) != null;
                 wcfClient.Close();
             }
             finally
             {
                 wcfClient.Abort();
             }
-            if (!controlResponse)
+            if (!added)
             {
                 MessageBox.Show("Configuration file name already used for this equipment.");
                 return;
