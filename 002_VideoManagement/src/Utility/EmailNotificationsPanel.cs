@@ -28,9 +28,9 @@ namespace Video_Management.Utility
             }
         }
 
-        public void resetToggleState(ToggleState ToogleState)
+        public void resetToggleState(ToggleState toggleState)
         {
-            btnToggleSelectAll.Tag = ToogleState;
+            btnToggleSelectAll.Tag = toggleState;
         }
 
         public void buildEmployeeNotifyList()
