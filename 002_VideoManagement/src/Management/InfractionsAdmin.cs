@@ -61,9 +61,9 @@ namespace Video_Management.Management
 		/// <summary>
 		/// constructor
 		/// </summary>
-		public InfractionsAdmin( VideoManagementForm _vmForm)
+		public InfractionsAdmin( VideoManagementForm vmForm)
 		{
-			this._vmForm=_vmForm;
+			this._vmForm=vmForm;
 			InitializeComponent();
 			_infractions=new BindingList<InfractionItem>();
 			Application.DoEvents();
@@ -154,7 +154,7 @@ namespace Video_Management.Management
 			infractionsGrid.EnablePaging=false;
 			editModeCheckBox.Checked=true;
 			searchTextBox.TextChanged+=new EventHandler(SearchTextBox_TextChanged);
-			addButton.Text=String.Format(@"Add");
+			addButton.Text=@"Add";
 			addButton.Click+=new EventHandler(this.AddButton_Click);
 			updateButton.Click+=new EventHandler(this.UpdateButton_Click);
 			updateButton.Select();
@@ -444,7 +444,7 @@ namespace Video_Management.Management
 		{
 			var infractions=_vmForm.vidMgmtClient.GetInfractions();
 			var existing=infractions.FindAll((infraction)=>{return infraction.Description==titleTextBox.Text && !(editModeCheckBox.Checked && infraction.Infraction_ID.ToString()==infractionIdLabel.Text);});
-			if(existing.Capacity>0)
+			if(existing.Count>0)
 			{
 				EFMisc.Warning(_vmForm,String.Format("{0} already Exists!",titleTextBox.Text));
 				categoryComboBox.SelectedIndex
