@@ -24,7 +24,7 @@ namespace Video_Management.Utility
         private string vehicleType;
         private Socket tcpSocket;
         private Socket udpSocket;
-        private bqv24PeqDaup4W6pme9 replyHandler;
+        private TrackingRequestHeader requestHeader;
         private List<int> requestedChannels;
         private uint[] sessionKey;
         private List<ReceiveState> channelStates;
@@ -115,9 +115,9 @@ namespace Video_Management.Utility
                         workerThread = null;
                     }
 
-                    if (replyHandler != null)
+                    if (requestHeader != null)
                     {
-                        replyHandler = null;
+                        requestHeader = null;
                     }
 
                     if (components != null)
@@ -161,22 +161,22 @@ namespace Video_Management.Utility
             {
                 bool isSendRequest = false;
 
-                bqv24PeqDaup4W6pme9 request = new bqv24PeqDaup4W6pme9();
+                TrackingRequestHeader request = new TrackingRequestHeader();
                 request.VehicleID = vehicleId;
                 request.VehicleSvrDeviceIndex = deviceIndex;
                 request.MessageType = (int)AssetTrackerClientReqType.UiReqScreenShot;
                 request.ClientUDPIP = clientUdpIp;
                 request.ClientUDPPort = clientUdpPort;
 
-                MrcPKN3s2UM6aegcEB myChannelStruct = new MrcPKN3s2UM6aegcEB();
-                Ygt3nSmgOTimpFObUKEh myStreamStruct = new Ygt3nSmgOTimpFObUKEh();
-                myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn = (byte)channelList.Count;
+                TrackingChannelList myChannelStruct = new TrackingChannelList();
+                RequestedChannel myStreamStruct = new RequestedChannel();
+                myChannelStruct.ChannelCount = (byte)channelList.Count;
 
                 foreach (int channelNum in channelList)
                 {
                     if (channelNum > 0 && channelNum < 100)
                     {
-                        myStreamStruct.rW0fVVtAUMo9lP6Pv2Rn = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
+                        myStreamStruct.ChannelNumber = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
                         myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
                         myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
                         myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
@@ -188,11 +188,11 @@ namespace Video_Management.Utility
                         myStreamStruct.qCLLHBAqi1ZBs2OePTh9 = 0;
                         myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
                         myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
-                        myStreamStruct.ICSxq69kACvCJwC7OYWT.rW0fVVtAUMo9lP6Pv2Rn = new byte[UInt16.MaxValue];
+                        myStreamStruct.FrameBuffer.Bytes = new byte[UInt16.MaxValue];
                         myStreamStruct.RBBfTd9KiwuD67dehqjQ = false;
                         myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
 
-                        myChannelStruct.g72tXckMjkB6sp1EziO7.Add(myStreamStruct);
+                        myChannelStruct.Channels.Add(myStreamStruct);
 
                         isSendRequest = true;
                     }
@@ -221,45 +221,44 @@ namespace Video_Management.Utility
 
                     socket.Connect(IPofServer, 4006);
 
-                    byte[] Buffer3 = request.toByteArray(out iLen);
+                    byte[] headerBytes = request.toByteArray(out iLen);
 
-                    byte[] Buffer5 = new byte[16];
+                    byte[] keyBytes = new byte[16];
 
-                    uint[] Buffer6 = new uint[4];
+                    uint[] key = new uint[4];
 
-                    int num = 0;
+                    int i = 0;
 
                     while (true)
                     {
 
-                        if (num < 16)
+                        if (i < 16)
                         {
-                            Buffer5[num] = Buffer3[212 + num];
-                            num++;
+                            keyBytes[i] = headerBytes[212 + i];
+                            i++;
                             continue;
                         }
                         break;
                     }
 
-                    Buffer.BlockCopy(Buffer5, 0, Buffer6, 0, Buffer5.Length);
+                    Buffer.BlockCopy(keyBytes, 0, key, 0, keyBytes.Length);
 
-                    ReceiveState handshakeState = new ReceiveState(socket, Buffer6);
+                    ReceiveState handshakeState = new ReceiveState(socket, key);
 
-                    int received = socket.Receive(handshakeState.ReceiveBuffer);
+                    socket.Receive(handshakeState.ReceiveBuffer);
 
                     try
                     {
-                        int num2 = socket.Send(buffer);
+                        int sent = socket.Send(buffer);
 
-                        if (num2 > 0)
+                        if (sent > 0)
                         {
-                            int num3 = iLen;
-                            if (num3 != num2)
+                            if (iLen != sent)
                             {
 
-                                ReceiveState replyState = new ReceiveState(socket, Buffer6);
+                                ReceiveState replyState = new ReceiveState(socket, key);
 
-                                int replyLength = socket.Receive(replyState.ReceiveBuffer);
+                                socket.Receive(replyState.ReceiveBuffer);
                             }
                         }
                     }
@@ -292,22 +291,22 @@ namespace Video_Management.Utility
             {
                 bool isSendRequest = false;
 
-                bqv24PeqDaup4W6pme9 request = new bqv24PeqDaup4W6pme9();
+                TrackingRequestHeader request = new TrackingRequestHeader();
                 request.VehicleID = vehicleId;
                 request.VehicleSvrDeviceIndex = deviceIndex;
                 request.MessageType = (int)AssetTrackerClientReqType.UiReqLiveStream;
                 request.ClientUDPIP = clientUdpIp;
                 request.ClientUDPPort = clientUdpPort;
 
-                MrcPKN3s2UM6aegcEB myChannelStruct = new MrcPKN3s2UM6aegcEB();
-                Ygt3nSmgOTimpFObUKEh myStreamStruct = new Ygt3nSmgOTimpFObUKEh();
-                myChannelStruct.rW0fVVtAUMo9lP6Pv2Rn = (byte)channelList.Count;
+                TrackingChannelList myChannelStruct = new TrackingChannelList();
+                RequestedChannel myStreamStruct = new RequestedChannel();
+                myChannelStruct.ChannelCount = (byte)channelList.Count;
 
                 foreach (int channelNum in channelList)
                 {
                     if (channelNum > 0 && channelNum < 100)
                     {
-                        myStreamStruct.rW0fVVtAUMo9lP6Pv2Rn = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
+                        myStreamStruct.ChannelNumber = byteRTSPRequest.ConvertStringToByteArray(channelNum.ToString("00"));
                         myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
                         myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
                         myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
@@ -319,11 +318,11 @@ namespace Video_Management.Utility
                         myStreamStruct.qCLLHBAqi1ZBs2OePTh9 = 0;
                         myStreamStruct.ui7Kk48RRO8V8vDGvSlO = false;
                         myStreamStruct.DD5wEykgwwGMVGw4ft3B = false;
-                        myStreamStruct.ICSxq69kACvCJwC7OYWT.rW0fVVtAUMo9lP6Pv2Rn = new byte[UInt16.MaxValue];
+                        myStreamStruct.FrameBuffer.Bytes = new byte[UInt16.MaxValue];
                         myStreamStruct.RBBfTd9KiwuD67dehqjQ = false;
                         myStreamStruct.Kw15aP1D3l7LxvoqdieM = false;
 
-                        myChannelStruct.g72tXckMjkB6sp1EziO7.Add(myStreamStruct);
+                        myChannelStruct.Channels.Add(myStreamStruct);
 
                         isSendRequest = true;
                     }
@@ -352,45 +351,44 @@ namespace Video_Management.Utility
 
                     socket.Connect(IPofServer, 4006);
 
-                    byte[] Buffer3 = request.toByteArray(out iLen);
+                    byte[] headerBytes = request.toByteArray(out iLen);
 
-                    byte[] Buffer5 = new byte[16];
+                    byte[] keyBytes = new byte[16];
 
-                    uint[] Buffer6 = new uint[4];
+                    uint[] key = new uint[4];
 
-                    int num = 0;
+                    int i = 0;
 
                     while (true)
                     {
 
-                        if (num < 16)
+                        if (i < 16)
                         {
-                            Buffer5[num] = Buffer3[212 + num];
-                            num++;
+                            keyBytes[i] = headerBytes[212 + i];
+                            i++;
                             continue;
                         }
                         break;
                     }
 
-                    Buffer.BlockCopy(Buffer5, 0, Buffer6, 0, Buffer5.Length);
+                    Buffer.BlockCopy(keyBytes, 0, key, 0, keyBytes.Length);
 
-                    ReceiveState handshakeState = new ReceiveState(socket, Buffer6);
+                    ReceiveState handshakeState = new ReceiveState(socket, key);
 
-                    int received = socket.Receive(handshakeState.ReceiveBuffer);
+                    socket.Receive(handshakeState.ReceiveBuffer);
 
                     try
                     {
-                        int num2 = socket.Send(buffer);
+                        int sent = socket.Send(buffer);
 
-                        if (num2 > 0)
+                        if (sent > 0)
                         {
-                            int num3 = iLen;
-                            if (num3 != num2)
+                            if (iLen != sent)
                             {
 
-                                ReceiveState replyState = new ReceiveState(socket, Buffer6);
+                                ReceiveState replyState = new ReceiveState(socket, key);
 
-                                int replyLength = socket.Receive(replyState.ReceiveBuffer);
+                                socket.Receive(replyState.ReceiveBuffer);
                             }
                         }
                     }
@@ -414,7 +412,7 @@ namespace Video_Management.Utility
             public Socket WorkSocket;
             public int BytesReceived;
             public uint[] Key;
-            public MrcPKN3s2UM6aegcEB.zbx8m9jiBmSOEediwS Channel;
+            public TrackingChannelList.FrameBuffer Channel;
             public bool IsEnabled;
 
             public ReceiveState(Socket socket, uint[] key)

@@ -19,7 +19,7 @@ namespace Video_Management.Utility
     /// 12 VehicleID (100 bytes, zero padded), 112 ClientUDPIP (100 bytes ASCII, zero padded),
     /// 212 the request's 16-byte key.
     /// </summary>
-    public class bqv24PeqDaup4W6pme9
+    public class TrackingRequestHeader
     {
         public const int Length = 228;
 
@@ -49,17 +49,17 @@ namespace Video_Management.Utility
     /// Channel list following the request header: 1 byte channel count, then each channel's
     /// 2-byte ASCII number ("01".."99").
     /// </summary>
-    public class MrcPKN3s2UM6aegcEB
+    public class TrackingChannelList
     {
-        public byte rW0fVVtAUMo9lP6Pv2Rn;
-        public List<Ygt3nSmgOTimpFObUKEh> g72tXckMjkB6sp1EziO7 = new List<Ygt3nSmgOTimpFObUKEh>();
+        public byte ChannelCount;
+        public List<RequestedChannel> Channels = new List<RequestedChannel>();
 
         public byte[] toByteArray(out int iLen)
         {
-            byte[] buffer = new byte[1 + 2 * g72tXckMjkB6sp1EziO7.Count];
-            buffer[0] = rW0fVVtAUMo9lP6Pv2Rn;
-            for (int i = 0; i < g72tXckMjkB6sp1EziO7.Count; i++)
-                Array.Copy(g72tXckMjkB6sp1EziO7[i].rW0fVVtAUMo9lP6Pv2Rn, 0, buffer, 1 + 2 * i, 2);
+            byte[] buffer = new byte[1 + 2 * Channels.Count];
+            buffer[0] = ChannelCount;
+            for (int i = 0; i < Channels.Count; i++)
+                Array.Copy(Channels[i].ChannelNumber, 0, buffer, 1 + 2 * i, 2);
             iLen = buffer.Length;
             return buffer;
         }
@@ -67,18 +67,18 @@ namespace Video_Management.Utility
         /// <summary>
         /// A channel's frame buffer.
         /// </summary>
-        public struct zbx8m9jiBmSOEediwS
+        public struct FrameBuffer
         {
-            public byte[] rW0fVVtAUMo9lP6Pv2Rn;
+            public byte[] Bytes;
         }
     }
 
     /// <summary>
     /// One requested channel: its 2-byte number and its stream state (not sent).
     /// </summary>
-    public struct Ygt3nSmgOTimpFObUKEh
+    public struct RequestedChannel
     {
-        public byte[] rW0fVVtAUMo9lP6Pv2Rn;
+        public byte[] ChannelNumber;
         public bool ui7Kk48RRO8V8vDGvSlO;
         public bool DD5wEykgwwGMVGw4ft3B;
         public bool Kw15aP1D3l7LxvoqdieM;
@@ -89,7 +89,7 @@ namespace Video_Management.Utility
         public int Ezm756TvCdJkHt9kUgcX;
         public int swEGcq4n9XM2OrhxIHAb;
         public int qCLLHBAqi1ZBs2OePTh9;
-        public MrcPKN3s2UM6aegcEB.zbx8m9jiBmSOEediwS ICSxq69kACvCJwC7OYWT;
+        public TrackingChannelList.FrameBuffer FrameBuffer;
     }
 
     public static class byteRTSPRequest
