@@ -59,7 +59,7 @@ namespace Video_Management.Communication
         private long lastReceiveTicks;
         private int timeout;
         private bool isResponseReceived;
-        public cRt3HBzEwDWvuIdCEs Response;
+        public UdpResponse Response;
 
 
         public long LastReceiveTicks
@@ -83,7 +83,7 @@ namespace Video_Management.Communication
         public UdpChannel(uint[] commands, int localPort, Socket existingSocket = null)
         {
             this.timeout = 1000;
-            this.Response = new cRt3HBzEwDWvuIdCEs();
+            this.Response = new UdpResponse();
             this.isResponseReceived = false;
             this.isClosed = false;
             this.LastReceiveTicks = 0L;
@@ -188,12 +188,12 @@ namespace Video_Management.Communication
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public long SendPayload(uint[] a)
+        public long SendPayload(uint[] commands)
         {
             long result;
             try
             {
-                result = SendCommand(a[0], a[0], Payload, Payload.Length);
+                result = SendCommand(commands[0], commands[0], Payload, Payload.Length);
             }
             catch (Exception ex)
             {
@@ -261,7 +261,7 @@ namespace Video_Management.Communication
             byte[] array = new byte[4];
             for (int index = 0; index <= 3; ++index)
             {
-                int value = (int)rawData[index + pos];
+                int value = rawData[index + pos];
                 char[] chars = Convert.ToString(value, 2).PadLeft(8, '0').ToCharArray();
                 Array.Reverse(chars);
                 reversedValue = Convert.ToInt32(new string(chars), 2);
@@ -271,17 +271,17 @@ namespace Video_Management.Communication
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool TryReadHeader(byte[] a, int b, ref UdpChannel.CommandHeader c)
+        public bool TryReadHeader(byte[] buffer, int offset, ref CommandHeader header)
         {
-            c = new CommandHeader
+            header = new CommandHeader
             {
-                Magic = ReadReversedInt32(a, b),
-                Instruction = ReadReversedInt32(a, b + 4),
-                DataLength = ReadReversedInt32(a, b + 8),
-                Reserved1 = ReadReversedInt32(a, b + 12),
-                Reserved2 = ReadReversedInt32(a, b + 16)
+                Magic = ReadReversedInt32(buffer, offset),
+                Instruction = ReadReversedInt32(buffer, offset + 4),
+                DataLength = ReadReversedInt32(buffer, offset + 8),
+                Reserved1 = ReadReversedInt32(buffer, offset + 12),
+                Reserved2 = ReadReversedInt32(buffer, offset + 16)
             };
-            return c.DataLength == a.Length;
+            return header.DataLength == buffer.Length;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -301,7 +301,7 @@ namespace Video_Management.Communication
     /// <summary>
     /// A reply received on a UdpChannel.
     /// </summary>
-    internal class cRt3HBzEwDWvuIdCEs
+    internal class UdpResponse
     {
     }
 }
