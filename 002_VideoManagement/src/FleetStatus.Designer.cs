@@ -126,7 +126,7 @@ namespace Video_Management
             // 
             this.rebootVideoCollectorToolStripMenuItem.Name = "rebootVideoCollectorToolStripMenuItem";
             this.rebootVideoCollectorToolStripMenuItem.Text = "Reboot Offline Vehicles' Video Collectors";
-            this.rebootVideoCollectorToolStripMenuItem.Click += new System.EventHandler(this.btnReboot_Click);
+            this.rebootVideoCollectorToolStripMenuItem.Click += new System.EventHandler(this.rebootVideoCollectorToolStripMenuItem_Click);
             // 
             // txtSearch
             // 
@@ -191,7 +191,7 @@ namespace Video_Management
             this.btnReboot.TabIndex = 7;
             this.btnReboot.Text = "Reboot";
             this.btnReboot.UseVisualStyleBackColor = true;
-            this.btnReboot.Click += new System.EventHandler(this.btnReboot_Click_1);
+            this.btnReboot.Click += new System.EventHandler(this.btnReboot_Click);
             // 
             // btnSyncReboot
             // 
@@ -201,7 +201,7 @@ namespace Video_Management
             this.btnSyncReboot.TabIndex = 8;
             this.btnSyncReboot.Text = "Sync && Reboot";
             this.btnSyncReboot.UseVisualStyleBackColor = true;
-            this.btnSyncReboot.Click += new System.EventHandler(this.btnReboot_Click_2);
+            this.btnSyncReboot.Click += new System.EventHandler(this.btnSyncReboot_Click);
             // 
             // btnSycIp
             // 

@@ -54,10 +54,10 @@ namespace Video_Management
 
         private void FleetStatus_Load(object sender, EventArgs e)
         {
-            Task task = Task.Run(() => {
+            Task.Run(() => {
                 Thread.CurrentThread.IsBackground = true;
                 loadData();
-                GPS gps = new GPS(true, true);
+                new GPS(true, true);
             });
 
             automaticRefresh(null);
@@ -110,10 +110,9 @@ namespace Video_Management
                     {
                         if (boundVeh.OnlineStatus == 0)
                         {
-                            string VideoCollectorIp = "";
                             ClsVehicle vehicle = new ClsVehicle();
                             vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                            VideoCollectorIp = vehicle.VideoCollectorIP;
+                            string VideoCollectorIp = vehicle.VideoCollectorIP;
                             if (!IsSafeCommandInput(VideoCollectorIp)) continue;
                             
                             Process p = new System.Diagnostics.Process();
@@ -138,10 +137,9 @@ namespace Video_Management
                     {
                         if (boundVeh.OnlineStatus == 0)
                         {
-                            string VideoCollectorIp = "";
                             ClsVehicle vehicle = new ClsVehicle();
                             vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                            VideoCollectorIp = vehicle.VideoCollectorIP;
+                            string VideoCollectorIp = vehicle.VideoCollectorIP;
 
                             // Copy file to Video Collector PC
                             string user = ConfigurationSettings.AppSettings["SharedPathUser"];
@@ -164,7 +162,7 @@ namespace Video_Management
             }
         }
 
-        private void btnReboot_Click(object sender, EventArgs e)
+        private void rebootVideoCollectorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("This will reboot all video collector PC in remote. Are you sure you want to continue?.", "Information", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
@@ -175,10 +173,9 @@ namespace Video_Management
                     {
                         if (boundVeh.OnlineStatus == 0)
                         {
-                            string VideoCollectorIp = "";
                             ClsVehicle vehicle = new ClsVehicle();
                             vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                            VideoCollectorIp = vehicle.VideoCollectorIP;
+                            string VideoCollectorIp = vehicle.VideoCollectorIP;
                             if (!IsSafeCommandInput(VideoCollectorIp)) continue;
 
                             Process p = new System.Diagnostics.Process();
@@ -208,10 +205,9 @@ namespace Video_Management
                     {
                         Utilities.generateConfig(boundVeh.VehicleID);
 
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
                         _updateLog(boundVeh.VehicleID, "Trying to SYNC video collector Config file and service.\n");
                         // Copy file to Video Collector PC
                         bool success = CopyWithCredential(serviceExe: ConfigurationSettings.AppSettings["VideoCollectorServicePath"]+ "Video_Collector_Service.exe", configFile: ConfigurationSettings.AppSettings["VideoCollectorServicePath"] + "config.txt", VideoCollectorIp,user,pwd, boundVeh.VehicleID);
@@ -244,10 +240,9 @@ namespace Video_Management
 
                         Utilities.generateConfig(boundVeh.VehicleID);
 
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
 
                         _updateLog(boundVeh.VehicleID, "Trying update Video Collector Config file.\n");
                         // Copy file to Video Collector PC
@@ -275,7 +270,7 @@ namespace Video_Management
             }
         }
 
-        private void btnReboot_Click_1(object sender, EventArgs e)
+        private void btnReboot_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("This will reboot all video collector PC in remote. Are you sure you want to continue?.", "Information", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
@@ -284,10 +279,9 @@ namespace Video_Management
                     foreach (FleetVehicles boundVeh in bVehicles)
                     {
                         _updateLog(boundVeh.VehicleID, "Trying to RESTART Video Collector PC.\n");
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
                         bool conn = Utilities.IsVideoCollectorConnected(VideoCollectorIp);
                         if (conn)
                         {
@@ -314,10 +308,9 @@ namespace Video_Management
                     foreach (FleetVehicles boundVeh in bVehicles)
                     {
                         _updateLog(boundVeh.VehicleID, "Trying to SHUTDOWN Video Collector PC.\n");
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
                         bool conn = Utilities.IsVideoCollectorConnected(VideoCollectorIp);
                         if (conn)
                         {
@@ -352,10 +345,9 @@ namespace Video_Management
                     foreach (FleetVehicles boundVeh in bVehicles)
                     {
                         _updateLog(boundVeh.VehicleID, "Trying to start remote tool for Video Collector PC.\n");
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
                         string user = ConfigurationSettings.AppSettings["SharedPathUser"];
                         string pwd = ConfigurationSettings.AppSettings["SharedPathPassword"];
                         bool conn = Utilities.IsVideoCollectorConnected(VideoCollectorIp);
@@ -391,10 +383,9 @@ namespace Video_Management
                     foreach (FleetVehicles boundVeh in bVehicles)
                     {
                         _updateLog(boundVeh.VehicleID, "Trying to run Local AutoChekUpdate for Video Collector PC.\n");
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
                         bool conn = IsSafeCommandInput(VideoCollectorIp, user, pwd) && Utilities.IsVideoCollectorConnected(VideoCollectorIp);
                         if (conn)
                         {
@@ -414,7 +405,7 @@ namespace Video_Management
             }
         }
 
-        private void btnReboot_Click_2(object sender, EventArgs e)
+        private void btnSyncReboot_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("This will check and update video collector settings. Then proceed to reboot video collector. Are you sure you want to continue?.", "Information", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
@@ -427,10 +418,9 @@ namespace Video_Management
                         Utilities.SetTimeStamp(boundVeh.VehicleID, "3");
 
                         _updateLog(boundVeh.VehicleID, "Trying to update settings SYNC video collector.\n");
-                        string VideoCollectorIp = "";
                         ClsVehicle vehicle = new ClsVehicle();
                         vehicle.LoadVehicleByVehId(boundVeh.VehicleID);
-                        VideoCollectorIp = vehicle.VideoCollectorIP;
+                        string VideoCollectorIp = vehicle.VideoCollectorIP;
 
                         bool conn = Utilities.IsVideoCollectorConnected(VideoCollectorIp);
                         if (conn)
