@@ -36,13 +36,13 @@ namespace Video_Management.Utility
             variableMap.ImageController.SelectionController.ResetCameraSelection += new ImageController.delReset_Camera(this.OnResetCameraSelection);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnCameraSelected(object a, EventArgs b)
+        private void OnCameraSelected(object sender, EventArgs e)
         {
         }
 
         #region Form events
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnResetCameraSelection(object a, EventArgs b)
+        private void OnResetCameraSelection(object sender, EventArgs e)
         {
             this.availableChannels.Clear();
             for (int channel = 1; channel <= 9; channel++)
@@ -62,38 +62,38 @@ namespace Video_Management.Utility
             return base.ProcessCmdKey(ref msg, keyData);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ChannelSelector_FormClosed(object a, FormClosedEventArgs b)
+        private void ChannelSelector_FormClosed(object sender, FormClosedEventArgs e)
         {
             viewerForm.requestAgain();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void modeQuadOnInitSelectorCBox_KeyDown(object a, KeyEventArgs b)
+        private void modeQuadOnInitSelectorCBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int channel = b.KeyCode - Keys.D1 + 1;
+            int channel = e.KeyCode - Keys.D1 + 1;
             if(!this.availableChannels.Contains(channel))
                 return;
             this.modeQuadOnInitSelectorCBox.Checked = true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void modeSingleOnInitSelectorCBox_KeyDown(object a, KeyEventArgs b)
+        private void modeSingleOnInitSelectorCBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int channel = b.KeyCode - Keys.D1 + 1;
+            int channel = e.KeyCode - Keys.D1 + 1;
             if(!this.availableChannels.Contains(channel))
                 return;
             this.modeSingleOnInitSelectorCBox.Checked = true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void modeQuadSelectorCBox_KeyDown(object a, KeyEventArgs b)
+        private void modeQuadSelectorCBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int channel = b.KeyCode - Keys.D1 + 1;
+            int channel = e.KeyCode - Keys.D1 + 1;
             if(!this.availableChannels.Contains(channel))
                 return;
             this.modeQuadSelectorCBox.Checked = true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void modeWindowSelectorCBox_KeyDown(object a, KeyEventArgs b)
+        private void modeWindowSelectorCBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int channel = b.KeyCode - Keys.D1 + 1;
+            int channel = e.KeyCode - Keys.D1 + 1;
             if(!this.availableChannels.Contains(channel))
                 return;
             this.modeWindowSelectorCBox.Checked = true;
