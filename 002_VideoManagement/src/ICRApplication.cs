@@ -19,7 +19,7 @@ namespace Video_Management
 
         #region Methods
 
-        bool Menu(IFsiDirectoryItem TraceSource);
+        bool Menu(IFsiDirectoryItem directoryItem);
 
         #endregion
 

@@ -17,8 +17,8 @@ namespace Video_Management
             public byte cSecond;
         }
 
-        [DllImport("VMVideoClip\\VMVideoClip.dll", EntryPoint = "ClipVideo", CallingConvention = CallingConvention.Cdecl)]
-        private extern static long ClipVideo(String p0, RMS_DATETIME p1, RMS_DATETIME p2, String p3);
+        [DllImport(InterOpLib, EntryPoint = "ClipVideo", CallingConvention = CallingConvention.Cdecl)]
+        private extern static long ClipVideo(String sourceDir, RMS_DATETIME start, RMS_DATETIME end, String destinationDir);
 
         public static bool ClipVideo(String SourceDir, DateTime Start, DateTime End, String DestinationDir)
         {
