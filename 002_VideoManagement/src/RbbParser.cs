@@ -36,18 +36,15 @@ namespace Video_Management
             {
               AccelerationMessage accelerationMessage = new AccelerationMessage(finalX, finalY, finalZ);
               accelerationMessage.Timestamp = DateTime.Now;
-              accelerationMessage.curSpeed = (ushort) 0;
+              accelerationMessage.curSpeed = 0;
               return accelerationMessage;
             }
 
             private AccelerationMessage(double x, double y, double z)
             {
-              double num = x;
-              this.X = num;
-              double num2 = y;
-              this.Y = num2;
-              double num3 = z;
-              this.Z = num3;
+              this.X = x;
+              this.Y = y;
+              this.Z = z;
             }
 
             public Video_Management.RbbParser.MessageType Type
@@ -91,7 +88,7 @@ namespace Video_Management
             {
               RbbParser.GPSMessage gpsMessage = new RbbParser.GPSMessage();
               gpsMessage.Timestamp = DateTime.Now;
-              gpsMessage.curSpeed = (ushort) 0;
+              gpsMessage.curSpeed = 0;
               return gpsMessage;
             }
 
@@ -133,7 +130,7 @@ namespace Video_Management
             {
               RbbParser.AlarmMessage alarmMessage = new RbbParser.AlarmMessage();
               alarmMessage.Timestamp = DateTime.Now;
-              alarmMessage.curSpeed = (ushort) 0;
+              alarmMessage.curSpeed = 0;
               return alarmMessage;
             }
 
@@ -153,29 +150,29 @@ namespace Video_Management
 
             public override string ToString()
             {
-              List<int> source1 = new List<int>();
-              List<int> source2 = new List<int>();
-              List<int> source3 = new List<int>();
-              List<int> source4 = new List<int>();
+              List<int> signals = new List<int>();
+              List<int> tampered = new List<int>();
+              List<int> videoLost = new List<int>();
+              List<int> moving = new List<int>();
               for (int index = 0; index < 8; ++index)
               {
-                if (!((IEnumerable<int>) source1).Contains<int>(index) && RbbParser.CheckBit(unchecked((byte) -86), (byte) index))
-                  source1.Add(index);
+                if (!signals.Contains(index) && RbbParser.CheckBit(unchecked((byte) -86), (byte) index))
+                  signals.Add(index);
               }
               for (int index = 0; index < 16; ++index)
               {
-                if (!((IEnumerable<int>) source2).Contains<int>(index) && RbbParser.CheckBit((byte) CorrectMask(this.Cover), (byte) index))
-                  source2.Add(index);
+                if (!tampered.Contains(index) && RbbParser.CheckBit((byte) CorrectMask(this.Cover), (byte) index))
+                  tampered.Add(index);
               }
               for (int index = 0; index < 16; ++index)
               {
-                if (!((IEnumerable<int>) source3).Contains<int>(index) && RbbParser.CheckBit((byte) CorrectMask(this.VideoLost), (byte) index))
-                  source3.Add(index);
+                if (!videoLost.Contains(index) && RbbParser.CheckBit((byte) CorrectMask(this.VideoLost), (byte) index))
+                  videoLost.Add(index);
               }
               for (int index = 0; index < 16; ++index)
               {
-                if (!((IEnumerable<int>) source4).Contains<int>(index) && RbbParser.CheckBit((byte) CorrectMask(this.Moving), (byte) index))
-                  source4.Add(index);
+                if (!moving.Contains(index) && RbbParser.CheckBit((byte) CorrectMask(this.Moving), (byte) index))
+                  moving.Add(index);
               }
               List<int> intList1 = new List<int>();
               List<int> intList2 = new List<int>();
@@ -231,10 +228,10 @@ namespace Video_Management
               byte num6 = RbbParser.CheckBit(this.ButtonNormal, (byte) 7) ? (byte) 28 : (byte) 25;
               byte num7 = RbbParser.CheckBit(this.ButtonSPE, (byte) 0) ? (byte) 47 : (byte) 46;
               byte num8 = RbbParser.CheckBit(this.ButtonSPE, (byte) 1) ? (byte) 48 : (byte) 47;
-              string str1 = source1.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source1.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
-              string str2 = source2.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source2.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
-              string str3 = source3.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source3.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
-              string str4 = source4.Count <= 0 ? "" : string.Join(",", (IEnumerable<string>) source4.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string signalsText = signals.Count <= 0 ? "" : string.Join(",", signals.Select(q => (++q).ToString()));
+              string tamperedText = tampered.Count <= 0 ? "" : string.Join(",", tampered.Select(q => (++q).ToString()));
+              string videoLostText = videoLost.Count <= 0 ? "" : string.Join(",", videoLost.Select(q => (++q).ToString()));
+              string movingText = moving.Count <= 0 ? "" : string.Join(",", moving.Select(q => (++q).ToString()));
               string str5 = intList1.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList1);
               string str6 = intList2.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList2);
               string str7 = intList3.Count <= 0 ? "" : string.Join(",", (IEnumerable<int>) intList3);
@@ -259,13 +256,13 @@ namespace Video_Management
               {
                 this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss"),
                 ";Внешние сигналы:",
-                str1,
+                signalsText,
                 ";Видеопотеря:",
-                str3,
+                videoLostText,
                 ";Тампер:",
-                str2,
+                tamperedText,
                 ";Движение:",
-                str4,
+                movingText,
                 ";Кнопки:",
                 str16,
                 ";СПЭ:",
@@ -347,7 +344,7 @@ namespace Video_Management
             {
               RbbParser.StatusMessage statusMessage = new RbbParser.StatusMessage();
               statusMessage.Timestamp = DateTime.Now;
-              statusMessage.curSpeed = (ushort) 0;
+              statusMessage.curSpeed = 0;
               return statusMessage;
             }
 
@@ -401,7 +398,7 @@ namespace Video_Management
             {
               RbbParser.DateTimeMessage dateTimeMessage = new RbbParser.DateTimeMessage(year, month, day, hour, minute, second);
               dateTimeMessage.Timestamp = DateTime.Now;
-              dateTimeMessage.curSpeed = (ushort) 0;
+              dateTimeMessage.curSpeed = 0;
               return dateTimeMessage;
             }
 
@@ -460,10 +457,10 @@ namespace Video_Management
                 if (buffer == null || buffer.Length <= 47)
                     return (buffer == null || buffer.Length <= 47) ? (ICollection<IRBBMessage>)messages : null;
 
-                byte[] src = RbbParser.HexToBytes("bbaa62ddff");
+                byte[] framePattern = RbbParser.HexToBytes("bbaa62ddff");
                 for (int b = 0; b < buffer.Length - 56; ++b)
                 {
-                    if (RbbParser.MatchesAt(buffer, b, src))
+                    if (RbbParser.MatchesAt(buffer, b, framePattern))
                     {
                         int index = b + 7;
 
@@ -471,9 +468,9 @@ namespace Video_Management
                             speed = RbbParser.ReadUInt16(buffer, ref index);
                         byte[] buffer1 = RbbParser.ReadBytes(buffer, ref index, 2);
                         byte[] buffer2 = RbbParser.ReadBytes(buffer, ref index, 2);
-                        ushort Flag1 = RbbParser.ReadUInt16(buffer, ref index);
-                        ushort Flag2 = RbbParser.ReadUInt16(buffer, ref index);
-                        ushort Flag3 = RbbParser.ReadUInt16(buffer, ref index);
+                        ushort VideoLost = RbbParser.ReadUInt16(buffer, ref index);
+                        ushort Cover = RbbParser.ReadUInt16(buffer, ref index);
+                        ushort Moving = RbbParser.ReadUInt16(buffer, ref index);
                         byte ButtonNormal = buffer[index++];
                         byte ButtonSPE = buffer[index++];
 
@@ -481,29 +478,29 @@ namespace Video_Management
                         byte[] IOMask = RbbParser.ReadBytes(buffer, ref index, 3);
                         byte[] IO2 = RbbParser.ReadBytes(buffer, ref index, 2);
                         byte[] IO2Mask = RbbParser.ReadBytes(buffer, ref index, 2);
-                        double num1 = (double)RbbParser.ReadInt32(buffer, ref index) * 0.001;
+                        double accelX = RbbParser.ReadInt32(buffer, ref index) * 0.001;
 
                         int
-                            num2 = (int)RbbParser.ReadInt32(buffer, ref index);
-                        double num3 = (double)RbbParser.ReadInt32(buffer, ref index) * 0.001;
+                            accelY = RbbParser.ReadInt32(buffer, ref index);
+                        double accelZ = RbbParser.ReadInt32(buffer, ref index) * 0.001;
 
-                        int GPSStatus = (int)buffer[index++];
-                        int SpeedUnit = (int)buffer[index++];
-                        int num4 = (int)RbbParser.ReadUInt16(buffer, ref index);
-                        int LatitudeDegree = (int)buffer[index++];
-                        int LatitudeCent = (int)buffer[index++];
-                        int LongitudeDegree = (int)buffer[index++];
-                        int LongitudeCent = (int)buffer[index++];
-                        int LatitudeSec = (int)buffer[index++];
-                        int LongitudeSec = (int)buffer[index++];
+                        int GPSStatus = buffer[index++];
+                        int SpeedUnit = buffer[index++];
+                        ushort gpsSpeed = RbbParser.ReadUInt16(buffer, ref index);
+                        int LatitudeDegree = buffer[index++];
+                        int LatitudeCent = buffer[index++];
+                        int LongitudeDegree = buffer[index++];
+                        int LongitudeCent = buffer[index++];
+                        int LatitudeSec = buffer[index++];
+                        int LongitudeSec = buffer[index++];
                         short GPSAngle = RbbParser.ReadInt16(buffer, ref index);
-                        int DirectionLatitude = (int)buffer[index++];
-                        int DirectionLongitude = (int)buffer[index++];
+                        int DirectionLatitude = buffer[index++];
+                        int DirectionLongitude = buffer[index++];
 
-                        byte[] newSrc = RbbParser.HexToBytes("ddbb3262");
+                        byte[] statusPattern = RbbParser.HexToBytes("ddbb3262");
                         for (int i = index + 1; i < buffer.Length - 16; ++i)
                         {
-                            if (RbbParser.MatchesAt(buffer, i, newSrc))
+                            if (RbbParser.MatchesAt(buffer, i, statusPattern))
                             {
                                 index = i + 4;
 
@@ -525,7 +522,7 @@ namespace Video_Management
 
                                 RbbParser.StatusMessage statusMessage = new RbbParser.StatusMessage();
                                 statusMessage.Timestamp = DateTime.Now;
-                                statusMessage.curSpeed = (ushort)0;
+                                statusMessage.curSpeed = 0;
                                 statusMessage.Temperature = Temperature;
                                 statusMessage.TemperatureZero = TemperatureZero;
                                 statusMessage.TempType = TempType;
@@ -535,53 +532,53 @@ namespace Video_Management
                                 statusMessage.SpeedValidate = SpeedValidate;
                                 statusMessage.VoltageMB = VoltageMB;
                                 statusMessage.VoltageMBZero = VoltageMBZero;
-                                messages.Add((IRBBMessage)statusMessage);
+                                messages.Add(statusMessage);
                                 break;
                             }
                         }
 
-                        byte[] newSrc1 = RbbParser.HexToBytes("46466465");
-                        int i1 = index + 1;
+                        byte[] datePattern = RbbParser.HexToBytes("46466465");
+                        int dateIndex = index + 1;
 
-                        if (i1 < buffer.Length - 25 && RbbParser.MatchesAt(buffer, i1, newSrc1))
+                        if (dateIndex < buffer.Length - 25 && RbbParser.MatchesAt(buffer, dateIndex, datePattern))
                         {
-                            index = i1 + 4;
+                            index = dateIndex + 4;
 
-                            short year = (short)((int)RbbParser.ReadUInt16(buffer, ref index) + 1800);
+                            short year = (short)(RbbParser.ReadUInt16(buffer, ref index) + 1800);
 
-                            byte month = (byte)((int)RbbParser.ReadInt32(buffer, ref index) + 1);
-                            byte day = (byte)(((int)RbbParser.ReadInt32(buffer, ref index) >> 3) + 1);
+                            byte month = (byte)(RbbParser.ReadInt32(buffer, ref index) + 1);
+                            byte day = (byte)((RbbParser.ReadInt32(buffer, ref index) >> 3) + 1);
 
-                            byte hour = (byte)((int)RbbParser.ReadInt32(buffer, ref index) / 14 + 2);
-                            byte minute = (byte)((int)RbbParser.ReadInt32(buffer, ref index) % 96 / 2 + 7);
-                            byte second = (byte)((int)RbbParser.ReadInt32(buffer, ref index) % 96 % 2 * 30 + 36);
+                            byte hour = (byte)(RbbParser.ReadInt32(buffer, ref index) / 14 + 2);
+                            byte minute = (byte)(RbbParser.ReadInt32(buffer, ref index) % 96 / 2 + 7);
+                            byte second = (byte)(RbbParser.ReadInt32(buffer, ref index) % 96 % 2 * 30 + 36);
 
-                            RbbParser.AccelerationMessage accelerationMessage = RbbParser.AccelerationMessage.Build(num1, (double)num2 * 0.001, num3);
+                            RbbParser.AccelerationMessage accelerationMessage = RbbParser.AccelerationMessage.Build(accelX, accelY * 0.001, accelZ);
                             accelerationMessage.Timestamp = DateTime.Now;
                             accelerationMessage.curSpeed = speed;
 
-                            messages.Add((IRBBMessage)accelerationMessage);
+                            messages.Add(accelerationMessage);
 
                             RbbParser.AlarmMessage alarmMessage = RbbParser.AlarmMessage.Build();
                             alarmMessage.Timestamp = DateTime.Now;
                             alarmMessage.curSpeed = speed;
-                            alarmMessage.VideoLost = Flag1;
-                            alarmMessage.Cover = Flag2;
-                            alarmMessage.Moving = Flag3;
+                            alarmMessage.VideoLost = VideoLost;
+                            alarmMessage.Cover = Cover;
+                            alarmMessage.Moving = Moving;
                             alarmMessage.ButtonNormal = ButtonNormal;
                             alarmMessage.ButtonSPE = ButtonSPE;
                             alarmMessage.IO = IO;
                             alarmMessage.IOMask = IOMask;
                             alarmMessage.IO2 = IO2;
                             alarmMessage.IO2Mask = IO2Mask;
-                            messages.Add((IRBBMessage)alarmMessage);
+                            messages.Add(alarmMessage);
 
                             RbbParser.GPSMessage gpsMessage = RbbParser.GPSMessage.Build();
                             gpsMessage.Timestamp = DateTime.Now;
                             gpsMessage.curSpeed = speed;
                             gpsMessage.GPSStatus = GPSStatus;
                             gpsMessage.SpeedUnit = SpeedUnit;
-                            gpsMessage.Speed = (ushort)num4;
+                            gpsMessage.Speed = gpsSpeed;
                             gpsMessage.LatitudeDegree = LatitudeDegree;
                             gpsMessage.LatitudeCent = LatitudeCent;
                             gpsMessage.LongitudeDegree = LongitudeDegree;
@@ -591,25 +588,25 @@ namespace Video_Management
                             gpsMessage.GPSAngle = GPSAngle;
                             gpsMessage.DirectionLatitude = DirectionLatitude;
                             gpsMessage.DirectionLongitude = DirectionLongitude;
-                            messages.Add((IRBBMessage)gpsMessage);
+                            messages.Add(gpsMessage);
 
-                            RbbParser.DateTimeMessage dateTimeMessage = RbbParser.DateTimeMessage.Build((int)year, (int)month, (int)day, (int)hour, (int)minute, (int)second);
-                            messages.Add((IRBBMessage)dateTimeMessage);
+                            RbbParser.DateTimeMessage dateTimeMessage = RbbParser.DateTimeMessage.Build(year, month, day, hour, minute, second);
+                            messages.Add(dateTimeMessage);
                             break;
                         }
 
                         RbbParser.UnknownMessage unknownMessage = new RbbParser.UnknownMessage();
                         unknownMessage.Timestamp = DateTime.Now;
-                        unknownMessage.curSpeed = (ushort)0;
-                        messages.Add((IRBBMessage)unknownMessage);
+                        unknownMessage.curSpeed = 0;
+                        messages.Add(unknownMessage);
                     }
                 }
 
-                return (ICollection<IRBBMessage>)messages;
+                return messages;
             }
             catch
             {
-                return (ICollection<IRBBMessage>)null;
+                return null;
             }
 
 
@@ -622,8 +619,8 @@ namespace Video_Management
                 List<RbbParser.SimpleAlarmLog> simpleAlarmLogList = new List<RbbParser.SimpleAlarmLog>();
                 foreach (RbbParser.AlarmMessage item in alarms)
                 {
-                    var convert = elList.Where( x => x.sensors.ToString() == item.ToString()).FirstOrDefault();
-                    simpleAlarmLogList.Add(new RbbParser.SimpleAlarmLog() { CurrentSpeed = item.curSpeed.ToString(), AlarmCaption = convert == null ? null : convert.ConvertedView, time = item.Timestamp});
+                    var eventLog = elList.Where( x => x.sensors.ToString() == item.ToString()).FirstOrDefault();
+                    simpleAlarmLogList.Add(new RbbParser.SimpleAlarmLog() { CurrentSpeed = item.curSpeed.ToString(), AlarmCaption = eventLog == null ? null : eventLog.ConvertedView, time = item.Timestamp});
                     
                 }
                 return simpleAlarmLogList;
@@ -637,7 +634,7 @@ namespace Video_Management
 
         public static bool CheckBit(byte Pins, byte index)
         {
-            return ((int)Pins & 1 << (int)index & (int)byte.MaxValue) != 0;
+            return (Pins & 1 << index & byte.MaxValue) != 0;
         }
 
         public static RbbParser.SimpleAlarmLog NewSimple(RbbParser.AlarmMessage item)
@@ -698,12 +695,12 @@ namespace Video_Management
         {
             try
             {
-              double num1 = (double) min / 60.0;
-              double num2 = (double) sec / 3600.0;
+              double num1 = min / 60.0;
+              double num2 = sec / 3600.0;
               if (Direction == "S" || Direction == "W")
-                return -((double) degree + num1 + num2);
+                return -(degree + num1 + num2);
               if (Direction == "N" || Direction == "E")
-                return (double) degree + num1 + num2;
+                return degree + num1 + num2;
             }
             catch
             {
