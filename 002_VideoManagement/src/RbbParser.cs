@@ -251,7 +251,7 @@ namespace Video_Management
               intList12.Add(num6);
               intList12.Add(num7);
               intList12.Add(num8);
-              string str16 = intList12.Count <= 0 ? "" : string.Join(",", intList12.Select<int, string>((Func<int, string>) (q => (++q).ToString())));
+              string str16 = intList12.Count <= 0 ? "" : string.Join(",", intList12.Select(q => (++q).ToString()));
               string[] strArray1 = new string[47]
               {
                 this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss"),
@@ -311,7 +311,7 @@ namespace Video_Management
               ushort num = 0;
               while (index < 16)
               {
-                num = !RbbParser.CheckBit((byte) Flag, (byte) index) ? (ushort) ((int) num & ~(1 << index)) : (ushort) ((int) num | 1 << index);
+                num = !RbbParser.CheckBit((byte) Flag, (byte) index) ? (ushort) (num & ~(1 << index)) : (ushort) (num | 1 << index);
                 ++index;
               }
               return num;
@@ -319,12 +319,12 @@ namespace Video_Management
 
             private bool IsFlagSet(byte[] Flag, byte[] Mask, byte BitNum)
             {
-              int offset = ((int) BitNum - 1) / 8;
-              int streamPosition = ((int) BitNum - 1) % 8;
+              int offset = (BitNum - 1) / 8;
+              int streamPosition = (BitNum - 1) % 8;
               if (!RbbParser.CheckBit(Mask[offset], (byte) streamPosition))
                 return false;
-              byte index = (byte) (((int) BitNum - 1) / 8);
-              return RbbParser.CheckBit(index == (byte) 0 ? Flag[0] : Flag[(int) index], (byte) streamPosition);
+              byte index = (byte) ((BitNum - 1) / 8);
+              return RbbParser.CheckBit(index == 0 ? Flag[0] : Flag[index], (byte) streamPosition);
             }
         }
 
@@ -364,10 +364,10 @@ namespace Video_Management
 
             public override string ToString()
             {
-              string str1 = this.TempValidate == (byte) 0 ? "Норма" : this.TemperatureZero.ToString();
-              string str2 = this.SpeedValidate == (byte) 0 ? "Норма" : this.Speed.ToString();
-              string str3 = (int) this.TempType == 0 ? "" : " (маркер " + this.TempType.ToString() + ")";
-              string str4 = (int) this.SpeedType == 0 ? "" : " (маркер " + this.SpeedType.ToString() + ")";
+              string str1 = this.TempValidate == 0 ? "Норма" : this.TemperatureZero.ToString();
+              string str2 = this.SpeedValidate == 0 ? "Норма" : this.Speed.ToString();
+              string str3 = this.TempType == 0 ? "" : " (маркер " + this.TempType.ToString() + ")";
+              string str4 = this.SpeedType == 0 ? "" : " (маркер " + this.SpeedType.ToString() + ")";
               string[] array = new string[11]
               {
                 this.Timestamp.ToString("dd.MM.yyyy HH:mm:ss"),
