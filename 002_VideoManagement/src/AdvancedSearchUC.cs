@@ -89,17 +89,16 @@ namespace Video_Management
 
 		public void removeFromSearchList(string displayFieldName)
 		{
-			List<SearchCriteria> searchCriteria = searchCriteriaList;
-			List<SearchCriteria> searchCriteria1 = new List<SearchCriteria>();
-			foreach (SearchCriteria startTime in searchCriteria)
+			List<SearchCriteria> remainingCriteria = new List<SearchCriteria>();
+			foreach (SearchCriteria criterion in searchCriteriaList)
 			{
-				if (startTime.displayFieldName == displayFieldName)
+				if (criterion.displayFieldName == displayFieldName)
 				{
 					continue;
 				}
-				searchCriteria1.Add(startTime);
+				remainingCriteria.Add(criterion);
 			}
-			searchCriteriaList = searchCriteria1;
+			searchCriteriaList = remainingCriteria;
 		}
 
 		private void AdvancedSearchUC_Load(object sender, EventArgs e)
