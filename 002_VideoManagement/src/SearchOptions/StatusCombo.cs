@@ -34,7 +34,7 @@ namespace Video_Management.SearchOptions
         {
             List<SearchCriteria> criteriaFromControls = new List<SearchCriteria>();
 
-            IEnumerable<Coaching_Status> selectedEmpStatuses = from GridViewRowInfo row in this.statusGridView.SelectedRows
+            IEnumerable<Coaching_Status> selectedCoachingStatuses = from GridViewRowInfo row in this.statusGridView.SelectedRows
                                                          where row.IsSelected
                                                          select row.DataBoundItem as Coaching_Status;
 
@@ -45,17 +45,17 @@ namespace Video_Management.SearchOptions
 
             selectedStatuses = selectedStatuses.Where(s => s != "ALL");
 
-            if (selectedEmpStatuses.Count() > 0)
+            if (selectedCoachingStatuses.Count() > 0)
             {
-                foreach (String empSataus in selectedStatuses)
+                foreach (String statusName in selectedStatuses)
                 {
                     SearchCriteria searchCriteria = new SearchCriteria();
                     searchCriteria.databaseFieldName = databaseFieldName;
                     searchCriteria.displayFieldName = displayFieldName;
                     searchCriteria.myOperator = SearchCriteria.Operand.Any;
                     searchCriteria.searchOptionType = SearchCriteria.SearchOptions.StatusCombo;
-                    searchCriteria.value = empSataus;
-                    searchCriteria.queryString = databaseFieldName + " IN ('" + empSataus + "')";
+                    searchCriteria.value = statusName;
+                    searchCriteria.queryString = databaseFieldName + " IN ('" + statusName + "')";
                     if (criteriaFromControls.FindAll(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).Count() < 1)
                     {
                         criteriaFromControls.Add(searchCriteria);
@@ -64,11 +64,11 @@ namespace Video_Management.SearchOptions
                     {
                         List<string> newValues = new List<String>();
                         newValues.AddRange(criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).value.Split(new[] { ", " }, StringSplitOptions.None));
-                        if (newValues.FindAll(s => s == empSataus).Count < 1)
+                        if (newValues.FindAll(s => s == statusName).Count < 1)
                         {
-                            newValues.Add(empSataus);
+                            newValues.Add(statusName);
                             criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).queryString = databaseFieldName + " IN ('" + string.Join("', '", newValues) + "')";
-                            criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).value += ", " + empSataus;
+                            criteriaFromControls.Find(sc => sc.databaseFieldName == searchCriteria.databaseFieldName).value += ", " + statusName;
                         }
                     }
                 }
