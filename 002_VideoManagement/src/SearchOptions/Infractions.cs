@@ -75,8 +75,7 @@ namespace Video_Management.SearchOptions
         {
 
 
-           List<Video_Management.VMServiceReference.Infraction_Category> infractionCategories = new List<Video_Management.VMServiceReference.Infraction_Category>();
-           infractionCategories = Program.VM.GetInfractionCategories().ToList();
+           List<Video_Management.VMServiceReference.Infraction_Category> infractionCategories = Program.VM.GetInfractionCategories().ToList();
 
             foreach (Video_Management.VMServiceReference.Infraction_Category i in  infractionCategories)
             {
@@ -87,8 +86,7 @@ namespace Video_Management.SearchOptions
 
                
                 FlowLayoutPanel FlowLayoutPanelCategory = new FlowLayoutPanel();
-                List<Video_Management.VMServiceReference.Infractions> infractions = new List<Video_Management.VMServiceReference.Infractions>();
-                infractions=Program.VM.GetInfractions().Where(p => p.InfractionCategoryID == i.ID).ToList();
+                List<Video_Management.VMServiceReference.Infractions> infractions = Program.VM.GetInfractions().Where(p => p.InfractionCategoryID == i.ID).ToList();
                 Page.Controls.Add(FlowLayoutPanelCategory);
                 foreach (Video_Management.VMServiceReference.Infractions p in infractions)
                 {
@@ -154,6 +152,6 @@ namespace Video_Management.SearchOptions
                     checkBox.Checked = false;
         }
 
-        #endregion UseCameraAreas...
+        #endregion BuildPanel...
     }
 }

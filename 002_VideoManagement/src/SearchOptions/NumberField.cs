@@ -216,13 +216,13 @@ namespace Video_Management.SearchOptions
         /// </summary>
         public void Reset()
         {
-            radioButtonGreaterThan.Checked = false; ;
+            radioButtonGreaterThan.Checked = false;
             radioButtonLessThanOrEquals.Checked = false;
             radioButtonLessThan.Checked = false;
             radioButtonEquals.Checked = false;
             textBoxNumber.Text = "";
         }
-        #endregion BranchFields...
+        #endregion BuildPanel...
 
         #region Search Events...
 
