@@ -77,23 +77,23 @@ namespace Video_Management.SearchOptions
 
            List<Video_Management.VMServiceReference.Infraction_Category> infractionCategories = Program.VM.GetInfractionCategories().ToList();
 
-            foreach (Video_Management.VMServiceReference.Infraction_Category i in  infractionCategories)
+            foreach (Video_Management.VMServiceReference.Infraction_Category category in  infractionCategories)
             {
                 RadPageViewPage Page = new RadPageViewPage();
                 Page.AutoSize = true;
-                Page.Text = i.Name;
+                Page.Text = category.Name;
                 Page.ImageKey = "Folder";
 
                
                 FlowLayoutPanel FlowLayoutPanelCategory = new FlowLayoutPanel();
-                List<Video_Management.VMServiceReference.Infractions> infractions = Program.VM.GetInfractions().Where(p => p.InfractionCategoryID == i.ID).ToList();
+                List<Video_Management.VMServiceReference.Infractions> infractions = Program.VM.GetInfractions().Where(p => p.InfractionCategoryID == category.ID).ToList();
                 Page.Controls.Add(FlowLayoutPanelCategory);
-                foreach (Video_Management.VMServiceReference.Infractions p in infractions)
+                foreach (Video_Management.VMServiceReference.Infractions infraction in infractions)
                 {
                     CheckBox CheckBoxName = new CheckBox();
                     CheckBoxName.AutoSize = true;
 
-                    CheckBoxName.Text = p.Description;
+                    CheckBoxName.Text = infraction.Description;
                     FlowLayoutPanelCategory.Controls.Add(CheckBoxName);
                     
                 }
