@@ -145,7 +145,7 @@ namespace Video_Management
                                 System.IO.File.Delete(filePath);
                                 break;
                             }
-                            catch (Exception doesNothing)
+                            catch (Exception)
                             {
 
                             }
@@ -232,8 +232,8 @@ namespace Video_Management
                                 item.Image = Video_Management.Properties.Resources.alert;
                                 item.ImageAlignment = ContentAlignment.MiddleLeft;
                             }
-                            int miliseconds = ((((int)tfl.p.Hours * 60) + (int)tfl.p.Minutes) * 60 + (int)tfl.p.Seconds) * 1000 + 500;
-                            grid.Rows.Add(false, item.Text, TimeSpan.FromMilliseconds(miliseconds));
+                            int milliseconds = ((((int)tfl.p.Hours * 60) + (int)tfl.p.Minutes) * 60 + (int)tfl.p.Seconds) * 1000 + 500;
+                            grid.Rows.Add(false, item.Text, TimeSpan.FromMilliseconds(milliseconds));
                         }
                         else
                         {
@@ -379,13 +379,13 @@ namespace Video_Management
                 chkParams.cameraEventFileId = cameraEventFileID;
                 chkParams.form = this;
                 CheckBoxController chkCtrlNote = new CheckBoxController(_row, _row.Cells["noteChecked"], chkParams);
-                CommandBarButton kgbRem = new CommandBarButton();
-                kgbRem.Text = "Remove Note";
-                kgbRem.DrawText = true;
+                CommandBarButton removeNoteButton = new CommandBarButton();
+                removeNoteButton.Text = "Remove Note";
+                removeNoteButton.DrawText = true;
 
                 Notes noteOriginal = nw.note;
 
-                kgbRem.Click += delegate (object s, EventArgs a)
+                removeNoteButton.Click += delegate (object s, EventArgs a)
                 {
                     RadMessageBox.SetThemeName("ControlDefault");
                     DialogResult dialogResult = RadMessageBox.Show("Would you really like to delete this note?", "Confirmation", MessageBoxButtons.YesNo);
@@ -401,7 +401,7 @@ namespace Video_Management
                     CommandBarRowElement notesRow = new CommandBarRowElement();
                     CommandBarStripElement remStrip = new CommandBarStripElement();
                     remStrip.DisplayName = "Note Actions";
-                    remStrip.Items.Add(kgbRem);
+                    remStrip.Items.Add(removeNoteButton);
                     cmdBar.Rows.Add(notesRow);
 
                     notesRow.Strips.Add(remStrip);
