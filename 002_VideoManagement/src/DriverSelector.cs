@@ -120,7 +120,7 @@ namespace Video_Management
         {
             mDriver.EmployeeID = videoMgmtForm?.getEmployeeNumber((string)e.Argument);
             
-            editCamEventForm?.validMain(mDriver.EmployeeID);
+            editCamEventForm?.setEventDriver(mDriver.EmployeeID);
 
             for (int i = 0; i < 100; i += 2)
             {

@@ -474,7 +474,7 @@ namespace Video_Management
         }
 
         /// <summary>Shows the driver chosen in DriverSelector (by employee number) as the event's driver.</summary>
-        public void validMain(string employeeNumber)
+        public void setEventDriver(string employeeNumber)
         {
             Employees_View driver = vidMgmtForm.vidMgmtClient.Service.GetEmployeeList().SingleOrDefault(d => d.EmployeeID == employeeNumber);
             if (driver == null)
