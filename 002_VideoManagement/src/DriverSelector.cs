@@ -141,10 +141,10 @@ namespace Video_Management
         {
             if (e.CellElement is Telerik.WinControls.UI.GridDataCellElement && e.Row.DataBoundItem as FoundDriver != null)
             {
-                var no_alert = e.Row.DataBoundItem as FoundDriver;
+                var driver = e.Row.DataBoundItem as FoundDriver;
 
                 //If Found Driver, highlight the cell
-                if (no_alert.ConfidenceL < no_alert.ConfidenceU)
+                if (driver.ConfidenceL < driver.ConfidenceU)
                 {
                     e.CellElement.DrawFill = true;
                     e.CellElement.BackColor = Color.Yellow;
@@ -181,9 +181,7 @@ namespace Video_Management
 
             if (this.scannedDriverTxtBox.Text != String.Empty)
             {
-                var sD = this.employeeGridView.MasterTemplate.SortDescriptors;
-
-                sD.Add(new SortDescriptor()
+                this.employeeGridView.MasterTemplate.SortDescriptors.Add(new SortDescriptor()
                 {
                     Direction = System.ComponentModel.ListSortDirection.Descending,
                     PropertyName = "TagID"
@@ -216,7 +214,7 @@ namespace Video_Management
         private void okBtn_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;//Set
-            this.searchExp = this.numberIdSearchByName((this.scannedDriverTxtBox.Text).ToString(), this.employeeGridView.MasterTemplate.Columns[1].FieldName); //Display new search results
+            this.searchExp = this.numberIdSearchByName(this.scannedDriverTxtBox.Text, this.employeeGridView.MasterTemplate.Columns[1].FieldName); //Display new search results
             this.employeeGridView.MasterTemplate.FilterDescriptors.Clear();
             this.employeeGridView.MasterTemplate.FilterDescriptors.Add(this.searchExp);
             
@@ -250,7 +248,7 @@ namespace Video_Management
         //After inputting a value in a field this is called
         private void scannedDriverTxtBox_KeyDown(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToChar(e.KeyChar) == 13) //ASCII for Enter Key
+            if (e.KeyChar == 13) //ASCII for Enter Key
             {
                 //Same process as clicking the change driver button
                 this.okBtn_Click(sender, e);
