@@ -1,5 +1,5 @@
 // The program's images (Properties.Resources): the PNG files beside this file, embedded by Video_Management.csproj
-// under the names Video_Management.Properties.Resources.<name>.png (blank placeholders).
+// under the names Video_Management.Properties.Resources.<name>.png.
 namespace Video_Management.Properties
 {
     internal class Resources

@@ -1,4 +1,4 @@
-// The program's settings (Properties.Settings), in the style of a generated Settings.Designer.cs.
+// The program's settings (Properties.Settings).
 namespace Video_Management.Properties
 {
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
