@@ -170,8 +170,8 @@ namespace Video_Management
 
                 if (infraction_Link_CamEvents.Any())
                 {
-                    var categories = infraction_Link_CamEvents.Join(vidMgmtForm.infractionsList, a => a.Infraction_ID, i => i.Infraction_ID, (a, i) => new { i, p = a })
-                        .GroupBy(p => p.i.Infraction_Category).OrderBy(i => { return i.Key.Severity; });
+                    var categories = infraction_Link_CamEvents.Join(vidMgmtForm.infractionsList, a => a.Infraction_ID, i => i.Infraction_ID, (a, i) => new { infraction = i, link = a })
+                        .GroupBy(p => p.infraction.Infraction_Category).OrderBy(i => { return i.Key.Severity; });
 
                     foreach (var category in categories)
                     {
@@ -222,17 +222,17 @@ namespace Video_Management
                         item.Controls.Add(grid);
 
                         item.Text = (category.Key.Name == "Support" ? "Supporting Infractions" : category.Key.Name);
-                        var tfl = category.Where(g => g.p.AlertLevelID!=null).OrderBy(g => g.p.AlertLevelID).FirstOrDefault();
+                        var tfl = category.Where(g => g.link.AlertLevelID!=null).OrderBy(g => g.link.AlertLevelID).FirstOrDefault();
                         if (tfl != null)
                         {
-                            Alert_Levels alertLevels = TimeFrames_Link_CamEvents.alertLevels.Where(a => a.AlertLevelID == tfl.p.AlertLevelID).Single();
+                            Alert_Levels alertLevels = TimeFrames_Link_CamEvents.alertLevels.Where(a => a.AlertLevelID == tfl.link.AlertLevelID).Single();
                             item.Text += ", Alert: " + (alertLevels.ColorName == "None" ? "None" : alertLevels.ColorName);
                             if (alertLevels.ColorName != "None")
                             {
                                 item.Image = Video_Management.Properties.Resources.alert;
                                 item.ImageAlignment = ContentAlignment.MiddleLeft;
                             }
-                            int milliseconds = ((((int)tfl.p.Hours * 60) + (int)tfl.p.Minutes) * 60 + (int)tfl.p.Seconds) * 1000 + 500;
+                            int milliseconds = ((((int)tfl.link.Hours * 60) + (int)tfl.link.Minutes) * 60 + (int)tfl.link.Seconds) * 1000 + 500;
                             grid.Rows.Add(false, item.Text, TimeSpan.FromMilliseconds(milliseconds));
                         }
                         else
@@ -244,7 +244,7 @@ namespace Video_Management
                         grid.SortDescriptors.Add(new SortDescriptor("Description", ListSortDirection.Ascending));
                         InfractionsPanelBar.Pages.Add(item);
                         grid.CellValueChanged += cellValueChanged;
-                        var infractionsForType = category.Select(i => { return new { ID = i.p.Infraction_ID, Infraction = i.i.Description, TimeFrame = "0" }; });
+                        var infractionsForType = category.Select(i => { return new { ID = i.link.Infraction_ID, Infraction = i.infraction.Description, TimeFrame = "0" }; });
                         foreach (var infr in infractionsForType)
                         {
                             grid.Rows.Add(vidMgmtForm.infractionsList.Where(i => i.Description == infr.Infraction).Single().Selectable == true, infr.Infraction);
